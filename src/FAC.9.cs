@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraPrinting;
+using DevExpress.XtraEditors;
+using DevExpress.Data.Filtering;
+
+using MelvinixDataLib;
+
+
+
+
+using MelvinixMessageBox;
+using MelvinixLabel;
+
+using MelvinixTransfers;
+
+using DevExpress.XtraReports.UI;
+using MelvinixWBG;
+using System.Management;
+using BackgroundWorkerEx;
+using MelvinixCore;
+using DevExpress.XtraLayout.Utils;
+
+using MelvinixJC;
+using AC.ExtendedRenderer.Toolkit;
+using AC.ExtendedRenderer.Toolkit.Schemes;
+using MelvinixPrinting;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using MelvinixInvMan;
+using FPT;
+using MelvinixFATracking;
+using System.Data.Common;
+using System.Data.Sql;
+using System.Drawing.Printing;
+using DevExpress.XtraPdfViewer.Native;
+using SplitAndMerge;
+
+
+
+namespace LanmeVio
+{
+    public static partial class FAC
+    {
+        /// <summary>
+        /// Builds the list of firearms still to be checked for one audit round, given the check
+        /// type, the round name and the dispatched flag to match.
+        /// </summary>
+        public static List<FAVerifyReport> GetFAAVerifiedReport(string VerifyType, string VerifyPeriod, bool Dispatched)
+        {
+            List<FAVerifyReport> res = new List<FAVerifyReport>();
+            try
+            { 
+            var FAVer = new
+            {
+                VerifyPeriod,
+                Dispatched,
+                VerifyType
+            };
+            using(MelvinixDataContext DB = new MelvinixDataContext())
+            {
+                var Period = new FAVerifyPeriod();
+                // The round name is matched ignoring case and surrounding spaces, and the first
+                // matching round is used.
+                Period = DB.FAVerifyPeriods.Where(x => x.FAVerifyPeriod1.ToUpper().Trim() == FAVer.VerifyPeriod.ToUpper().Trim()).FirstOrDefault();
+                // The inner join keeps only firearms that have an inventory serial record, which
+                // supplies the stock status. A firearm received on the round's end date itself is
+                // included. Firearms already in the check history are left out only when both the
+                // check type and the round name match exactly. Rows come back ordered by serial
+                // number.
+                res = (from FAA in DB.FIREARMSALLs
+                       join INS in DB.InventorySerialNumbers on FAA.ID equals INS.FARegID
+                       where FAA.Dispatched == FAVer.Dispatched && FAA.ReceivedDate <= Period.DateTo
+                       && !(from V in DB.FAVerifyHistories
+                            where V.VerifyType == FAVer.VerifyType && V.VerifyPeriod == FAVer.VerifyPeriod
+                            select V.FARegID).Contains(FAA.ID)
+                       orderby FAA.SERNUM
+                       select new FAVerifyReport { SerialNumber = FAA.SERNUM, RegisterNumber = FAA.REG, FAModel = FAA.MODEL, FAType = FAA.TYPE, FACalibre = FAA.CALIBRE, Location = FAA.Location, FARegID = FAA.ID, Dispatched = (bool)FAA.Dispatched, Status = INS.Objecttype }).ToList();
+
+
+
+            }
+            }
+            catch(Exception Err)
+            {
+                
+            }
+
+            // An empty list comes back when no firearm matches.
+            return res;
+            
+        }
+    }
+}
