@@ -3,11 +3,6 @@
  * when none matches.
  */
 using System;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using MelvinixDataLib;
-using MelvinixCommon;
-using DevExpress.XtraReports.UserDesigner;
 using System.Globalization;
 
 
