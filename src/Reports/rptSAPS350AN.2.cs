@@ -11,7 +11,6 @@ namespace LanmeVio.Reports
 {
     using System;
     using System.ComponentModel;
-    using DevExpress.XtraReports.UI;
 
     public partial class rptSAPS350AN : DevExpress.XtraReports.UI.XtraReport
     {

@@ -7,7 +7,6 @@
 namespace LanmeVio.Reports {
     using System.Drawing;
     using System.ComponentModel;
-    using DevExpress.XtraReports.UI;
     
     public partial class rptSAPS350AN : DevExpress.XtraReports.UI.XtraReport {
 

@@ -1,8 +1,6 @@
 /*
  * Places item-type rows with print and double-click handlers, and binds date and dealer labels.
  */
-using DevExpress.XtraReports.UI;
-using MelvinixDataLib;
 using System.Collections.Generic;
 
 namespace LanmeVio.Reports {

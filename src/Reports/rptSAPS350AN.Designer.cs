@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
     
     #endregion
     

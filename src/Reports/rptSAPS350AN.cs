@@ -1,6 +1,6 @@
 /*
  * Defines a printable form whose bands, picture boxes and many labels are declared as fields, plus
- * two static helpers that make a label's text fit its width. AutoscaleControlText reads the
+ * two helpers that make a label's text fit its width. AutoscaleControlText reads the
  * control's width and its report's unit, then calls MeasureTextWidthPixels over and over while
  * shrinking the font. MeasureTextWidthPixels measures the string on a screen graphics context and
  * converts the result to that same unit, so the two sides of the comparison agree. The helpers
@@ -349,7 +349,7 @@ namespace LanmeVio.Reports
         /// inch: a box 120 wide holding text measured at 123.4 steps the font down until the
         /// measurement drops to 120 or less.
         /// </summary>
-        public static void AutoscaleControlText(DevExpress.XtraReports.UI.XRControl control)
+        public void AutoscaleControlText(DevExpress.XtraReports.UI.XRControl control)
         {
             // The control's width is in the report's unit. Read it once, because changing the font
             // does not change the box size.

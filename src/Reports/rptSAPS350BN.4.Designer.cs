@@ -1,7 +1,4 @@
-using DevExpress.XtraPrinting;
-using DevExpress.Drawing;
 using System.Drawing;
-using DevExpress.XtraReports.Parameters;
 
 namespace LanmeVio.Reports {
 	public partial class rptSAPS350BN

@@ -275,8 +275,8 @@ namespace LanmeVio.Reports
             float WidthInLocalUnits = control.SizeF.Width;
             while (MeasureTextWidthPixels(((DevExpress.XtraReports.UI.XtraReport)control.Report.Report).ReportUnit,
              control.Text, control.Font) > WidthInLocalUnits)
-                control.Font = new System.Drawing.Font(control.Font.FontFamily,
-                   control.Font.Size - 0.1f, control.Font.Style);
+                control.Font = new DevExpress.Drawing.DXFont(control.Font.Name,
+                   control.Font.Size - 0.1f, control.Font.Style, control.Font.Unit);
         }
         public static float MeasureTextWidthPixels(DevExpress.XtraReports.UI.ReportUnit unit, string text, System.Drawing.Font font)
         {

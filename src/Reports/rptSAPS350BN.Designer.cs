@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Barcode;
 
 namespace LanmeVio.Reports
 {
