@@ -398,7 +398,12 @@ namespace LanmeVio.Reports
             // GDI+ MeasureString adds some padding around the string. The width returned is
             // therefore a little larger than the glyphs alone, and the autoscale loop stops at a
             // slightly smaller font than a strict fit would need.
+            // Mono answers MeasureString in pixels whatever PageUnit says, so measure in pixels and
+            // turn them into the page unit (inches or millimetres), which Windows gives directly.
+            System.Drawing.GraphicsUnit pageUnit = g.PageUnit;
+            g.PageUnit = System.Drawing.GraphicsUnit.Pixel;
             System.Drawing.SizeF sizeF =  g.MeasureString(text, font);
+            sizeF.Width *= (pageUnit == System.Drawing.GraphicsUnit.Inch ? 1F : 25.4F) / g.DpiX;
             // Frees the context before returning. Every call makes a new one, so each pass of the
             // autoscale loop opens and releases its own.
             g.Dispose();

@@ -292,7 +292,12 @@ namespace LanmeVio.Reports
                 graphics.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
                 multiplier = 10;
             }
+            // Mono answers MeasureString in pixels whatever PageUnit says, so measure in pixels and
+            // turn them into the page unit (inches or millimetres), which Windows gives directly.
+            System.Drawing.GraphicsUnit pageUnit = graphics.PageUnit;
+            graphics.PageUnit = System.Drawing.GraphicsUnit.Pixel;
             System.Drawing.SizeF size = graphics.MeasureString(text, font);
+            size.Width *= (pageUnit == System.Drawing.GraphicsUnit.Inch ? 1F : 25.4F) / graphics.DpiX;
             graphics.Dispose();
             float result = size.Width * multiplier;
             return result;

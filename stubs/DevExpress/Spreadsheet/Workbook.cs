@@ -197,6 +197,6 @@ namespace DevExpress.Spreadsheet
             return new CellValue(text);
         }
 
-        public override string ToString() => Convert.ToString(value);
+        public override string ToString() => value is DateTime t && t.TimeOfDay == TimeSpan.Zero ? t.ToShortDateString() : Convert.ToString(value);
     }
 }

@@ -58,7 +58,7 @@ namespace DevExpress.XtraPrinting
                 // Font sizes in hundredths of an inch, to match the scaled page.
                 var font = new XFont(b.Font.Name, b.Font.SizeInPoints * 100 / 72, (XFontStyleEx)(b.Font.Style & ~DevExpress.Drawing.DXFontStyle.Strikeout));
                 int a = (int)b.Alignment;
-                if (!b.Text.Contains("\n") && g.MeasureString(b.Text, font).Width <= b.TextBounds.Width)
+                if (!b.Text.Contains("\n") && g.MeasureString(b.Text, font).Width <= b.Bounds.Width)
                     g.DrawString(b.Text, font, XBrushes.Black, R(b.TextBounds), new XStringFormat { Alignment = (XStringAlignment)(a % 3), LineAlignment = (XLineAlignment)(a / 3) });
                 else
                     new XTextFormatter(g) { Alignment = (XParagraphAlignment)(a % 3 + 1) }.DrawString(b.Text, font, XBrushes.Black, R(b.TextBounds));

@@ -16,7 +16,7 @@ namespace DevExpress.XtraReports.UI
 
     public delegate void PreviewMouseEventHandler(object sender, PreviewMouseEventArgs e);
 
-    /// <summary>Never raised: the preview is WinForms' print preview, which reports no clicks on a control.</summary>
+    /// <summary>Never raised: the preview window reports no clicks on a control.</summary>
     public class PreviewMouseEventArgs : EventArgs { }
 
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }

@@ -13,7 +13,7 @@ using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : XRControl
+    public class XtraReport : XRControl, ISupportInitialize
     {
         private bool created;
         private Page page;
@@ -78,18 +78,10 @@ namespace DevExpress.XtraReports.UI
             var bs = DataSource as BindingSource;
             List<object> rows = Rows();
             DetailBand detail = Bands.OfType<DetailBand>().FirstOrDefault();
-            if (detail != null && detail.SortFields.Count > 0)
-            {
-                IOrderedEnumerable<object> sorted = null;
-                foreach (GroupField f in detail.SortFields.Where(f => f.SortOrder != XRColumnSortOrder.None))
-                {
-                    Func<object, object> key = r => Field(r, f.FieldName);
-                    bool down = f.SortOrder == XRColumnSortOrder.Descending;
-                    sorted = sorted == null ? (down ? rows.OrderByDescending(key, Comparer<object>.Default) : rows.OrderBy(key, Comparer<object>.Default))
-                        : (down ? sorted.ThenByDescending(key, Comparer<object>.Default) : sorted.ThenBy(key, Comparer<object>.Default));
-                }
-                rows = sorted?.ToList() ?? rows;
-            }
+            // A stable sort by each field, the last first, orders the rows by all of them.
+            foreach (GroupField f in detail?.SortFields.Where(f => f.SortOrder != XRColumnSortOrder.None).Reverse() ?? Enumerable.Empty<GroupField>())
+                rows = (f.SortOrder == XRColumnSortOrder.Descending ? rows.OrderByDescending(r => Field(r, f.FieldName), Comparer<object>.Default)
+                    : rows.OrderBy(r => Field(r, f.FieldName), Comparer<object>.Default)).ToList();
             object row = rows.FirstOrDefault();
             if (bs != null && row != null)
                 bs.Position = bs.IndexOf(row);
@@ -107,6 +99,10 @@ namespace DevExpress.XtraReports.UI
             page = null;
             OnAfterPrint();
         }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
 
         /// <summary>Makes the document unless CreateDocument has already made it (its pages may have been added to).</summary>
         internal void EnsureDocument()
@@ -148,7 +144,7 @@ namespace DevExpress.XtraReports.UI
         {
             page = new Page(new SizeF(PaperSize.Width * Scale, PaperSize.Height * Scale), Landscape, PaperKind);
             Pages.Add(page);
-            Place(Bands.OfType<TopMarginBand>().FirstOrDefault(), 0, row);
+            PrintAt(Bands.OfType<TopMarginBand>().FirstOrDefault(), 0, row);
             y = 0;
             PrintBand(Bands.OfType<PageHeaderBand>().FirstOrDefault(), row);
         }
@@ -157,8 +153,8 @@ namespace DevExpress.XtraReports.UI
         {
             Band footer = Bands.OfType<PageFooterBand>().FirstOrDefault();
             if (footer != null)
-                Place(footer, PageMargins.Top + ContentHeight - footer.HeightF, row);
-            Place(Bands.OfType<BottomMarginBand>().FirstOrDefault(), PaperSize.Height - PageMargins.Bottom, row);
+                PrintAt(footer, PageMargins.Top + ContentHeight - footer.HeightF, row);
+            PrintAt(Bands.OfType<BottomMarginBand>().FirstOrDefault(), PaperSize.Height - PageMargins.Bottom, row);
         }
 
         /// <summary>Prints a band below what the page holds; a new page when it does not fit, and at each XRPageBreak.</summary>
@@ -177,24 +173,28 @@ namespace DevExpress.XtraReports.UI
                     EndPage(row);
                     NewPage(row);
                 }
-                foreach (XRControl c in band.Controls.Where(c => c.LocationFloat.Y >= top && (c.LocationFloat.Y < breaks[i + 1] || i + 2 == breaks.Count)))
+                foreach (XRControl c in band.Controls.Reverse().Where(c => c.LocationFloat.Y >= top && (c.LocationFloat.Y < breaks[i + 1] || i + 2 == breaks.Count)))
                     Place(c, PageMargins.Left, PageMargins.Top + y - top, row);
                 y += height;
             }
             band.OnAfterPrint();
         }
 
-        private void Place(Band band, float top, object row)
+        /// <summary>Prints a band at a fixed height on the page (margin bands, page footer).</summary>
+        private void PrintAt(Band band, float top, object row)
         {
             if (band != null && band.Visible && band.OnBeforePrint())
             {
-                foreach (XRControl c in band.Controls)
+                foreach (XRControl c in band.Controls.Reverse())
                     Place(c, PageMargins.Left, top, row);
                 band.OnAfterPrint();
             }
         }
 
-        /// <summary>Applies a control's bindings, raises its BeforePrint and, unless it is hidden, puts it on the page at (left, top) + its place.</summary>
+        /// <summary>
+        /// Applies a control's bindings, raises its BeforePrint and, unless it is hidden, puts it on the page at (left, top) + its place.
+        /// Controls are placed last to first, so the first of a collection is drawn on top.
+        /// </summary>
         private void Place(XRControl c, float left, float top, object row)
         {
             foreach (XRBinding b in c.DataBindings.Where(b => b.PropertyName == "Text"))
@@ -221,17 +221,17 @@ namespace DevExpress.XtraReports.UI
             }
             if (!(c is XRPageBreak))
                 page.Bricks.Add(brick);
-            foreach (XRControl child in c.Controls)
+            foreach (XRControl child in c.Controls.Reverse())
                 Place(child, x, t, row);
             c.OnAfterPrint();
         }
     }
 
-    /// <summary>Shows a report's pages in WinForms' print preview.</summary>
+    /// <summary>Shows a report's pages in a preview window.</summary>
     public class ReportPrintTool : IDisposable
     {
         private readonly XtraReport report;
-        private PrintPreviewDialog preview;
+        private PreviewForm preview;
 
         /// <param name="useAsyncDocumentCreation">Ignored: the document is made at once, unless it is already made.</param>
         public ReportPrintTool(XtraReport report, bool useAsyncDocumentCreation = false)
@@ -243,18 +243,11 @@ namespace DevExpress.XtraReports.UI
 
         public void ShowPreviewDialog() => Preview().ShowDialog();
 
-        private PrintPreviewDialog Preview()
+        private PreviewForm Preview()
         {
             report.EnsureDocument();
             preview?.Dispose();
-            preview = new PrintPreviewDialog
-            {
-                Document = PageRenderer.CreatePrintDocument(report.Pages, report.DisplayName),
-                Text = report.DisplayName ?? "Print Preview",
-                WindowState = FormWindowState.Maximized,
-                UseAntiAlias = true,
-            };
-            return preview;
+            return preview = new PreviewForm(report.Pages, report.DisplayName);
         }
 
         public void Dispose()
