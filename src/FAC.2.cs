@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using FeroxDataLib;
+using MelvinixDataLib;
 
 namespace LanmeVio
 {
@@ -15,7 +15,7 @@ namespace LanmeVio
         /// </summary>
         public static void UpdateInvSerFARegID(int FAAReg, int FARegID, String SerNumber)
         {
-            using (FeroxDataContext fdc = new FeroxDataContext())
+            using (MelvinixDataContext fdc = new MelvinixDataContext())
             {
                 try
                 {
@@ -39,7 +39,7 @@ namespace LanmeVio
         /// </summary>
         public static void ChangeSerNumbers(int FARegID, string OrgSerNumber, string NewSerNumber, string warehouse, string ItemCode)
         {
-            using (FeroxDataContext fdc = new FeroxDataContext())
+            using (MelvinixDataContext fdc = new MelvinixDataContext())
             {
                 try // Serial Numbers
                 {
@@ -135,7 +135,7 @@ namespace LanmeVio
         /// </summary>
         public static void CleanupFAInfo()
         {
-            using (FeroxDataContext fdc = new FeroxDataContext())
+            using (MelvinixDataContext fdc = new MelvinixDataContext())
             {
                 fdc.ExecuteCommand("UPDATE FIREARMSALL SET Dispatched = 0  WHERE Dispatched IS NULL");
                 fdc.ExecuteCommand("UPDATE FIREARMSALL SET TransferEstate = 0  WHERE TransferEstate IS NULL");
@@ -169,7 +169,7 @@ namespace LanmeVio
             List<VerifyPeriod> Recs = new List<VerifyPeriod>();
             try
             {
-                using (FeroxDataContext fdc = new FeroxDataContext())
+                using (MelvinixDataContext fdc = new MelvinixDataContext())
                 {
                     // The casts throw if any period has a null DateFrom or DateTo. The empty catch
                     // then returns an empty list instead of a partial one.
@@ -201,7 +201,7 @@ namespace LanmeVio
             try
             {
                 CleanupJC();
-                using (FeroxDataContext fdc = new FeroxDataContext())
+                using (MelvinixDataContext fdc = new MelvinixDataContext())
                 {                    
                     var jcMatches = from JC in fdc.JobCards.OrderBy(JC=> JC.DateTime)
                                     join JCP in fdc.Job_Card_Products on JC.JobNumber equals JCP.JobNumber

@@ -264,15 +264,15 @@ namespace LanmeVio
 			//
 			// bsFireamRegister
 			//
-			this.bsFireamRegister.DataSource = typeof(FeroxDataLib.FIREARMSALL);
+			this.bsFireamRegister.DataSource = typeof(MelvinixDataLib.FIREARMSALL);
 			//
 			// bsBrands
 			//
-			this.bsBrands.DataSource = typeof(FeroxDataLib.FAMake);
+			this.bsBrands.DataSource = typeof(MelvinixDataLib.FAMake);
 			//
 			// bsFAType
 			//
-			this.bsFAType.DataSource = typeof(FeroxDataLib.FAType);
+			this.bsFAType.DataSource = typeof(MelvinixDataLib.FAType);
 			//
 			// bsFALocation
 			//
@@ -280,23 +280,23 @@ namespace LanmeVio
 			//
 			// bsSerialTransaction
 			//
-			this.bsSerialTransaction.DataSource = typeof(FeroxDataLib.SerialTransaction);
+			this.bsSerialTransaction.DataSource = typeof(MelvinixDataLib.SerialTransaction);
 			//
 			// bsFACalibreList
 			//
-			this.bsFACalibreList.DataSource = typeof(FeroxDataLib.FACalibre);
+			this.bsFACalibreList.DataSource = typeof(MelvinixDataLib.FACalibre);
 			//
 			// bsFAAction
 			//
-			this.bsFAAction.DataSource = typeof(FeroxDataLib.FAAction);
+			this.bsFAAction.DataSource = typeof(MelvinixDataLib.FAAction);
 			//
 			// bsFAModel
 			//
-			this.bsFAModel.DataSource = typeof(FeroxDataLib.FAModel);
+			this.bsFAModel.DataSource = typeof(MelvinixDataLib.FAModel);
 			//
 			// bsInventorySerialNumber
 			//
-			this.bsInventorySerialNumber.DataSource = typeof(FeroxDataLib.InventorySerialNumber);
+			this.bsInventorySerialNumber.DataSource = typeof(MelvinixDataLib.InventorySerialNumber);
 			//
 			// groupControl6
 			//
@@ -1371,7 +1371,7 @@ namespace LanmeVio
 			//
 			// bsDivisionList
 			//
-			this.bsDivisionList.DataSource = typeof(FeroxDataLib.InventoryDLLINQ.DivisionList);
+			this.bsDivisionList.DataSource = typeof(MelvinixDataLib.InventoryDLLINQ.DivisionList);
 			//
 			// txtInvSer
 			//

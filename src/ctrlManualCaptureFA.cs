@@ -4,7 +4,7 @@ namespace LanmeVio
 {
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using FeroxDataLib;
+	using MelvinixDataLib;
 	
 	using System.Collections.Generic;
 	
@@ -58,14 +58,14 @@ namespace LanmeVio
 		/// Main data context. Register and serial rows loaded through it are tracked, so Update can
 		/// persist edits with one SubmitChanges.
 		/// </summary>
-		FeroxDataContext FDB = new FeroxDataContext();
+		MelvinixDataContext FDB = new MelvinixDataContext();
 		private List<FAC.FAItemCodes> FAItemCodes = new List<FAC.FAItemCodes>();
 		List<InventoryDLLINQ.DivisionList> Divs = new List<InventoryDLLINQ.DivisionList>();
 		List<SerialTransaction> History = new List<SerialTransaction>();
-		FeroxDataContext db = new FeroxDataContext();
+		MelvinixDataContext db = new MelvinixDataContext();
 
 		#region Inventory Serial Number Details
-		FeroxDataContext FADB = new FeroxDataContext();
+		MelvinixDataContext FADB = new MelvinixDataContext();
 		FANote FANotes = new FANote();
 		FIREARMSALL SelectedFirearm = new FIREARMSALL();
 		List<FIREARMSALL> SelectedFirearms = new List<FIREARMSALL>();
@@ -149,7 +149,7 @@ namespace LanmeVio
 		/// </summary>
 		private void ctrlManualCaptureFA_Load(object sender, EventArgs e)
 		{
-			FDB = new FeroxDataContext();
+			FDB = new MelvinixDataContext();
 
 			bgwLoad.RunWorkerAsync();
 			FAGroup = FirearmsDL.GetFirearmsInventoryGroup();
@@ -364,7 +364,7 @@ namespace LanmeVio
 			if (dr5 == DialogResult.OK)
 			{
 				string NewModel = ModelInput.NewModel;
-				using (FeroxDataContext db = new FeroxDataContext())
+				using (MelvinixDataContext db = new MelvinixDataContext())
 				{
 					FAModel FA = new FAModel();
 					FA.Brand = SelectedMake;
@@ -496,7 +496,7 @@ namespace LanmeVio
 		private bool CheckRegINFA(string RegNumber)
 		{
 			bool Exists = false;
-			using (FeroxDataContext db = new FeroxDataContext())
+			using (MelvinixDataContext db = new MelvinixDataContext())
 			{
 				Exists = db.FIREARMSALLs.Any(x=> x.REG.ToUpper().Trim() == RegNumber.Trim().ToUpper());
 				
@@ -509,7 +509,7 @@ namespace LanmeVio
 		private bool CheckRegAndSerInFA(string RegNumber, string SerNumber)
 		{
 			bool Exists = false;
-			using (FeroxDataContext db = new FeroxDataContext())
+			using (MelvinixDataContext db = new MelvinixDataContext())
 			{
 				Exists = db.FIREARMSALLs.Any(x=> x.REG.ToUpper().Trim() == RegNumber.Trim().ToUpper() && x.SERNUM.ToUpper().Trim() == SerNumber.Trim().ToUpper());
 			}

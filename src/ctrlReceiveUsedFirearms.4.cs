@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FeroxDataLib;
+using MelvinixDataLib;
 using FeroxCore;
 using NinjaNye.SearchExtensions;
 
@@ -445,7 +445,7 @@ namespace LanmeVio
             // 
             // bsFALegalOwner
             // 
-            bsFALegalOwner.DataSource = typeof(FeroxDataLib.FirearmRETLegalOwner);
+            bsFALegalOwner.DataSource = typeof(MelvinixDataLib.FirearmRETLegalOwner);
             // 
             // labelControl39
             // 
@@ -775,7 +775,7 @@ namespace LanmeVio
             // 
             // bsFirearmDetail
             // 
-            bsFirearmDetail.DataSource = typeof(FeroxDataLib.FirearmRETFirearm);
+            bsFirearmDetail.DataSource = typeof(MelvinixDataLib.FirearmRETFirearm);
             // 
             // bsFAItemCodes
             // 
@@ -787,7 +787,7 @@ namespace LanmeVio
             // 
             // bsBrands
             // 
-            bsBrands.DataSource = typeof(FeroxDataLib.FAMake);
+            bsBrands.DataSource = typeof(MelvinixDataLib.FAMake);
             // 
             // bsFAList
             // 
@@ -1467,7 +1467,7 @@ namespace LanmeVio
             // 
             // bsFAModel
             // 
-            bsFAModel.DataSource = typeof(FeroxDataLib.FAModel);
+            bsFAModel.DataSource = typeof(MelvinixDataLib.FAModel);
             // 
             // labelControl9
             // 
@@ -1504,7 +1504,7 @@ namespace LanmeVio
             // 
             // bsFAAction
             // 
-            bsFAAction.DataSource = typeof(FeroxDataLib.FAAction);
+            bsFAAction.DataSource = typeof(MelvinixDataLib.FAAction);
             // 
             // labelControl42
             // 
@@ -1627,7 +1627,7 @@ namespace LanmeVio
             // 
             // bsFAType
             // 
-            bsFAType.DataSource = typeof(FeroxDataLib.FAType);
+            bsFAType.DataSource = typeof(MelvinixDataLib.FAType);
             // 
             // labelControl8
             // 
@@ -1653,7 +1653,7 @@ namespace LanmeVio
             // 
             // bsFACalibreList
             // 
-            bsFACalibreList.DataSource = typeof(FeroxDataLib.FACalibre);
+            bsFACalibreList.DataSource = typeof(MelvinixDataLib.FACalibre);
             // 
             // pnlFAButtons
             // 

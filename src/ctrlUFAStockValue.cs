@@ -106,7 +106,7 @@ namespace LanmeVio
 
         private void btnPrintLabel_Click(object sender, EventArgs e)
         {
-            Parameter parameter = new Parameter();
+            MelvinixLabel.Parameter parameter = new MelvinixLabel.Parameter();
             using (LINQLabelsDataContext dc = new LINQLabelsDataContext())
             {
                 // Label sizes and logo come from the first Parameters row.

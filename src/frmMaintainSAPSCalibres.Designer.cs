@@ -273,7 +273,7 @@ namespace LanmeVio
             // 
             // bsFACalibre
             // 
-            this.bsFACalibre.DataSource = typeof(FeroxDataLib.FACalibre);
+            this.bsFACalibre.DataSource = typeof(MelvinixDataLib.FACalibre);
             // 
             // gvFACalibre
             // 
@@ -429,7 +429,7 @@ namespace LanmeVio
             // 
             // bsInvTypeList
             // 
-            this.bsInvTypeList.DataSource = typeof(FeroxDataLib.InventoryDLLINQ.TypeList);
+            this.bsInvTypeList.DataSource = typeof(MelvinixDataLib.InventoryDLLINQ.TypeList);
             // 
             // gvCInvTypes
             // 
@@ -490,7 +490,7 @@ namespace LanmeVio
             // 
             // bsGTypeList
             // 
-            this.bsGTypeList.DataSource = typeof(FeroxDataLib.InventoryDLLINQ.TypeList);
+            this.bsGTypeList.DataSource = typeof(MelvinixDataLib.InventoryDLLINQ.TypeList);
             // 
             // gridView2
             // 
@@ -812,7 +812,7 @@ namespace LanmeVio
             // 
             // bsFAModel
             // 
-            this.bsFAModel.DataSource = typeof(FeroxDataLib.FAModel);
+            this.bsFAModel.DataSource = typeof(MelvinixDataLib.FAModel);
             // 
             // btnChangeAction
             // 
@@ -892,7 +892,7 @@ namespace LanmeVio
             // 
             // bsFACalibreList
             // 
-            this.bsFACalibreList.DataSource = typeof(FeroxDataLib.FACalibre);
+            this.bsFACalibreList.DataSource = typeof(MelvinixDataLib.FACalibre);
             // 
             // leFAType
             // 
@@ -938,7 +938,7 @@ namespace LanmeVio
             // 
             // bsFAAction
             // 
-            this.bsFAAction.DataSource = typeof(FeroxDataLib.FAAction);
+            this.bsFAAction.DataSource = typeof(MelvinixDataLib.FAAction);
             // 
             // tpFAReg
             // 
@@ -984,7 +984,7 @@ namespace LanmeVio
             // 
             // bsFARegTypeList
             // 
-            this.bsFARegTypeList.DataSource = typeof(FeroxDataLib.InventoryDLLINQ.TypeList);
+            this.bsFARegTypeList.DataSource = typeof(MelvinixDataLib.InventoryDLLINQ.TypeList);
             // 
             // gvFARegTypes
             // 
@@ -1414,7 +1414,7 @@ namespace LanmeVio
             // 
             // bsFATypesTable
             // 
-            this.bsFATypesTable.DataSource = typeof(FeroxDataLib.FAType);
+            this.bsFATypesTable.DataSource = typeof(MelvinixDataLib.FAType);
             // 
             // bgwLoadInvList
             // 

@@ -4,8 +4,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FAC;
 using FeroxCore;
-using FeroxDataLib;
-using static FeroxDataLib.InventoryDLLINQ;
+using MelvinixDataLib;
+using static MelvinixDataLib.InventoryDLLINQ;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,19 +18,19 @@ namespace LanmeVio
     public partial class frmMaintainSAPSCalibres : DevExpress.XtraEditors.XtraForm
     {
         List<FAC.FABrands> BList = new List<FAC.FABrands>();
-        List<FeroxDataLib.FACalibre> CalibreList = new List<FeroxDataLib.FACalibre>();
-        List<FeroxDataLib.FACalibre> CalibreLookup = new List<FeroxDataLib.FACalibre>();
-        List<FeroxDataLib.FAType> FATypeList = new List<FeroxDataLib.FAType>();
-        List<FeroxDataLib.FAType> FirearmTypes = new List<FeroxDataLib.FAType>();
-        List<FeroxDataLib.FAAction> lstAltAction = new List<FeroxDataLib.FAAction>();
-        FeroxDataLib.FeroxDataContext FDB = new FeroxDataLib.FeroxDataContext();
+        List<MelvinixDataLib.FACalibre> CalibreList = new List<MelvinixDataLib.FACalibre>();
+        List<MelvinixDataLib.FACalibre> CalibreLookup = new List<MelvinixDataLib.FACalibre>();
+        List<MelvinixDataLib.FAType> FATypeList = new List<MelvinixDataLib.FAType>();
+        List<MelvinixDataLib.FAType> FirearmTypes = new List<MelvinixDataLib.FAType>();
+        List<MelvinixDataLib.FAAction> lstAltAction = new List<MelvinixDataLib.FAAction>();
+        MelvinixDataLib.MelvinixDataContext FDB = new MelvinixDataLib.MelvinixDataContext();
         private int SelectedRow;
-        List<FeroxDataLib.InventoryDLLINQ.TypeList> InvFATypes = new List<FeroxDataLib.InventoryDLLINQ.TypeList>();
-        List<FeroxDataLib.InventoryDLLINQ.TypeList> GTFATypes = new List<FeroxDataLib.InventoryDLLINQ.TypeList>();
-        List<FeroxDataLib.InventoryDLLINQ.TypeList> FARegFATypes = new List<FeroxDataLib.InventoryDLLINQ.TypeList>();
+        List<MelvinixDataLib.InventoryDLLINQ.TypeList> InvFATypes = new List<MelvinixDataLib.InventoryDLLINQ.TypeList>();
+        List<MelvinixDataLib.InventoryDLLINQ.TypeList> GTFATypes = new List<MelvinixDataLib.InventoryDLLINQ.TypeList>();
+        List<MelvinixDataLib.InventoryDLLINQ.TypeList> FARegFATypes = new List<MelvinixDataLib.InventoryDLLINQ.TypeList>();
         List<InventoryCalData> InvItemsList = new List<InventoryCalData>();
         List<FARCalData> FARItemsList = new List<FARCalData>();
-        List<FeroxDataLib.FAModel> lstModels = new List<FeroxDataLib.FAModel>();
+        List<MelvinixDataLib.FAModel> lstModels = new List<MelvinixDataLib.FAModel>();
 
         string FAGroup = "";
 
@@ -54,7 +54,7 @@ namespace LanmeVio
 
         private void frmMaintainSAPSCalibres_Load(object sender, EventArgs e)
         {
-            FAGroup = FeroxDataLib.FirearmsDL.GetFirearmsInventoryGroup();
+            FAGroup = MelvinixDataLib.FirearmsDL.GetFirearmsInventoryGroup();
 
             BList = FDB.Inventories.Where(x => x.InventoryGroup.Trim() == FAGroup.Trim()).Select(I => new FABrands { Brand = I.InventoryCategory })
                 .Distinct().OrderBy(x => x.Brand).ToList();
@@ -67,17 +67,17 @@ namespace LanmeVio
         {
             // A fresh context is used so that lists reread after an import or update reflect the
             // database rather than entities cached by the old context.
-            FDB = new FeroxDataLib.FeroxDataContext();
+            FDB = new MelvinixDataLib.MelvinixDataContext();
 
-            CalibreList = new List<FeroxDataLib.FACalibre>();
+            CalibreList = new List<MelvinixDataLib.FACalibre>();
             CalibreList = FDB.FACalibres.OrderBy(x => x.FirearmType).OrderBy(x => x.Calibre).ToList();
             bsFACalibre.DataSource = CalibreList;
 
-            CalibreLookup = new List<FeroxDataLib.FACalibre>();
+            CalibreLookup = new List<MelvinixDataLib.FACalibre>();
             CalibreLookup = FDB.FACalibres.OrderBy(x => x.FirearmType).OrderBy(x => x.Calibre).ToList();
             bsFACalibreList.DataSource = CalibreLookup;
 
-            lstAltAction = new List<FeroxDataLib.FAAction>();
+            lstAltAction = new List<MelvinixDataLib.FAAction>();
             lstAltAction = FDB.FAActions.OrderBy(x => x.FAAction1).ToList();
             bsFAAction.DataSource = lstAltAction;
 
@@ -111,7 +111,7 @@ namespace LanmeVio
                         bool ExistingColum = FDB.FATypes.Any(x => x.FAType1.ToUpper() == FAT1.ToUpper());
                         if (ExistingColum == false)
                         {
-                            FeroxDataLib.FAType IT = new FeroxDataLib.FAType();
+                            MelvinixDataLib.FAType IT = new MelvinixDataLib.FAType();
                             IT.FAType1 = FAT1.ToUpper();
                             FDB.FATypes.InsertOnSubmit(IT);
                             // Submitted per insert so the next Any() check sees the row just
@@ -123,7 +123,7 @@ namespace LanmeVio
             }
 
 
-            FirearmTypes = new List<FeroxDataLib.FAType>();
+            FirearmTypes = new List<MelvinixDataLib.FAType>();
             FirearmTypes = FDB.FATypes.OrderBy(x => x.FAType1).ToList();
             bsFATypesTable.DataSource = FirearmTypes;
 
@@ -181,7 +181,7 @@ namespace LanmeVio
         private void MaintainFirearmTypes(GridView view, int rowHandle)
         {
 
-            FeroxDataLib.FACalibre FA = (FeroxDataLib.FACalibre)view.GetRow(rowHandle);
+            MelvinixDataLib.FACalibre FA = (MelvinixDataLib.FACalibre)view.GetRow(rowHandle);
             // This text box supplies the target type for the bulk type updates on both the
             // inventory-types and register-types lists.
             txtSelectedFirearmType.Text = FA.FirearmType;
@@ -207,7 +207,7 @@ namespace LanmeVio
         private void LoadFARegTypes()
         {
             FARegFATypes = new List<TypeList>();
-            using (FeroxDataContext FDB = new FeroxDataContext())
+            using (MelvinixDataContext FDB = new MelvinixDataContext())
             {
                 FARegFATypes = FDB.FIREARMSALLs.Select(FA => new TypeList { InventoryType = FA.TYPE }).Distinct()
                     .ToList();
@@ -264,9 +264,9 @@ namespace LanmeVio
             // last read, so an empty list leaves the group with no links.
             FDB.ExecuteCommand("DELETE FROM CodeLinksGT WHERE InventoryGroup = {0}", FAGroup);
 
-            foreach(FeroxDataLib.FAType FAT in FirearmTypes)
+            foreach(MelvinixDataLib.FAType FAT in FirearmTypes)
             {
-                FeroxDataLib.InventoryDL.InsertCodeLinksGT(FAT.FAType1, FAGroup);
+                MelvinixDataLib.InventoryDL.InsertCodeLinksGT(FAT.FAType1, FAGroup);
             }
             LoadGTTypes();
         }
@@ -386,7 +386,7 @@ namespace LanmeVio
         private void leMake_EditValueChanged(object sender, EventArgs e)
         {
             string Make = leMake.EditValue.ToString();
-            lstModels = new List<FeroxDataLib.FAModel>();
+            lstModels = new List<MelvinixDataLib.FAModel>();
             // Models are matched to the make ignoring case and outer spaces.
             lstModels = FDB.FAModels.Where(x => x.Brand.ToUpper().Trim() == Make.ToUpper().Trim()).OrderBy(x => x.Model).ToList();
             bsFAModel.DataSource = lstModels;
@@ -566,7 +566,7 @@ namespace LanmeVio
                         // Each register row is updated through its own short-lived context. Every
                         // row commits on its own, so a failure part way leaves the earlier rows
                         // already changed.
-                        using (FeroxDataContext FACDB = new FeroxDataContext())
+                        using (MelvinixDataContext FACDB = new MelvinixDataContext())
                         {
                             FACDB.ExecuteCommand("Update FIREARMSALL SET TYPE = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         }
@@ -576,7 +576,7 @@ namespace LanmeVio
                 case FAToUpdate.FACalibre:
                     foreach (int FARegID in Regs)
                     {
-                        using (FeroxDataContext FACDB = new FeroxDataContext())
+                        using (MelvinixDataContext FACDB = new MelvinixDataContext())
                         {
                             FACDB.ExecuteCommand("Update FIREARMSALL SET CALIBRE = {0}, FACalibreCode = {1}, LastActionDate = GETDATE() WHERE ID = {2}", NewValue, CalCode, FARegID);
                         }
@@ -586,7 +586,7 @@ namespace LanmeVio
                 case FAToUpdate.FAAction:
                     foreach (int FARegID in Regs)
                     {
-                        using (FeroxDataContext FACDB = new FeroxDataContext())
+                        using (MelvinixDataContext FACDB = new MelvinixDataContext())
                         {
                             FACDB.ExecuteCommand("Update FIREARMSALL SET FAAction = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         }
@@ -596,7 +596,7 @@ namespace LanmeVio
                 case FAToUpdate.FAMake:
                     foreach (int FARegID in Regs)
                     {
-                        using (FeroxDataContext FACDB = new FeroxDataContext())
+                        using (MelvinixDataContext FACDB = new MelvinixDataContext())
                         {
                             FACDB.ExecuteCommand("Update FIREARMSALL SET FrameMake = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         }
@@ -605,7 +605,7 @@ namespace LanmeVio
                 case FAToUpdate.FAModel:
                     foreach (int FARegID in Regs)
                     {
-                        using (FeroxDataContext FACDB = new FeroxDataContext())
+                        using (MelvinixDataContext FACDB = new MelvinixDataContext())
                         {
                             FACDB.ExecuteCommand("Update FIREARMSALL SET Model = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         }
@@ -670,7 +670,7 @@ namespace LanmeVio
         private void leMakeFR_EditValueChanged(object sender, EventArgs e)
         {
             string Make = leMakeFR.EditValue.ToString();
-            lstModels = new List<FeroxDataLib.FAModel>();
+            lstModels = new List<MelvinixDataLib.FAModel>();
             lstModels = FDB.FAModels.Where(x => x.Brand.ToUpper().Trim() == Make.ToUpper().Trim()).OrderBy(x => x.Model).ToList();
             // Both model pickers share bsFAModel. Choosing a make on either tab replaces the model
             // list for both.
@@ -724,7 +724,7 @@ namespace LanmeVio
             {
                 case FAToUpdate.FAType:
 
-                    using (FeroxDataContext FACDB = new FeroxDataContext())
+                    using (MelvinixDataContext FACDB = new MelvinixDataContext())
                     {
                         FACDB.ExecuteCommand("Update FIREARMSALL SET TYPE = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         FACDB.ExecuteCommand("Update Inventory set InventoryType = {0}, FAType = {0} WHERE Partnumber = {1}", NewValue, PartNumber);
@@ -734,7 +734,7 @@ namespace LanmeVio
 
                 case FAToUpdate.FACalibre:
 
-                    using (FeroxDataContext FACDB = new FeroxDataContext())
+                    using (MelvinixDataContext FACDB = new MelvinixDataContext())
                     {
                         FACDB.ExecuteCommand("Update FIREARMSALL SET CALIBRE = {0}, FACalibreCode = {1}, LastActionDate = GETDATE() WHERE ID = {2}", NewValue, CalCode, FARegID);
                         FACDB.ExecuteCommand("Update Inventory set InventoryGroupAlt2 = {0}, FACalibreCode = {1} WHERE Partnumber = {2}", NewValue, CalCode, PartNumber);
@@ -744,7 +744,7 @@ namespace LanmeVio
 
                 case FAToUpdate.FAAction:
                     
-                    using (FeroxDataContext FACDB = new FeroxDataContext())
+                    using (MelvinixDataContext FACDB = new MelvinixDataContext())
                     {
                         FACDB.ExecuteCommand("Update FIREARMSALL SET FAAction = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         FACDB.ExecuteCommand("Update Inventory set InventoryGroupAlt3 = {0}, FAAction = {0} WHERE Partnumber = {1}", NewValue, PartNumber);
@@ -754,7 +754,7 @@ namespace LanmeVio
 
                 case FAToUpdate.FAMake:
                     
-                    using (FeroxDataContext FACDB = new FeroxDataContext())
+                    using (MelvinixDataContext FACDB = new MelvinixDataContext())
                     {
                         FACDB.ExecuteCommand("Update FIREARMSALL SET FrameMake = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         FACDB.ExecuteCommand("Update Inventory set InventoryCategory = {0} WHERE Partnumber = {1}", NewValue, PartNumber);
@@ -763,7 +763,7 @@ namespace LanmeVio
                     break;
                 case FAToUpdate.FAModel:
 
-                    using (FeroxDataContext FACDB = new FeroxDataContext())
+                    using (MelvinixDataContext FACDB = new MelvinixDataContext())
                     {
                         FACDB.ExecuteCommand("Update FIREARMSALL SET Model = {0}, LastActionDate = GETDATE() WHERE ID = {1}", NewValue, FARegID);
                         FACDB.ExecuteCommand("Update Inventory set FAModel = {0} WHERE Partnumber = {1}", NewValue, PartNumber);
@@ -961,10 +961,10 @@ namespace LanmeVio
             {
                 // The dialog fills Items.NewModel.
                 string Model = Items.NewModel;
-                using (FeroxDataContext FDC = new FeroxDataContext())
+                using (MelvinixDataContext FDC = new MelvinixDataContext())
                 {
 
-                    FeroxDataLib.FAModel IT = new FeroxDataLib.FAModel();
+                    MelvinixDataLib.FAModel IT = new MelvinixDataLib.FAModel();
                     IT.Brand = SelectedMake.ToString();
                     IT.Model = Model;
                     // New models are created as active.
@@ -973,7 +973,7 @@ namespace LanmeVio
                     FDC.SubmitChanges();
                 }
 
-                lstModels = new List<FeroxDataLib.FAModel>();
+                lstModels = new List<MelvinixDataLib.FAModel>();
                 lstModels = FDB.FAModels.Where(x => x.Brand.ToUpper().Trim() == SelectedMake.ToUpper().Trim()).OrderBy(x => x.Model).ToList();
                 bsFAModel.DataSource = lstModels;
             }
