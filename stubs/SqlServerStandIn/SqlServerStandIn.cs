@@ -13,8 +13,6 @@ namespace SqlServerStandIn
         public static readonly SqlServerFactory Instance = new SqlServerFactory();
 
         public override DbConnection CreateConnection() => new SqlServerConnection();
-        public override DbCommand CreateCommand() => new SqlServerCommand();
-        public override DbParameter CreateParameter() => new SqliteParameter();
         public override DbDataAdapter CreateDataAdapter() => new SqlServerDataAdapter();
     }
 
@@ -24,9 +22,6 @@ namespace SqlServerStandIn
         static SqlServerConnection() { SqliteFunction.RegisterFunction(typeof(ConvertDateFunction)); }
 
         string connectionString = "";
-
-        public SqlServerConnection() { }
-        public SqlServerConnection(string connectionString) { ConnectionString = connectionString; }
 
         internal SqliteConnection Inner { get; } = new SqliteConnection();
 
@@ -49,18 +44,8 @@ namespace SqlServerStandIn
         public override string ServerVersion => "10.50.1600";
         public override ConnectionState State => Inner.State;
 
-        public override void Open()
-        {
-            Inner.Open();
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
-        }
-
-        public override void Close()
-        {
-            if (Inner.State == ConnectionState.Closed) return;
-            Inner.Close();
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
-        }
+        public override void Open() => Inner.Open();
+        public override void Close() => Inner.Close();
 
         public override void ChangeDatabase(string databaseName) => throw new NotSupportedException();
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new SqlServerTransaction(this, Inner.BeginTransaction());
@@ -68,7 +53,7 @@ namespace SqlServerStandIn
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { Close(); Inner.Dispose(); }
+            if (disposing) Inner.Dispose();
             base.Dispose(disposing);
         }
     }
@@ -99,9 +84,6 @@ namespace SqlServerStandIn
         readonly SqliteCommand inner = new SqliteCommand();
         SqlServerConnection connection;
         SqlServerTransaction transaction;
-
-        public SqlServerCommand() { }
-        public SqlServerCommand(string commandText, SqlServerConnection connection) { CommandText = commandText; Connection = connection; }
 
         public override string CommandText { get; set; }
         public override int CommandTimeout { get => inner.CommandTimeout; set => inner.CommandTimeout = value; }
@@ -144,11 +126,7 @@ namespace SqlServerStandIn
     }
 
     /// <summary>A data adapter that fills data sets through SqlServerCommand.</summary>
-    public sealed class SqlServerDataAdapter : DbDataAdapter
-    {
-        public SqlServerDataAdapter() { }
-        public SqlServerDataAdapter(string selectCommandText, SqlServerConnection connection) { SelectCommand = new SqlServerCommand(selectCommandText, connection); }
-    }
+    public sealed class SqlServerDataAdapter : DbDataAdapter { }
 
     /// <summary>CONVERT(DATETIME, x[, style]) as a SQLite function: the date as "yyyy-MM-dd HH:mm:ss" text, as SQLite keeps dates.</summary>
     [SqliteFunction(Name = "convert_datetime", Arguments = 2, FuncType = FunctionType.Scalar)]
