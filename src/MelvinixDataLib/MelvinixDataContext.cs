@@ -19,6 +19,7 @@ namespace MelvinixDataLib
 
         public MelvinixDataContext() : base(CreateConnection(), mappingSource) { }
 
+        /// <summary>On a connection the caller already holds (AmmoClass.InsertNewAmmoReg's externalConn).</summary>
         public MelvinixDataContext(IDbConnection connection) : base(connection, mappingSource) { }
 
         /// <summary>
