@@ -59,8 +59,6 @@ namespace DevExpress.XtraBars
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public Image LargeGlyph { get; set; }
-        public int LargeWidth { get; set; }
-        public Guid CategoryGuid { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public event ItemClickEventHandler ItemClick;
@@ -205,7 +203,6 @@ namespace DevExpress.XtraBars.Ribbon
     [Flags]
     public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
 
     public class RibbonQuickAccessToolbar
     {
@@ -298,7 +295,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public DefaultBoolean AllowFormGlass { get; set; }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

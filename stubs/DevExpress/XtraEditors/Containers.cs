@@ -13,7 +13,6 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public string SkinName { get; set; } = "";
-        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }
 
@@ -72,7 +71,7 @@ namespace DevExpress.XtraEditors
     /// <summary>a group box; CustomHeaderButtons show as small buttons at the right of its caption</summary>
     public class GroupControl : GroupBox
     {
-        private readonly FlowLayoutPanel header = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty };
+        private readonly FlowLayoutPanel header = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.RightToLeft, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty };
 
         public GroupControl()
         {
@@ -249,7 +248,13 @@ namespace DevExpress.XtraEditors
                 form.ClientSize = new Size(Math.Max(size.Width, 240), size.Height + row.Height);
                 form.Controls.Add(content);
                 form.Controls.Add(row);
-                try { return form.ShowDialog(owner); }
+                try
+                {
+                    DialogResult result = form.ShowDialog(owner);
+                    // closing with Enter leaves the focused editor unvalidated: its value is taken now
+                    if (result == DialogResult.OK || result == DialogResult.Yes) form.ValidateChildren();
+                    return result;
+                }
                 finally { form.Controls.Remove(content); }
             }
         }

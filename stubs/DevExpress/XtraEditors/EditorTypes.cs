@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum CheckStyles { Standard, Radio, UserDefined, UserDefined2, UserDependant }
-    public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 
     /// <summary>a button beside an editor's text; Caption, or a sign for its Kind, is what it shows</summary>
     public class EditorButton
@@ -27,7 +26,7 @@ namespace DevExpress.XtraEditors.Controls
             string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            Image = image; ToolTip = toolTip; Tag = tag;
+            Image = image; ToolTip = toolTip;
         }
 
         public ButtonPredefines Kind { get; set; }
@@ -38,7 +37,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool IsLeft { get; set; }
         public Image Image { get; set; }
         public string ToolTip { get; set; }
-        public object Tag { get; set; }
 
         internal string Sign => !string.IsNullOrEmpty(Caption) ? Caption
             : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Minus ? "-"
@@ -117,11 +115,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ClosedEventArgs : EventArgs
-    {
-        public ClosedEventArgs(PopupCloseMode closeMode) { CloseMode = closeMode; }
-        public PopupCloseMode CloseMode { get; }
-    }
+    public class ClosedEventArgs : EventArgs { }
 
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 }
@@ -162,13 +156,12 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
             string toolTip, bool useCaption, int width, bool visible, SuperToolTip superTip, bool useImage, bool isChecked, bool enabled,
             object tag, object groupIndex, int visibleIndex)
         {
-            Caption = caption; ToolTip = toolTip; Visible = visible; Tag = tag;
+            Caption = caption; ToolTip = toolTip; Visible = visible;
         }
 
         public string Caption { get; set; }
         public string ToolTip { get; set; }
         public bool Visible { get; set; }
-        public object Tag { get; set; }
     }
 }
 

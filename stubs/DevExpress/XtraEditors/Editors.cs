@@ -20,11 +20,11 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
 
     /// <summary>
-    /// an editor: a control around one WinForms control (Inner) that shows EditValue. Code and bindings set
+    /// an editor: a panel around one WinForms control (Inner) that shows EditValue. Code and bindings set
     /// EditValue; what the user enters sets it too, raises EditValueChanged (the event WinForms bindings
     /// listen to) and is written to the bound fields when the user leaves or picks.
     /// </summary>
-    public class BaseEdit : Control
+    public class BaseEdit : Panel
     {
         private object editValue;
         private int showing;
@@ -126,6 +126,8 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        public new bool Focus() => Inner.Focus();
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -175,7 +177,7 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        protected override Control CreateInner() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+        protected override Control CreateInner() => new TextBox { Multiline = true, AutoSize = false, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)properties;
         protected override Size DefaultSize => new Size(100, 96);
@@ -237,7 +239,7 @@ namespace DevExpress.XtraEditors
 
         protected void RaiseClosed()
         {
-            if (IsHandleCreated) BeginInvoke((Action)(() => Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal))));
+            if (IsHandleCreated) BeginInvoke((Action)(() => Closed?.Invoke(this, new ClosedEventArgs())));
         }
     }
 
@@ -384,10 +386,11 @@ namespace DevExpress.XtraEditors
         public void ShowPopup()
         {
             if (Properties.ReadOnly) return;
+            list.Font = Font;
             list.Items.Clear();
             foreach (CheckedListBoxItem item in Properties.Items) list.Items.Add(item, item.CheckState == CheckState.Checked);
             var host = (ToolStripControlHost)popup.Items[0];
-            host.Size = new Size(Math.Max(Width, 120), Math.Min(300, Math.Max(1, list.Items.Count) * list.ItemHeight + 8));
+            host.Size = new Size(Math.Max(Width, 120), Math.Min(300, Math.Max(1, list.Items.Count) * (list.ItemHeight + 2) + 8));
             popup.Show(this, new Point(0, Height));
         }
 
@@ -504,7 +507,7 @@ namespace DevExpress.XtraEditors
             Put(0m, true);
         }
 
-        protected override Control CreateInner() => new NumericUpDown { TextAlign = HorizontalAlignment.Right };
+        protected override Control CreateInner() => new NumericUpDown();
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)properties;
         protected override bool ShowsButtons => false;
@@ -520,11 +523,6 @@ namespace DevExpress.XtraEditors
         {
             Spin.ReadOnly = Properties.ReadOnly;
             Spin.Increment = Properties.Increment;
-            if (Properties.MaxValue > Properties.MinValue)
-            {
-                Spin.Minimum = Properties.MinValue;
-                Spin.Maximum = Properties.MaxValue;
-            }
             Spin.DecimalPlaces = Places(Properties.DisplayFormat.FormatString) ?? Places(Properties.Mask.EditMask) ?? Spin.DecimalPlaces;
         }
 

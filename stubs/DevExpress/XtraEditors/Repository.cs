@@ -23,8 +23,6 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
 
         public void BeginInit() { }
         public void EndInit() => Changed();
@@ -106,11 +104,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        private decimal increment = 1, minValue, maxValue;
+        private decimal increment = 1;
 
         public decimal Increment { get => increment; set { increment = value; Changed(); } }
-        public decimal MinValue { get => minValue; set { minValue = value; Changed(); } }
-        public decimal MaxValue { get => maxValue; set { maxValue = value; Changed(); } }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit

@@ -74,16 +74,10 @@ namespace DevExpress.XtraGrid
         public Padding Margin { get; set; }
     }
 
+    /// <summary>a total under a column or a group (the stand-in shows no footers)</summary>
     public class GridSummaryItem
     {
-        public GridSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
-        }
-
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
+        public GridSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat) { }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
@@ -149,7 +143,6 @@ namespace DevExpress.XtraGrid.Columns
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public NotifyingCollection<GridSummaryItem> Summary { get; } = new NotifyingCollection<GridSummaryItem>();
         public int ColumnHandle => View?.Columns.IndexOf(this) ?? -1;
-        public int AbsoluteIndex => ColumnHandle;
 
         public bool Visible
         {
@@ -175,9 +168,7 @@ namespace DevExpress.XtraGrid.Columns
 
         internal GridColumnCollection(GridView view) { this.view = view; }
 
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
 
         public void AddRange(GridColumn[] columns)
         {

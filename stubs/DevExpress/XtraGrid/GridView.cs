@@ -65,7 +65,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InGroupRow => false;
     }
 }
@@ -108,8 +107,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridViewAppearances
     {
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
     }
 
     public class RowClickEventArgs : MouseEventArgs
@@ -198,8 +195,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool CheckBoxes => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 
-        /// <summary>the rows of the data source, in the order the grid shows them</summary>
-        private IList Rows => ListSource.Rows(grid?.DataSource);
+        /// <summary>the rows of the data source, in the order the grid shows them (read once, as the grid reads them)</summary>
+        private IList Rows => grid?.DataSource != null && grid.BindingContext != null
+            ? ((CurrencyManager)grid.BindingContext[grid.DataSource]).List
+            : ListSource.Rows(grid?.DataSource);
 
         public override void EndInit()
         {
@@ -294,7 +293,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!ListSource.SetValue(GetRow(rowHandle), fieldName, value)) return;
             if (rowHandle < grid.Rows.Count) grid.InvalidateRow(rowHandle);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns.ColumnByFieldName(fieldName), value));
+            GridColumn column = Columns.ColumnByFieldName(fieldName);
+            if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
@@ -468,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private List<DataGridViewColumn> Shown() =>
             grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Tag is GridColumn).OrderBy(c => c.DisplayIndex).ToList();
 
-        private string CellText(int row, DataGridViewColumn column)
+        internal string CellText(int row, DataGridViewColumn column)
         {
             object v = GetRowCellValue(row, ((GridColumn)column.Tag).FieldName);
             return v is bool b ? (b ? "Yes" : "No") : ((GridColumn)column.Tag).DisplayFormat.Format(v);
@@ -499,47 +499,140 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>shows the visible columns and rows as printed pages in a print preview</summary>
+        /// <summary>
+        /// shows the visible columns and rows as pages in a preview window with a Print button (WinForms' own
+        /// print preview needs an installed printer under Mono)
+        /// </summary>
         public void ShowPrintPreview()
         {
             if (grid == null) return;
-            List<DataGridViewColumn> columns = Shown();
-            int next = 0;
-            var document = new PrintDocument { DocumentName = Name ?? "Grid" };
-            document.DefaultPageSettings.Landscape = columns.Sum(c => c.Width) > 750;
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
+            var pages = new GridPages(this, Shown(), grid.Font);
+            using (var preview = new GridPreview(pages, Name ?? "Grid")) preview.ShowDialog(grid.FindForm());
+        }
+
+        /// <summary>the grid laid out on A4 pages: captions, then as many rows as fit, in hundredths of an inch</summary>
+        private sealed class GridPages
+        {
+            private readonly GridView view;
+            private readonly List<DataGridViewColumn> columns;
+            private readonly Font font;
+            private readonly float scale;
+            public readonly bool Landscape;
+
+            public GridPages(GridView view, List<DataGridViewColumn> columns, Font font)
             {
-                Rectangle page = e.MarginBounds;
-                float scale = Math.Min(1f, page.Width / (float)Math.Max(1, columns.Sum(c => c.Width)));
-                using (var font = new Font(grid.Font.FontFamily, grid.Font.Size * Math.Max(scale, 0.6f)))
+                this.view = view;
+                this.columns = columns;
+                int width = Math.Max(1, columns.Sum(c => c.Width));
+                Landscape = width > 750;
+                scale = Math.Min(1f, (Landscape ? 1069f : 727f) / width);
+                this.font = new Font(font.FontFamily, font.Size * Math.Max(scale, 0.6f));
+            }
+
+            public int RowCount => view.DataRowCount;
+            public Size PageSize => Landscape ? new Size(1169, 827) : new Size(827, 1169);
+
+            /// <summary>draws the rows from first on; gives the first row left for the next page</summary>
+            public int Draw(Graphics g, Rectangle bounds, int first)
+            {
+                float line = font.GetHeight(g) + 4, y = bounds.Top;
+                var format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter };
                 using (var bold = new Font(font, FontStyle.Bold))
                 {
-                    float line = font.GetHeight(e.Graphics) + 4, y = page.Top;
-                    var format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter };
                     void Row(Func<DataGridViewColumn, string> text, Font f)
                     {
-                        float x = page.Left;
+                        float x = bounds.Left;
                         foreach (DataGridViewColumn c in columns)
                         {
-                            e.Graphics.DrawString(text(c), f, Brushes.Black, new RectangleF(x, y, c.Width * scale - 2, line), format);
+                            g.DrawString(text(c), f, Brushes.Black, new RectangleF(x, y, c.Width * scale - 2, line), format);
                             x += c.Width * scale;
                         }
                         y += line;
                     }
                     Row(c => c.HeaderText, bold);
-                    e.Graphics.DrawLine(Pens.Black, page.Left, y - 2, page.Right, y - 2);
-                    while (next < DataRowCount && y + line <= page.Bottom)
+                    g.DrawLine(Pens.Black, bounds.Left, y - 2, bounds.Right, y - 2);
+                    int r = first;
+                    for (; r < RowCount && y + line <= bounds.Bottom; r++)
                     {
-                        int r = next++;
-                        Row(c => CellText(r, c), font);
+                        int row = r;
+                        Row(c => view.CellText(row, c), font);
                     }
+                    return r;
                 }
-                e.HasMorePages = next < DataRowCount;
-            };
-            using (var preview = new PrintPreviewDialog { Document = document, Width = 1000, Height = 750 })
+            }
+
+            public PrintDocument Document(string name)
             {
-                preview.ShowDialog(grid.FindForm());
+                int next = 0;
+                var document = new PrintDocument { DocumentName = name };
+                document.DefaultPageSettings.Landscape = Landscape;
+                document.BeginPrint += (s, e) => next = 0;
+                document.PrintPage += (s, e) => { next = Draw(e.Graphics, e.MarginBounds, next); e.HasMorePages = next < RowCount; };
+                return document;
+            }
+        }
+
+        private sealed class GridPreview : Form
+        {
+            private readonly GridPages pages;
+            private readonly List<int> starts = new List<int> { 0 };
+            private readonly PictureBox picture = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom, BackColor = SystemColors.AppWorkspace };
+            private readonly ToolStripLabel label = new ToolStripLabel();
+            private int index;
+
+            public GridPreview(GridPages pages, string title)
+            {
+                this.pages = pages;
+                Text = title + " - Print Preview";
+                StartPosition = FormStartPosition.CenterParent;
+                Size = new Size(900, 700);
+                var tools = new ToolStrip();
+                tools.Items.Add("Print...", null, (s, e) => Print(title));
+                tools.Items.Add("<", null, (s, e) => Show(index - 1));
+                tools.Items.Add(label);
+                tools.Items.Add(">", null, (s, e) => Show(index + 1));
+                Controls.Add(picture);
+                Controls.Add(tools);
+                using (var scratch = new Bitmap(10, 10))
+                {
+                    scratch.SetResolution(100, 100);
+                    Graphics g = Graphics.FromImage(scratch);
+                    while (true)
+                    {
+                        int next = pages.Draw(g, Margins(), starts[starts.Count - 1]);
+                        if (next >= pages.RowCount || next == starts[starts.Count - 1]) break;
+                        starts.Add(next);
+                    }
+                    g.Dispose();
+                }
+                Show(0);
+            }
+
+            private Rectangle Margins() => new Rectangle(50, 50, pages.PageSize.Width - 100, pages.PageSize.Height - 100);
+
+            private void Show(int page)
+            {
+                index = Math.Max(0, Math.Min(starts.Count - 1, page));
+                label.Text = "Page " + (index + 1) + " of " + starts.Count;
+                var image = new Bitmap(pages.PageSize.Width, pages.PageSize.Height);
+                image.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    pages.Draw(g, Margins(), starts[index]);
+                }
+                picture.Image?.Dispose();
+                picture.Image = image;
+            }
+
+            private void Print(string title)
+            {
+                using (PrintDocument document = pages.Document(title))
+                using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
+                {
+                    try { if (dialog.ShowDialog(this) == DialogResult.OK) document.Print(); }
+                    catch (InvalidPrinterException ex) { MessageBox.Show(this, ex.Message, Text); }
+                }
             }
         }
     }

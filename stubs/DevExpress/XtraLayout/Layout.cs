@@ -35,7 +35,6 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; } = true;
         public bool AllowHotTrack { get; set; }
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public int BestFitWeight { get; set; } = 100;
         public void BeginInit() { }
