@@ -1,4 +1,4 @@
-// Stands in for DevExpress.Data's data access (screens part): rows and field values of whatever a DataSource holds.
+// Stands in for DevExpress.Data (screens part): its enums, and rows and field values of whatever a DataSource holds.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -6,6 +6,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.Data
 {
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+
     /// <summary>
     /// reads a DataSource as DevExpress controls do: a List, a BindingSource, a DataTable or DataView;
     /// a field is a property of the row (a DataRowView's columns count as properties).

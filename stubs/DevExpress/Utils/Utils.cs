@@ -91,9 +91,3 @@ namespace DevExpress.Images
         public DevExpress.Utils.Svg.SvgImage GetSvgImage(string path) => null;
     }
 }
-
-namespace DevExpress.Data
-{
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-}
