@@ -232,6 +232,22 @@ namespace DevExpress.XtraBars.Ribbon
 
         public NotifyingCollection<RibbonPageGroup> Groups { get; } = new NotifyingCollection<RibbonPageGroup>();
 
+        /// <summary>the height the tool strip needs to show all its items, wrapped at the given width</summary>
+        internal int Needed(int width)
+        {
+            int rows = 1, x = 0, height = 0;
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (!item.Available) continue;
+                Size size = item.GetPreferredSize(Size.Empty);
+                int w = size.Width + item.Margin.Horizontal;
+                if (x > 0 && x + w > width - 8) { rows++; x = 0; }
+                x += w;
+                height = Math.Max(height, size.Height + item.Margin.Vertical);
+            }
+            return rows * height + strip.Padding.Vertical + 4;
+        }
+
         internal void Rebuild()
         {
             strip.Items.Clear();
@@ -242,6 +258,7 @@ namespace DevExpress.XtraBars.Ribbon
                 strip.Items.Add(new ToolStripLabel(group.Text) { ForeColor = SystemColors.GrayText });
                 foreach (BarItemLink link in group.ItemLinks.All) strip.Items.Add(link.StripItem);
             }
+            (Parent as RibbonControl)?.Fit();
         }
     }
 
@@ -251,11 +268,11 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 84;
             Pages.Changed = () =>
             {
                 TabPages.Clear();
                 foreach (RibbonPage page in Pages) { TabPages.Add(page); page.Rebuild(); }
+                Fit();
             };
             Items.Changed = () => { foreach (BarCheckItem c in Items.OfType<BarCheckItem>()) c.Siblings = () => Items.OfType<BarCheckItem>(); };
         }
@@ -272,9 +289,17 @@ namespace DevExpress.XtraBars.Ribbon
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>the ribbon keeps its own height whatever size the designer gives it</summary>
+        /// <summary>the ribbon is as high as its fullest page needs, whatever size the designer gives it</summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) =>
-            base.SetBoundsCore(x, y, width, 84, specified);
+            base.SetBoundsCore(x, y, width, Pages.Count == 0 ? height : ItemSize.Height + 12 + Pages.Max(p => p.Needed(width)), specified);
+
+        internal void Fit() => Height = 0;
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Fit();
+        }
     }
 
     /// <summary>a status strip at the bottom of the form showing its linked items</summary>
