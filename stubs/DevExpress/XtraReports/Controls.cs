@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraReports.UI's controls: XRControl, XRLabel, XRPictureBox, XRPageBreak, bands, bindings and styles.
+// Stands in for DevExpress.XtraReports.UI's controls: XRControl, XRLabel, XRPictureBox, XRPanel, XRPageBreak, bands, bindings and styles.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -76,6 +76,9 @@ namespace DevExpress.XtraReports.UI
         public ImageAlignment ImageAlignment { get; set; }
     }
 
+    /// <summary>A container: its controls are placed relative to it, and hidden with it.</summary>
+    public class XRPanel : XRControl { }
+
     /// <summary>The band's content below this control's top goes on the next page.</summary>
     public class XRPageBreak : XRControl { }
 
@@ -136,6 +139,12 @@ namespace DevExpress.XtraReports.UI
             PropertyName = propertyName;
             this.dataSource = dataSource;
             this.dataMember = dataMember;
+        }
+
+        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
+            : this(propertyName, dataSource, dataMember)
+        {
+            this.formatString = formatString;
         }
 
         public XRBinding(Parameter parameter, string propertyName, string formatString)
