@@ -387,7 +387,7 @@ namespace LanmeVio
 
 		private void btnSupplier_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsSupplier = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Suppliers";
@@ -416,7 +416,7 @@ namespace LanmeVio
 
 		private void btnCust_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsCustomer = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Customers";
@@ -434,7 +434,7 @@ namespace LanmeVio
 
 		private void btnCustTo_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsCustomer = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Customers";
@@ -452,7 +452,7 @@ namespace LanmeVio
 
 		private void btnSuppTo_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsSupplier = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Suppliers";

@@ -3,7 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FAC;
-using FeroxCore;
+using MelvinixCore;
 using MelvinixDataLib;
 using static MelvinixDataLib.InventoryDLLINQ;
 using System;

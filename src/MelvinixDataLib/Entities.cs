@@ -284,6 +284,8 @@ namespace MelvinixDataLib
         [Column(IsPrimaryKey = true)] public string CustomerNumber { get; set; }
         [Column] public string EmailAddress { get; set; }
         [Column] public bool? Hold { get; set; }
+        // The customer's ID, handed back by the customer picker in PubClass.CUSTId.
+        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get; set; }
         [Column] public string IdCoNo { get; set; }
         [Column] public string Initial { get; set; }
         [Column] public string PostalAddress1 { get; set; }
@@ -375,6 +377,8 @@ namespace MelvinixDataLib
         [Column] public string Address4 { get; set; }
         [Column] public string AddressCode { get; set; }
         [Column] public string FARLicense { get; set; }
+        // The supplier's ID, handed back by the supplier picker in PubClass.SUPId.
+        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get; set; }
         [Column] public string SupplierName { get; set; }
         [Column(IsPrimaryKey = true)] public string SupplierNumber { get; set; }
     }

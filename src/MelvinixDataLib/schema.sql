@@ -62,7 +62,7 @@ CREATE TABLE FirearmRETLegalOwner (
 CREATE TABLE Customer (
     Address1 nvarchar, Address2 nvarchar, Address3 nvarchar, Address4 nvarchar, AddressCode nvarchar,
     Ageing01 float, Ageing02 float, Ageing03 float, Ageing04 float, Ageing05 float, CustomerName nvarchar,
-    CustomerNumber nvarchar PRIMARY KEY, EmailAddress nvarchar, Hold bit, IdCoNo nvarchar, Initial nvarchar,
+    CustomerNumber nvarchar UNIQUE, EmailAddress nvarchar, Hold bit, ID integer PRIMARY KEY, IdCoNo nvarchar, Initial nvarchar,
     PostalAddress1 nvarchar, PostalAddress2 nvarchar, PostalAddress3 nvarchar, PostalAddress4 nvarchar,
     PostalAddressCode nvarchar, TelCellNumber nvarchar, TelFaxCode nvarchar, TelFaxNumber nvarchar,
     TelHomeCode nvarchar, TelHomeNumber nvarchar, TelWorkCode nvarchar, TelWorkNumber nvarchar, Title nvarchar);
@@ -84,7 +84,7 @@ CREATE TABLE Inventory (
     LastReceivedCost float, OnHandQty int, PartNumber nvarchar PRIMARY KEY, Units int);
 CREATE TABLE Supplier (
     Address1 nvarchar, Address2 nvarchar, Address3 nvarchar, Address4 nvarchar, AddressCode nvarchar,
-    FARLicense nvarchar, SupplierName nvarchar, SupplierNumber nvarchar PRIMARY KEY);
+    FARLicense nvarchar, ID integer PRIMARY KEY, SupplierName nvarchar, SupplierNumber nvarchar UNIQUE);
 CREATE TABLE JobCard (
     CreateUser nvarchar, CustomerNumber nvarchar, DateTime datetime, InvoiceNumber nvarchar,
     JobCardStatus nvarchar, JobNumber nvarchar, Location nvarchar, Status nvarchar);
@@ -179,3 +179,6 @@ CREATE TABLE CustFALicenseW (
     FACalibre nvarchar, FAMake nvarchar, FAModel nvarchar, FAType nvarchar, FrameMake nvarchar,
     FrameSerialNumber nvarchar, IDNumber nvarchar, IssueDate datetime, LicenseNumber nvarchar,
     ReceiverMake nvarchar, ReceiverSerialNumber nvarchar, Section nvarchar, SerialNumber nvarchar);
+CREATE TABLE Tasks (
+    ID integer PRIMARY KEY, TransactionType nvarchar, TransactionNumber nvarchar, CustSupNumber nvarchar,
+    Name nvarchar, Description nvarchar, DueDate datetime, CreateDate datetime);
