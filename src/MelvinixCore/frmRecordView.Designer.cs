@@ -40,7 +40,6 @@ namespace MelvinixCore
             ((System.ComponentModel.ISupportInitialize)(this.gvHeader)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcLines)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLines)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -136,7 +135,6 @@ namespace MelvinixCore
             ((System.ComponentModel.ISupportInitialize)(this.gvHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcLines)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLines)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             this.ResumeLayout(false);
 

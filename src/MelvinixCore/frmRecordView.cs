@@ -38,7 +38,11 @@ namespace MelvinixCore
                 gcHeader.DataSource = header.GetType().GetProperties()
                     .Select(p => new { Field = p.Name, Value = Convert.ToString(p.GetValue(header, null)) }).ToList();
             }
+            // A record without rows (a customer, a supplier) has the whole form, and rows without a
+            // record (a GRV's lines) have it too.
+            gcHeader.Visible = header != null;
             gcLines.Visible = lines != null;
+            gcHeader.Dock = lines == null ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.Top;
             gcLines.DataSource = lines;
         }
 

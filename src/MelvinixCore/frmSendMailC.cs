@@ -62,7 +62,8 @@ namespace MelvinixCore
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show("The mail could not be sent: " + ex.Message, "Send Mail", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                // The form stays open with the reason, so the addresses can be put right.
+                lblError.Text = "Not sent: " + ex.Message;
             }
         }
 
