@@ -8,10 +8,7 @@
  * stock units. GetInvoiceList must run before its result is used, because it first turns null
  * CustNo values into '0'.
  */
-using DevExpress.Data;
-using DevExpress.XtraEditors;
 using MelvinixDataLib;
-using MelvinixShared;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,7 +19,7 @@ using System.Windows.Forms;
 
 namespace LanmeVio
 {
-    public static class AmmoClass
+    public static partial class AmmoClass
     {
         /// <summary>
         /// Each value is written to and matched against the register's TransType column by its name

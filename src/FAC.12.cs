@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using MelvinixDataLib;
-using MelvinixLibrary;
-using NinjaNye.SearchExtensions;
-using MelvinixFATracking;
-using AutoMapper;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.XtraSpreadsheet.Commands;
-
-
 namespace LanmeVio
 {
     public static partial class FAC

@@ -118,7 +118,7 @@ namespace LanmeVio
                     // The log row is written against the new serial, with the old one recorded in
                     // the text "FROM -" plus OrgSerNumber. It is written even when some earlier
                     // step failed.
-                    InventoryDL.SerialTransactionInsert(warehouse, NewSerNumber, "CHANGE SERNUM", ItemCode, "FROM -" + OrgSerNumber, ferox.PubClass.PUserName);
+                    InventoryDL.SerialTransactionInsert(warehouse, NewSerNumber, "CHANGE SERNUM", ItemCode, "FROM -" + OrgSerNumber, melvinix.PubClass.PUserName);
                 }
                 catch (Exception ex)
                 {

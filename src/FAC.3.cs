@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using MelvinixDataLib;
-using DevExpress.XtraEditors;
 using System.Linq;
-using DevExpress.XtraGrid;
-using BackgroundWorkerEx;
-using MelvinixInvMan;
 
 namespace LanmeVio
 {

@@ -3,51 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Data;
-using DevExpress.Utils;
-
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid;
-
-using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors;
-using DevExpress.Data.Filtering;
-
 using MelvinixDataLib;
-
-
-
-
-using MelvinixMessageBox;
-using MelvinixLabel;
-
-using MelvinixTransfers;
-
-using DevExpress.XtraReports.UI;
-using MelvinixWBG;
-using System.Management;
-using BackgroundWorkerEx;
-using MelvinixCore;
-using DevExpress.XtraLayout.Utils;
-
-using MelvinixJC;
-using AC.ExtendedRenderer.Toolkit;
-using AC.ExtendedRenderer.Toolkit.Schemes;
-using MelvinixPrinting;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using MelvinixInvMan;
-using FPT;
-using MelvinixFATracking;
 using System.Data.Common;
 using System.Data.Sql;
 using System.Drawing.Printing;
-using DevExpress.XtraPdfViewer.Native;
-using SplitAndMerge;
-
-
-
 namespace LanmeVio
 {
     public static partial class FAC

@@ -1,4 +1,3 @@
-using NinjaNye.SearchExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,13 +7,8 @@
  * and firearm details, then write one FirearmDispatch row. Most methods swallow errors and return
  * empty or default results; searches and reports rethrow.
  */
-using BackgroundWorkerExtended;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using melvinix;
 using MelvinixDataLib;
-using MelvinixFATracking.Classes;
-using Microsoft.SqlServer.Server;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -29,7 +24,7 @@ namespace LanmeVio
     /// closes its own data context, and the dispatch and report methods read PubClass values at the
     /// moment they run.
     /// </summary>
-    public static class clsFA
+    public static partial class clsFA
     {
         #region "ENUM DECLARATIONS"
         /// <summary>
@@ -2194,7 +2189,7 @@ namespace LanmeVio
                                             .Select(FA => new FirearmSoldNotDisp()
                                             {
                                                 Branch = FA.Field11,
-                                                InvDate = FA.DATE,
+                                                InvDate = Convert.ToDateTime(FA.DATE),
                                                 InvoiceNumber = FA.INVOICENO,
                                                 CustomerNumber = FA.CODE,
                                                 CustomerName = FA.NAME,
@@ -2331,7 +2326,7 @@ namespace LanmeVio
                                                       && FA.REG != string.Empty).Select(FA => new FirearmSoldNotDisp()
                                                       {
                                                           Branch = FA.Field11,
-                                                          InvDate = FA.DATE,
+                                                          InvDate = Convert.ToDateTime(FA.DATE),
                                                           InvoiceNumber = FA.INVOICENO,
                                                           CustomerNumber = FA.CODE,
                                                           CustomerName = FA.NAME,

@@ -409,7 +409,7 @@ namespace LanmeVio
 			//
 			// bsBranchCodes
 			//
-			this.bsBranchCodes.DataSource = typeof(FeroxCore.Classes.LookupLists.BranchList);
+			this.bsBranchCodes.DataSource = typeof(MelvinixCore.Classes.LookupLists.BranchList);
 			//
 			// chkDelivery
 			//

@@ -9,9 +9,9 @@ namespace LanmeVio
 	using System.Collections.Generic;
 	
 	using System.Linq;
-	using FeroxLabel;
+	using MelvinixLabel;
 	using DevExpress.XtraEditors;
-	using ferox;
+	using melvinix;
 
 	public partial class ctrlManualCaptureFA : DevExpress.XtraEditors.XtraUserControl
 	{
@@ -27,7 +27,7 @@ namespace LanmeVio
 		/// </summary>
 		private bool ByBranch = false;
 		private string[] SelectedBranches = new string[0];
-		List<FeroxCore.Classes.LookupLists.BranchList> Branches = new List<FeroxCore.Classes.LookupLists.BranchList>();
+		List<MelvinixCore.Classes.LookupLists.BranchList> Branches = new List<MelvinixCore.Classes.LookupLists.BranchList>();
 		#endregion  Branches
 
 		#region Fiream Regisrter details
@@ -177,8 +177,8 @@ namespace LanmeVio
 			ByBranch = true;
 			lblBranch.Visible = true;
 			cmbBranch.Visible = true;
-			Branches = new List<FeroxCore.Classes.LookupLists.BranchList>();
-			Branches = FeroxCore.Classes.LookupLists.GetBranchList();
+			Branches = new List<MelvinixCore.Classes.LookupLists.BranchList>();
+			Branches = MelvinixCore.Classes.LookupLists.GetBranchList();
 			
 			bsBranchCodes.DataSource = Branches;
 
@@ -318,7 +318,7 @@ namespace LanmeVio
 		}
 		private void LoadCalibres(String FAType)
 		{
-			bsFACalibreList.DataSource = FeroxCore.Inventories.GetCalByFaType(FAType);
+			bsFACalibreList.DataSource = MelvinixCore.Inventories.GetCalByFaType(FAType);
 		}
 		private void LoadModels()
 		{
@@ -387,7 +387,7 @@ namespace LanmeVio
 
 		private void btnSupplier_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsSupplier = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Suppliers";
@@ -416,7 +416,7 @@ namespace LanmeVio
 
 		private void btnCust_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsCustomer = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Customers";
@@ -434,7 +434,7 @@ namespace LanmeVio
 
 		private void btnCustTo_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsCustomer = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Customers";
@@ -452,7 +452,7 @@ namespace LanmeVio
 
 		private void btnSuppTo_Click(object sender, EventArgs e)
 		{
-			FeroxCore.frmMaintain Maintain = new FeroxCore.frmMaintain();
+			MelvinixCore.frmMaintain Maintain = new MelvinixCore.frmMaintain();
 			Maintain.IsSupplier = true;
 			Maintain.SelectRequired = true;
 			Maintain.Text = "Maintain Suppliers";

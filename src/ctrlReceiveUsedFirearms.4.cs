@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MelvinixDataLib;
-using FeroxCore;
+using MelvinixCore;
 using NinjaNye.SearchExtensions;
 
 namespace LanmeVio

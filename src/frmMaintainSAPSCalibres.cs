@@ -3,7 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FAC;
-using FeroxCore;
+using MelvinixCore;
 using MelvinixDataLib;
 using static MelvinixDataLib.InventoryDLLINQ;
 using System;
@@ -145,7 +145,7 @@ namespace LanmeVio
 
             // bsFACalibreList feeds both calibre pickers, on the stock tab and the register tab.
             // Filtering by type here therefore changes the choices on both tabs.
-            bsFACalibreList.DataSource = FeroxCore.Inventories.GetCalByFaType(FAType);
+            bsFACalibreList.DataSource = MelvinixCore.Inventories.GetCalByFaType(FAType);
         }
 
         private void btnUpdateSupplierPriceList_Click(object sender, EventArgs e)

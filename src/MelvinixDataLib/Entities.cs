@@ -283,6 +283,7 @@ namespace MelvinixDataLib
         [Column] public string CustomerName { get; set; }
         [Column(IsPrimaryKey = true)] public string CustomerNumber { get; set; }
         [Column] public string EmailAddress { get; set; }
+        [Column] public int ID { get; set; }
         [Column] public bool? Hold { get; set; }
         [Column] public string IdCoNo { get; set; }
         [Column] public string Initial { get; set; }
@@ -374,6 +375,13 @@ namespace MelvinixDataLib
         [Column] public string Address3 { get; set; }
         [Column] public string Address4 { get; set; }
         [Column] public string AddressCode { get; set; }
+        [Column] public double? Ageing01 { get; set; }
+        [Column] public double? Ageing02 { get; set; }
+        [Column] public double? Ageing03 { get; set; }
+        [Column] public double? Ageing04 { get; set; }
+        [Column] public double? Ageing05 { get; set; }
+        [Column] public double? Balance { get; set; }
+        [Column] public double? Purchases { get; set; }
         [Column] public string FARLicense { get; set; }
         [Column] public string SupplierName { get; set; }
         [Column(IsPrimaryKey = true)] public string SupplierNumber { get; set; }
@@ -451,7 +459,11 @@ namespace MelvinixDataLib
     [Table]
     public class FAVerifyHistory
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public int? FARegID { get; set; }
+        [Column] public string ItemCode { get; set; }
+        [Column] public string UserName { get; set; }
+        [Column] public DateTime? VerifyDate { get; set; }
         [Column] public string SerialNumber { get; set; }
         [Column] public string VerifyPeriod { get; set; }
         [Column] public string VerifyType { get; set; }
@@ -543,6 +555,7 @@ namespace MelvinixDataLib
         [Column] public DateTime? DateFrom { get; set; }
         [Column] public DateTime? DateTo { get; set; }
         [Column(Name = "FAVerifyPeriod")] public string FAVerifyPeriod1 { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
     }
 
     [Table]
@@ -559,6 +572,8 @@ namespace MelvinixDataLib
     [Table]
     public class InventoryWarehouse
     {
+        [Column] public double? ConsOHQty { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public int? OnHandQty { get; set; }
         [Column] public string PartNumber { get; set; }
         [Column] public string WareHouse { get; set; }
@@ -573,6 +588,7 @@ namespace MelvinixDataLib
         [Column] public string InvoiceNumber { get; set; }
         [Column] public double? LastReceivedCost { get; set; }
         [Column] public string PartNumber { get; set; }
+        [Column] public double? Quantity { get; set; }
         [Column] public string Serialnumber { get; set; }
         [Column] public string Warehouse { get; set; }
     }
@@ -581,14 +597,42 @@ namespace MelvinixDataLib
     public class GRVLine
     {
         [Column] public string GRVNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string PartNumber { get; set; }
+        [Column] public double? Quantity { get; set; }
         [Column] public string Warehouse { get; set; }
+    }
+
+    // A goods-received voucher: when and from whom stock came in.
+    [Table]
+    public class GRVHeader
+    {
+        [Column] public DateTime? GRVDate { get; set; }
+        [Column(IsPrimaryKey = true)] public string GRVNumber { get; set; }
+        [Column] public string SupplierNumber { get; set; }
     }
 
     [Table]
     public class Parameter
     {
+        [Column] public string Address1 { get; set; }
+        [Column] public string Address2 { get; set; }
+        [Column] public string Address3 { get; set; }
+        [Column] public string Address4 { get; set; }
+        [Column] public string AddressCode { get; set; }
+        [Column] public bool BranchesEnabled { get; set; }
+        [Column] public string CompanyName { get; set; }
+        [Column] public bool EnableFASign { get; set; }
         [Column] public string FirearmsInvGroup { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
+        [Column] public string PostalAddress1 { get; set; }
+        [Column] public string PostalAddress2 { get; set; }
+        [Column] public string PostalAddress3 { get; set; }
+        [Column] public string PostalAddress4 { get; set; }
+        [Column] public string TelFaxCode { get; set; }
+        [Column] public string TelFaxNumber { get; set; }
+        [Column] public string TelWorkCode { get; set; }
+        [Column] public string TelWorkNumber { get; set; }
         [Column] public int? Label1Height { get; set; }
         [Column] public int? Label1Width { get; set; }
         [Column] public Binary LogoLabels { get; set; }
@@ -642,6 +686,7 @@ namespace MelvinixDataLib
     public class WareHouse
     {
         [Column] public string AccountNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string WarehouseShortName { get; set; }
     }
 
@@ -666,8 +711,13 @@ namespace MelvinixDataLib
     {
         [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public double? Amount { get; set; }
+        [Column] public string Description { get; set; }
+        [Column] public string Reference { get; set; }
         [Column] public string RefInv { get; set; }
         [Column] public string Supplier { get; set; }
+        [Column] public DateTime? TransDate { get; set; }
+        [Column] public string TransType { get; set; }
+        [Column] public string UserName { get; set; }
     }
 
     [Table]
@@ -718,5 +768,15 @@ namespace MelvinixDataLib
     {
         [Column] public int? UserID { get; set; }
         [Column(Name = "UserEmail")] public string UserEmail1 { get; set; }
+    }
+
+    // The program's users: the A4 printer their documents go to and their firearms supervisor right.
+    [Table(Name = "Users")]
+    public class User
+    {
+        [Column] public string A4Printer { get; set; }
+        [Column] public bool FACSuperVisor { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int UserID { get; set; }
+        [Column] public string UserName { get; set; }
     }
 }

@@ -62,7 +62,7 @@ CREATE TABLE FirearmRETLegalOwner (
 CREATE TABLE Customer (
     Address1 nvarchar, Address2 nvarchar, Address3 nvarchar, Address4 nvarchar, AddressCode nvarchar,
     Ageing01 float, Ageing02 float, Ageing03 float, Ageing04 float, Ageing05 float, CustomerName nvarchar,
-    CustomerNumber nvarchar PRIMARY KEY, EmailAddress nvarchar, Hold bit, IdCoNo nvarchar, Initial nvarchar,
+    CustomerNumber nvarchar PRIMARY KEY, EmailAddress nvarchar, Hold bit, ID int NOT NULL DEFAULT 0, IdCoNo nvarchar, Initial nvarchar,
     PostalAddress1 nvarchar, PostalAddress2 nvarchar, PostalAddress3 nvarchar, PostalAddress4 nvarchar,
     PostalAddressCode nvarchar, TelCellNumber nvarchar, TelFaxCode nvarchar, TelFaxNumber nvarchar,
     TelHomeCode nvarchar, TelHomeNumber nvarchar, TelWorkCode nvarchar, TelWorkNumber nvarchar, Title nvarchar);
@@ -84,9 +84,11 @@ CREATE TABLE Inventory (
     LastReceivedCost float, OnHandQty int, PartNumber nvarchar PRIMARY KEY, Units int);
 CREATE TABLE Supplier (
     Address1 nvarchar, Address2 nvarchar, Address3 nvarchar, Address4 nvarchar, AddressCode nvarchar,
-    FARLicense nvarchar, SupplierName nvarchar, SupplierNumber nvarchar PRIMARY KEY);
+    Ageing01 float, Ageing02 float, Ageing03 float, Ageing04 float, Ageing05 float, Balance float,
+    Purchases float, FARLicense nvarchar, SupplierName nvarchar, SupplierNumber nvarchar PRIMARY KEY);
 CREATE TABLE JobCard (
-    CreateUser nvarchar, CustomerNumber nvarchar, DateTime datetime, InvoiceNumber nvarchar,
+    CompleteDate datetime, CreateUser nvarchar, [Customer Notes] nvarchar, CustomerNumber nvarchar,
+    DateTime datetime, Fault nvarchar, InvoiceNumber nvarchar,
     JobCardStatus nvarchar, JobNumber nvarchar, Location nvarchar, Status nvarchar);
 CREATE TABLE CustFALicense (
     BarrelMake nvarchar, BarrelSerialNumber nvarchar, CreateDate datetime, CustomerNumber nvarchar,
@@ -102,7 +104,8 @@ CREATE TABLE SerialTransaction (
 CREATE TABLE FAAmmoCal (
     ID integer PRIMARY KEY, Barcode nvarchar, Description nvarchar, FACal nvarchar, Itemcode nvarchar);
 CREATE TABLE FAVerifyHistory (
-    FARegID int, SerialNumber nvarchar, VerifyPeriod nvarchar, VerifyType nvarchar);
+    ID integer PRIMARY KEY, FARegID int, ItemCode nvarchar, SerialNumber nvarchar, UserName nvarchar,
+    VerifyDate datetime, VerifyPeriod nvarchar, VerifyType nvarchar);
 CREATE TABLE InvoiceHeader (
     ClosedDate datetime, CustomerNumber nvarchar, Inclusive float, InvoiceDate datetime,
     InvoiceNumber nvarchar);
@@ -127,20 +130,26 @@ CREATE TABLE FAConfig (
 CREATE TABLE FAType (
     FAType nvarchar PRIMARY KEY, IsActive bit);
 CREATE TABLE FAVerifyPeriod (
-    DateFrom datetime, DateTo datetime, FAVerifyPeriod nvarchar);
+    DateFrom datetime, DateTo datetime, FAVerifyPeriod nvarchar, ID integer PRIMARY KEY);
 CREATE TABLE TransfersIBTSerialNumber (
     ID integer PRIMARY KEY, Dispatched bit, FARegID int, IBTNumber nvarchar, IsFirearm bit,
     SerialNumber nvarchar);
 CREATE TABLE InventoryWarehouse (
-    OnHandQty int, PartNumber nvarchar, WareHouse nvarchar);
+    ConsOHQty float, ID integer PRIMARY KEY, OnHandQty int, PartNumber nvarchar, WareHouse nvarchar);
 CREATE TABLE InvoiceLine (
     ID integer PRIMARY KEY, CostPrice float, Description nvarchar, InvoiceNumber nvarchar,
-    LastReceivedCost float, PartNumber nvarchar, Serialnumber nvarchar, Warehouse nvarchar);
+    LastReceivedCost float, PartNumber nvarchar, Quantity float, Serialnumber nvarchar, Warehouse nvarchar);
 CREATE TABLE GRVLine (
-    GRVNumber nvarchar, PartNumber nvarchar, Warehouse nvarchar);
+    GRVNumber nvarchar, ID integer PRIMARY KEY, PartNumber nvarchar, Quantity float, Warehouse nvarchar);
+CREATE TABLE GRVHeader (
+    GRVDate datetime, GRVNumber nvarchar PRIMARY KEY, SupplierNumber nvarchar);
 CREATE TABLE Parameter (
-    FirearmsInvGroup nvarchar, Label1Height int, Label1Width int, LogoLabels image,
-    RegistrationNumber nvarchar, UsedFirearmItemCode nvarchar);
+    Address1 nvarchar, Address2 nvarchar, Address3 nvarchar, Address4 nvarchar, AddressCode nvarchar,
+    BranchesEnabled bit NOT NULL DEFAULT 0, CompanyName nvarchar, EnableFASign bit NOT NULL DEFAULT 0,
+    FirearmsInvGroup nvarchar, ID integer PRIMARY KEY, Label1Height int, Label1Width int, LogoLabels image,
+    PostalAddress1 nvarchar, PostalAddress2 nvarchar, PostalAddress3 nvarchar, PostalAddress4 nvarchar,
+    RegistrationNumber nvarchar, TelFaxCode nvarchar, TelFaxNumber nvarchar, TelWorkCode nvarchar,
+    TelWorkNumber nvarchar, UsedFirearmItemCode nvarchar);
 CREATE TABLE FAMake (
     Make nvarchar);
 CREATE TABLE FANote (
@@ -153,13 +162,14 @@ CREATE TABLE AccountsPayable (
     ID integer PRIMARY KEY, AmountPaid money, Balance money, PaidInFull bit, PONumber nvarchar,
     SupInvNo nvarchar, SupInvTotal money, SupplierNumber nvarchar);
 CREATE TABLE WareHouse (
-    AccountNumber nvarchar, WarehouseShortName nvarchar);
+    AccountNumber nvarchar, ID integer PRIMARY KEY, WarehouseShortName nvarchar);
 CREATE TABLE Code (
     Code nvarchar, CodeType nvarchar);
 CREATE TABLE JobCardFirearm (
     JobNumber nvarchar, Model nvarchar, ProductType nvarchar, SerialNumber nvarchar);
 CREATE TABLE SupplierJournal (
-    ID integer PRIMARY KEY, Amount float, RefInv nvarchar, Supplier nvarchar);
+    ID integer PRIMARY KEY, Amount float, Description nvarchar, Reference nvarchar, RefInv nvarchar,
+    Supplier nvarchar, TransDate datetime, TransType nvarchar, UserName nvarchar);
 CREATE TABLE CodeLinksTB (
     InventoryBrand nvarchar, InventoryType nvarchar);
 CREATE TABLE CodeLinksGT (
@@ -177,5 +187,15 @@ CREATE TABLE UserEmail (
 CREATE TABLE CustFALicenseW (
     BarrelMake nvarchar, BarrelSerialNumber nvarchar, CreateDate datetime, ExpiryDate datetime,
     FACalibre nvarchar, FAMake nvarchar, FAModel nvarchar, FAType nvarchar, FrameMake nvarchar,
-    FrameSerialNumber nvarchar, IDNumber nvarchar, IssueDate datetime, LicenseNumber nvarchar,
+    FrameSerialNumber nvarchar, ID integer PRIMARY KEY, IDNumber nvarchar, IssueDate datetime, LicenseNumber nvarchar,
     ReceiverMake nvarchar, ReceiverSerialNumber nvarchar, Section nvarchar, SerialNumber nvarchar);
+CREATE TABLE Users (
+    A4Printer nvarchar, FACSuperVisor bit NOT NULL DEFAULT 0, UserID integer PRIMARY KEY, UserName nvarchar);
+CREATE TABLE TermsConditions (
+    ID integer PRIMARY KEY, TCType nvarchar, TermsConditions nvarchar);
+CREATE TABLE NumberPool (
+    ID integer PRIMARY KEY, ItemNumber nvarchar, NumberType nvarchar, Used bit NOT NULL DEFAULT 0);
+CREATE TABLE MailLog (
+    AccountNumber nvarchar, Attachments nvarchar, ID integer PRIMARY KEY, LinkType nvarchar, MailFrom nvarchar,
+    MailTo nvarchar, PreparedDate datetime, Sent bit NOT NULL DEFAULT 0, SentDate datetime, Source nvarchar,
+    Subject nvarchar);

@@ -28,6 +28,7 @@ namespace MelvinixInvMan
         [Column] public string FAType { get; set; }
         [Column] public string FrameMake { get; set; }
         [Column] public string FrameSerialNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string IDNumber { get; set; }
         [Column] public DateTime? IssueDate { get; set; }
         [Column] public string LicenseNumber { get; set; }
