@@ -1,6 +1,7 @@
 /*
- * The rows FAC's queries hand to the screens: each property typed as the entity column it is
- * filled from (FIREARMSALL, InventorySerialNumber, Customer, JobCard ...).
+ * The rows FAC's queries hand to the screens, each property typed as the entity column it is
+ * filled from (FIREARMSALL, InventorySerialNumber, Customer, JobCard ...), and the members of FAC
+ * its callers use that no other part holds: the signature helpers and the NS report queries.
  */
 using System;
 using System.Collections.Generic;

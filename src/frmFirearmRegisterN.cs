@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using MelvinixDataLib;
 using static BackgroundWorkerExtended.Extentions;
-using static MelvinixCore.Classes.Reports;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using NinjaNye.SearchExtensions;
