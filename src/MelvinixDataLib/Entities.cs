@@ -376,6 +376,13 @@ namespace MelvinixDataLib
         [Column] public string Address3 { get; set; }
         [Column] public string Address4 { get; set; }
         [Column] public string AddressCode { get; set; }
+        [Column] public double? Ageing01 { get; set; }
+        [Column] public double? Ageing02 { get; set; }
+        [Column] public double? Ageing03 { get; set; }
+        [Column] public double? Ageing04 { get; set; }
+        [Column] public double? Ageing05 { get; set; }
+        [Column] public double? Balance { get; set; }
+        [Column] public double? Purchases { get; set; }
         [Column] public string FARLicense { get; set; }
         // The supplier's ID, handed back by the supplier picker in PubClass.SUPId.
         [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get; set; }
@@ -455,7 +462,11 @@ namespace MelvinixDataLib
     [Table]
     public class FAVerifyHistory
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public int? FARegID { get; set; }
+        [Column] public string ItemCode { get; set; }
+        [Column] public string UserName { get; set; }
+        [Column] public DateTime? VerifyDate { get; set; }
         [Column] public string SerialNumber { get; set; }
         [Column] public string VerifyPeriod { get; set; }
         [Column] public string VerifyType { get; set; }
@@ -547,6 +558,7 @@ namespace MelvinixDataLib
         [Column] public DateTime? DateFrom { get; set; }
         [Column] public DateTime? DateTo { get; set; }
         [Column(Name = "FAVerifyPeriod")] public string FAVerifyPeriod1 { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
     }
 
     [Table]
@@ -563,6 +575,8 @@ namespace MelvinixDataLib
     [Table]
     public class InventoryWarehouse
     {
+        [Column] public double? ConsOHQty { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public int? OnHandQty { get; set; }
         [Column] public string PartNumber { get; set; }
         [Column] public string WareHouse { get; set; }
@@ -577,6 +591,7 @@ namespace MelvinixDataLib
         [Column] public string InvoiceNumber { get; set; }
         [Column] public double? LastReceivedCost { get; set; }
         [Column] public string PartNumber { get; set; }
+        [Column] public double? Quantity { get; set; }
         [Column] public string Serialnumber { get; set; }
         [Column] public string Warehouse { get; set; }
     }
@@ -585,14 +600,42 @@ namespace MelvinixDataLib
     public class GRVLine
     {
         [Column] public string GRVNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string PartNumber { get; set; }
+        [Column] public double? Quantity { get; set; }
         [Column] public string Warehouse { get; set; }
+    }
+
+    // A goods-received voucher: when and from whom stock came in.
+    [Table]
+    public class GRVHeader
+    {
+        [Column] public DateTime? GRVDate { get; set; }
+        [Column(IsPrimaryKey = true)] public string GRVNumber { get; set; }
+        [Column] public string SupplierNumber { get; set; }
     }
 
     [Table]
     public class Parameter
     {
+        [Column] public string Address1 { get; set; }
+        [Column] public string Address2 { get; set; }
+        [Column] public string Address3 { get; set; }
+        [Column] public string Address4 { get; set; }
+        [Column] public string AddressCode { get; set; }
+        [Column] public bool BranchesEnabled { get; set; }
+        [Column] public string CompanyName { get; set; }
+        [Column] public bool EnableFASign { get; set; }
         [Column] public string FirearmsInvGroup { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
+        [Column] public string PostalAddress1 { get; set; }
+        [Column] public string PostalAddress2 { get; set; }
+        [Column] public string PostalAddress3 { get; set; }
+        [Column] public string PostalAddress4 { get; set; }
+        [Column] public string TelFaxCode { get; set; }
+        [Column] public string TelFaxNumber { get; set; }
+        [Column] public string TelWorkCode { get; set; }
+        [Column] public string TelWorkNumber { get; set; }
         [Column] public int? Label1Height { get; set; }
         [Column] public int? Label1Width { get; set; }
         [Column] public Binary LogoLabels { get; set; }
@@ -646,6 +689,7 @@ namespace MelvinixDataLib
     public class WareHouse
     {
         [Column] public string AccountNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string WarehouseShortName { get; set; }
     }
 
@@ -670,8 +714,13 @@ namespace MelvinixDataLib
     {
         [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public double? Amount { get; set; }
+        [Column] public string Description { get; set; }
+        [Column] public string Reference { get; set; }
         [Column] public string RefInv { get; set; }
         [Column] public string Supplier { get; set; }
+        [Column] public DateTime? TransDate { get; set; }
+        [Column] public string TransType { get; set; }
+        [Column] public string UserName { get; set; }
     }
 
     [Table]
@@ -722,5 +771,15 @@ namespace MelvinixDataLib
     {
         [Column] public int? UserID { get; set; }
         [Column(Name = "UserEmail")] public string UserEmail1 { get; set; }
+    }
+
+    // The program's users: the A4 printer their documents go to and their firearms supervisor right.
+    [Table(Name = "Users")]
+    public class User
+    {
+        [Column] public string A4Printer { get; set; }
+        [Column] public bool FACSuperVisor { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int UserID { get; set; }
+        [Column] public string UserName { get; set; }
     }
 }
