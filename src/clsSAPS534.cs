@@ -13,7 +13,6 @@ using System.Linq;
 using MelvinixDataLib;
 using MelvinixPrinting.Classes;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraBars.Helpers;
 using MelvinixPrinting;
 
 namespace LanmeVio

@@ -1,6 +1,3 @@
-using AutoMapper;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 using NinjaNye.SearchExtensions;
 using System;
