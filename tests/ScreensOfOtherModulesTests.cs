@@ -33,35 +33,6 @@ namespace LanmeVio.Tests
             ((Button)form.Controls.Find(button, true).Single()).PerformClick();
         }
 
-        // One SMTP conversation on this machine's port from the settings; gives what the client sent.
-        static Task<string> ListenForOneMail()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, Convert.ToInt32(ConfigurationManager.AppSettings["BulkMailSMTPServerPort"]));
-            listener.Start();
-            return Task.Run(() =>
-            {
-                var heard = new StringBuilder();
-                using (TcpClient client = listener.AcceptTcpClient())
-                using (NetworkStream stream = client.GetStream())
-                using (var reader = new StreamReader(stream, Encoding.ASCII))
-                using (var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
-                {
-                    writer.WriteLine("220 localhost");
-                    bool data = false;
-                    for (string line; (line = reader.ReadLine()) != null;)
-                    {
-                        heard.AppendLine(line);
-                        if (data) { if (line == ".") { data = false; writer.WriteLine("250 queued"); } continue; }
-                        if (line.StartsWith("DATA")) { data = true; writer.WriteLine("354 go on"); }
-                        else if (line.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
-                        else writer.WriteLine("250 ok");
-                    }
-                }
-                listener.Stop();
-                return heard.ToString();
-            });
-        }
-
         // As clsSAPS271.EmailSAPSDocuments hands the SAPS documents of a customer to the mail form.
         [Fact]
         public void SendMailFormSendsTheDocumentsFromTheDealerToTheCustomerThroughTheSetServer()
@@ -73,7 +44,7 @@ namespace LanmeVio.Tests
             }
             string pdf = Path.Combine(Path.GetTempPath(), "SAPSDocumentsC100.pdf");
             File.WriteAllText(pdf, "%PDF-1.4");
-            Task<string> heard = ListenForOneMail();
+            Task<string> heard = SmtpListener.ForOneMail();
 
             ISendMailForm mail = AppNavigation.CreateSendMail();
             mail.MTypeNumber = "C100";
