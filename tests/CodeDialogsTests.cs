@@ -1,0 +1,196 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using MelvinixDataLib;
+using Xunit;
+
+namespace LanmeVio.Tests
+{
+    // The dialogs the register screens open for their codes and look-ups, used through their
+    // controls as a user would (on the virtual screen the tests run under).
+    [Collection("Database")]
+    public class CodeDialogsTests
+    {
+        public CodeDialogsTests()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanmeVio.db"));
+            MelvinixDataContext.CreateTablesIfNone();
+        }
+
+        static void Sql(string command, params object[] values)
+        {
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                db.ExecuteCommand(command, values);
+        }
+
+        static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+        static GridView Grid(Form form, string name) => (GridView)Find<GridControl>(form, name).MainView;
+
+        static void Click(Form form, string button) => Find<Button>(form, button).PerformClick();
+
+        static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Types into an editor as a user does: focus it, type, then move on so the value is taken.
+        static void Type(Form form, string editor, string text)
+        {
+            Control edit = Find<BaseEdit>(form, editor).Controls[0];
+            edit.Focus();
+            Application.DoEvents();
+            edit.Text = text;
+            Find<Button>(form, "btnSave").Focus();
+            Application.DoEvents();
+        }
+
+        // As code maintenance adds a calibre: the register's calibre list then offers it.
+        [Fact]
+        public void NewCalibreIsListedByGetFACalibres()
+        {
+            frmMaintainLookups f = Open(new frmMaintainLookups());
+            Find<XtraTabControl>(f, "tabLookups").SelectedTabPage = Find<XtraTabPage>(f, "tpCalibres");
+            Click(f, "btnAdd");
+            GridView calibres = Grid(f, "gcCalibres");
+            calibres.SetRowCellValue(calibres.DataRowCount - 1, "Calibre", ".308 Win");
+            calibres.SetRowCellValue(calibres.DataRowCount - 1, "FirearmType", "RIFLE");
+            Click(f, "btnSave");
+            f.Close();
+
+            Assert.Contains(".308 WIN", FAC.GetFACalibres().Select(x => x.Calibre));
+        }
+
+        // Deleting a saved make and model takes them out of the tables the register's look-ups read;
+        // a row added and left blank is not saved.
+        [Fact]
+        public void DeletedMakeAndModelLeaveTheTables()
+        {
+            Sql("INSERT INTO FAMake (Make) VALUES ({0})", "BERETTA");
+            Sql("INSERT INTO FAMake (Make) VALUES ({0})", "GLOCK");
+            Sql("INSERT INTO FAModel (Brand, Model, IsActive) VALUES ({0}, {1}, 1)", "GLOCK", "17");
+            Sql("INSERT INTO FAModel (Brand, Model, IsActive) VALUES ({0}, {1}, 1)", "GLOCK", "19");
+            frmMaintainLookups f = Open(new frmMaintainLookups());
+            XtraTabControl tabs = Find<XtraTabControl>(f, "tabLookups");
+            Grid(f, "gcMakes").FocusedRowHandle = 1;
+            Click(f, "btnDelete");
+            Click(f, "btnAdd");
+            tabs.SelectedTabPage = Find<XtraTabPage>(f, "tpModels");
+            Grid(f, "gcModels").FocusedRowHandle = 0;
+            Click(f, "btnDelete");
+            Click(f, "btnSave");
+            f.Close();
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                Assert.Equal(new[] { "BERETTA" }, db.FAMakes.Select(x => x.Make).ToArray());
+                Assert.Equal(new[] { "19" }, db.FAModels.Select(x => x.Model).ToArray());
+            }
+        }
+
+        // As the main window's Locations adds a location: the register's location list then offers it.
+        [Fact]
+        public void NewLocationIsListedByGetFALoactions()
+        {
+            Sql("INSERT INTO FALocation (Location) VALUES ({0})", "SAFE 1");
+            frmLocations f = Open(new frmLocations());
+            Click(f, "btnAdd");
+            GridView locations = Grid(f, "gcLocations");
+            locations.SetRowCellValue(locations.DataRowCount - 1, "Location", "SHOWROOM");
+            Click(f, "btnSave");
+            f.Close();
+
+            Assert.Equal(new[] { "SAFE 1", "SHOWROOM" }, FAC.GetFALoactions().Select(x => x.Location).ToArray());
+        }
+
+        static frmFAResposiblePerson OpenRespPerson()
+        {
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                FirearmRETLegalOwner lo = db.FirearmRETLegalOwners.Single();
+                return Open(new frmFAResposiblePerson { LOID = lo.ID, LO = lo });
+            }
+        }
+
+        // As the used-firearm receipt adds the owner's responsible person: the SAPS 534 prints them.
+        [Fact]
+        public void ResponsiblePersonIsSavedForTheOwner()
+        {
+            Sql("INSERT INTO FirearmRETLegalOwner (LegalOwnerName, LegalOwnerIDNo) VALUES ({0}, {1})", "John Owner", "8001015009087");
+            frmFAResposiblePerson f = OpenRespPerson();
+            Type(f, "txtFullName", "Mary Estate");
+            Type(f, "txtIDNumber", "7505050123082");
+            Type(f, "memReason", "Deceased estate");
+            Click(f, "btnSave");
+
+            clsSAPS534.SAP534ResponsiblePerson rp = clsSAPS534.GetRespPerson(1);
+            Assert.Equal("Mary Estate", rp.ResponsiblePersonFullName);
+            Assert.Equal("X", rp.ResponsiblePersonSAID);
+            Assert.Equal("7", rp.ResponsiblePersonID1);
+            Assert.Equal("Deceased estate", rp.ReasonForTransfer);
+        }
+
+        // Opening it again shows the owner's person and saving replaces them: the owner keeps one.
+        [Fact]
+        public void EditingTheResponsiblePersonKeepsOneRow()
+        {
+            Sql("INSERT INTO FirearmRETLegalOwner (LegalOwnerName, LegalOwnerIDNo) VALUES ({0}, {1})", "John Owner", "8001015009087");
+            Sql("INSERT INTO FirearmRETRespPerson (LegalOwnerID, ResponsiblePersonFullName, ResponsiblePersonID, ResponsiblePersonSAID) VALUES (1, {0}, {1}, 1)", "Mary Estate", "7505050123082");
+            frmFAResposiblePerson f = OpenRespPerson();
+            Assert.Equal("Mary Estate", Find<BaseEdit>(f, "txtFullName").Text);
+            Type(f, "txtFullName", "Mary Jones");
+            Click(f, "btnSave");
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                FirearmRETRespPerson saved = db.FirearmRETRespPersons.Single();
+                Assert.Equal(new[] { "Mary Jones", "7505050123082" }, new[] { saved.ResponsiblePersonFullName, saved.ResponsiblePersonID });
+            }
+        }
+
+        // As the dealer stock verification shows a firearm's client: that customer's sold firearms.
+        [Fact]
+        public void ClientSalesListTheCustomersSoldFirearms()
+        {
+            Sql("INSERT INTO Customer (CustomerNumber, CustomerName) VALUES ({0}, {1})", "C1", "Smith");
+            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV1", "C1", new DateTime(2024, 2, 1));
+            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV2", "C1", new DateTime(2024, 4, 1));
+            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV3", "C2", new DateTime(2024, 5, 1));
+            foreach (string serial in new[] { "S1", "S2", "S3" })
+                Sql("INSERT INTO FIREARMSALL (REG, SERNUM, CALIBRE, FACalibreCode, OnAuction) VALUES ({0}, {1}, {2}, 0, 0)", "R" + serial, serial, "9MM");
+            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 1)", "INV1", "S1");
+            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 2)", "INV2", "S2");
+            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 3)", "INV3", "S3");
+
+            frmViewClientSales f = Open(new frmViewClientSales { InvoiceNumber = "INV1", SerialNumber = "S1", Calibre = "9MM", FARegID = 1 });
+            GridView sales = Grid(f, "gcSales");
+
+            Assert.Equal(new object[] { "S2", "S1" }, Enumerable.Range(0, sales.DataRowCount).Select(i => sales.GetRowCellValue(i, "SerialNumber")).ToArray());
+            Assert.Equal(1, sales.FocusedRowHandle);
+            Assert.Contains("Smith", Find<Control>(f, "lblCustomer").Text);
+            f.Close();
+        }
+
+        // As the job card verification shows a serial's history: its transactions, oldest first.
+        [Fact]
+        public void SerialHistoryListsTheFirearmsTransactions()
+        {
+            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "ABC123", "JC", "JC42", new DateTime(2024, 3, 1));
+            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "ABC123", "GRV", "GRV1", new DateTime(2024, 1, 5));
+            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "OTHER", "GRV", "GRV2", new DateTime(2024, 1, 6));
+
+            frmJCSernumHistory f = Open(new frmJCSernumHistory { SerialNumber = "ABC123" });
+            GridView history = Grid(f, "gcHistory");
+
+            Assert.Equal(new object[] { "GRV1", "JC42" }, Enumerable.Range(0, history.DataRowCount).Select(i => history.GetRowCellValue(i, "TransactionNumber")).ToArray());
+            f.Close();
+        }
+    }
+}
