@@ -103,8 +103,9 @@ namespace LanmeVio
             }
             catch (NullReferenceException)
             {
-                // GetSAP350Report gives no pages when the dealer's names are not filled in.
-                XtraMessageBox.Show("The report could not be made: check the dealer info.", "SAP reports", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // GetSignature needs the FAConfig row, and GetSAP350Report gives no pages when the
+                // dealer's names are not filled in.
+                XtraMessageBox.Show("The report could not be made: check the dealer info and the FAC system configuration.", "SAP reports", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return null;
             }
         }
