@@ -131,7 +131,7 @@ namespace LanmeVio
             IsLoading = false;
             if (!IsLoading)
             {
-                if (e.Column.ColumnHandle == 7)
+                if (e.Column.FieldName == "DispQty")
                 {
                     if (IsConsignment == false)
                     {
@@ -161,7 +161,7 @@ namespace LanmeVio
                         // rather than from e.Value, and checks it against that row's consignment
                         // on-hand.
                         double ConsDispQty = Convert.ToDouble(gVAmmo.GetRowCellValue(SelectedRow, "DispQty"));
-                        double ConsQty = Convert.ToDouble(gVAmmo.GetRowCellValue(SelectedRow, "ConsOHQty"));
+                        double ConsQty = Convert.ToDouble(gVAmmo.GetRowCellValue(SelectedRow, "ConsQty"));
                         if (ConsDispQty > ConsQty)
                         {
                             XtraMessageBox.Show("Disposal Quantity is greater than On hand quantity! Max Disposal quantity is " + ConsQty.ToString() + ".", "Disposal Quantity not allowed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -186,11 +186,13 @@ namespace LanmeVio
                 for (int i = 0; i < gVAmmo.DataRowCount; i++)
                 {
                     int rowHandle = i;
-                    double NewQty = Convert.ToDouble(gVAmmo.GetRowCellValue(rowHandle, "NewQty"));
+                    double RowDispQty = Convert.ToDouble(gVAmmo.GetRowCellValue(rowHandle, "DispQty"));
+                    double RowOHQty = Convert.ToDouble(gVAmmo.GetRowCellValue(rowHandle, IsConsignment ? "ConsQty" : "OHQty"));
 
-                    // Only rows with a positive NewQty are processed. Rows with a NewQty of zero
-                    // or less are skipped without any message.
-                    if (NewQty > 0)
+                    // Only rows with a disposal quantity of at most what is on hand are processed
+                    // (all of it may go); the others, refused or left at 0, are skipped without
+                    // any message.
+                    if (RowDispQty > 0 && RowDispQty <= RowOHQty)
                     {
                         // The pool is checked before the next number is taken, so a number is
                         // drawn on every processed row and each disposed row gets its own document
@@ -237,7 +239,7 @@ namespace LanmeVio
                         NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.DispatchesNoteNum);
                     }
                 }
-                // This message shows even if no row had a positive NewQty.
+                // This message shows even if no row was disposed.
                 XtraMessageBox.Show("Selected Quantity has been successfully disposed.", "Disposal Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
