@@ -312,6 +312,19 @@ namespace LanmeVio
             bsFAStockTake.DataSource = FACounted;
         }
 
+        /// <summary>
+        /// The Stocktake Counted tab's Process: the processed counts go into the period; the list
+        /// is emptied so that a second click adds none twice.
+        /// </summary>
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            FDB.FAStockTakes.InsertAllOnSubmit(FACounted);
+            FDB.SubmitChanges();
+            XtraMessageBox.Show(FACounted.Count.ToString() + " firearms counted in " + SelectedPeriod + ".", "FA Stocktake Import");
+            FACounted = new List<FAStockTake>();
+            bsFAStockTake.DataSource = FACounted;
+        }
+
         private void btnbtnUpdateStatus_Click(object sender, EventArgs e)
         {
             if (!bgwProcessData.IsBusy)

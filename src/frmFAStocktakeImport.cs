@@ -691,6 +691,7 @@ namespace LanmeVio
             this.simpleButton1.Size = new System.Drawing.Size(105, 22);
             this.simpleButton1.TabIndex = 55;
             this.simpleButton1.Text = "Process";
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // bgwProcessData
             // 

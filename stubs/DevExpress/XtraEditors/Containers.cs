@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>a dialog disposed while shown is closed first: Mono leaves its owner disabled otherwise</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible) Close();
+            base.Dispose(disposing);
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -179,8 +186,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ListBoxControl() { IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
