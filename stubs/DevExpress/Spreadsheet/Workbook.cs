@@ -21,6 +21,9 @@ namespace DevExpress.Spreadsheet
     {
         public WorksheetCollection Worksheets { get; } = new WorksheetCollection();
 
+        /// <summary>A new workbook holds one empty sheet, Sheet1.</summary>
+        public Workbook() => Worksheets.Load(new List<Worksheet> { new Worksheet("Sheet1", new List<CellValue[]>()) });
+
         /// <summary>Reads every sheet of the file; the format comes from the extension (.csv, else xls/xlsx as the content says).</summary>
         public void LoadDocument(string fileName)
         {
