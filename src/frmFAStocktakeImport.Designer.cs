@@ -1,18 +1,10 @@
 using DevExpress.XtraEditors;
 using System.Linq;
-using DevExpress.XtraGrid;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using DevExpress.Data;
 using DevExpress.Spreadsheet;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Grid;
-using melvinix;
 using MelvinixDataLib;
-using DevExpress.XtraSpreadsheet;
-using MelvinixJC;
-using DevExpress.XtraGrid.Repository;
 
 namespace LanmeVio
 {
@@ -317,6 +309,19 @@ namespace LanmeVio
         {
             progressPanel2.Visible = false;
             btnbtnUpdateStatus.Enabled = true;
+            bsFAStockTake.DataSource = FACounted;
+        }
+
+        /// <summary>
+        /// The Stocktake Counted tab's Process: the processed counts go into the period; the list
+        /// is emptied so that a second click adds none twice.
+        /// </summary>
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            FDB.FAStockTakes.InsertAllOnSubmit(FACounted);
+            FDB.SubmitChanges();
+            XtraMessageBox.Show(FACounted.Count.ToString() + " firearms counted in " + SelectedPeriod + ".", "FA Stocktake Import");
+            FACounted = new List<FAStockTake>();
             bsFAStockTake.DataSource = FACounted;
         }
 

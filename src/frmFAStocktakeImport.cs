@@ -1,21 +1,10 @@
 using DevExpress.XtraEditors;
 using System.Linq;
-using DevExpress.XtraGrid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using DevExpress.Data;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraBars;
 using System.IO;
-using DevExpress.XtraGrid.Views.Grid;
-using melvinix;
-using MelvinixDataLib;
-using DevExpress.XtraSpreadsheet;
-using MelvinixJC;
-using MelvinixTransfers;
-using DevExpress.XtraGrid.Repository;
 
 namespace LanmeVio
 {
@@ -702,6 +691,7 @@ namespace LanmeVio
             this.simpleButton1.Size = new System.Drawing.Size(105, 22);
             this.simpleButton1.TabIndex = 55;
             this.simpleButton1.Text = "Process";
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // bgwProcessData
             // 

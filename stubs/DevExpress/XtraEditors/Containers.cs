@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>a dialog disposed while shown is closed first: Mono leaves its owner disabled otherwise</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible) Close();
+            base.Dispose(disposing);
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -57,8 +64,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new BorderStyles BorderStyle
         {
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default;
@@ -177,8 +186,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ListBoxControl() { IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
