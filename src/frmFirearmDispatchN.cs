@@ -335,7 +335,9 @@ namespace LanmeVio
             DevExpress.XtraEditors.XtraMessageBox.Show("Firearm Dispatched!", "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DevExpress.XtraEditors.XtraMessageBox.Show("UPDATE THE FIREARM REGISTER BOOK", "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Reloading switches the form to view mode, so the same firearm cannot be dispatched
-            // twice from this window.
+            // twice from this window. The register row is read again for its dispatch date and flags.
+            DispFirearms = clsFA.GetDispatchFirearmFAID(this.FaRegId);
+            this.bsFIREARMSALL.DataSource = DispFirearms;
             this.LoadDispatchNote();
         }
 
@@ -408,6 +410,8 @@ namespace LanmeVio
                         // IdCoNo replaces the ID number, which btnDispatch_Click later requires to
                         // be non-empty.
                         FADispatch.CustomerID = ThisCust.IdCoNo;
+                        // The entity raises no change events: the editors are told to show the new values.
+                        bsFirearmDispatch.ResetBindings(false);
                     }
                 }
                 else
@@ -427,8 +431,8 @@ namespace LanmeVio
             SAP.FARegID = (int)FADispatch.FARegID;
             SAP.IsByFARegID = true;
             SAP.IsByDate = false;
-            // The SAP350B date comes from the register row loaded at startup, not from the
-            // dispatch note.
+            // The SAP350B date comes from the register row (loaded at startup, or again after a
+            // dispatch in this window), not from the dispatch note.
             SAP.DispatchDate = (DateTime)DispFirearms.DispatchDate;
             SAP.ShowDialog();
         }
@@ -487,6 +491,7 @@ namespace LanmeVio
                 FADispatch.OwnerFALicenseNo = lic.LicenseNumber;
                 FADispatch.LIssuedate = lic.IssueDate;
                 FADispatch.LExpiryDate = lic.ExpiryDate;
+                bsFirearmDispatch.ResetBindings(false);
             }
         }
 
