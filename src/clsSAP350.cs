@@ -9,7 +9,6 @@
  * signature stored by that call.
  */
 using DevExpress.XtraReports.UI;
-using MelvinixCommon;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;

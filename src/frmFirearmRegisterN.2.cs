@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.Spreadsheet.Utils;
 using DevExpress.XtraEditors;
 using MelvinixCore;
 using MelvinixDataLib;
@@ -352,10 +351,12 @@ namespace LanmeVio
         private void bsFireamRegister_PositionChanged(object sender, EventArgs e)
         {
             SelectedFirearm = new FIREARMSALL();
-            SelectedFirearm = (FIREARMSALL)bsFireamRegister.Current;
 
             try
             {
+                // Inside the try: under Mono the event comes once at position -1 while a new list is
+                // bound, and Current then throws.
+                SelectedFirearm = (FIREARMSALL)bsFireamRegister.Current;
                 History = new List<SerialTransaction>();
                 History =
                     db.SerialTransactions.Where(

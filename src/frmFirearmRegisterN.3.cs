@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using MelvinixDataLib;
 using System;
 using System.Collections.Generic;
@@ -7,11 +6,9 @@ using System.Windows.Forms;
 using melvinix;
 using MelvinixCore;
 using LanmeVio.UserControls;
-using MelvinixInvMan.Classes;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using MelvinixWBG.Classes;
 using LanmeVio.Classes;
 using LanmeVio.Reports;
 

@@ -10,7 +10,6 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using NinjaNye.SearchExtensions;
 using MelvinixLabel;
-using MelvinixCore.GenericMessage;
 using MelvinixInvMan;
 using BackgroundWorkerExtended;
 using MelvinixCore;
