@@ -196,6 +196,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public ListBoxControl() { IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        // a list holding nulls shows them as blank lines (WinForms' list box refuses them)
+        protected override void SetItemsCore(System.Collections.IList value) => base.SetItemsCore(value.Cast<object>().Select(x => x ?? "").ToList());
     }
 
     /// <summary>the formatting rule of a grid: a condition like "[Field] = 0" and a colour scheme named like "Red Fill"</summary>

@@ -44,10 +44,17 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
+                // WinForms' grid under Mono moves to the manager's old position when a shorter list comes; this
+                // handler runs before the grid's and brings that position (the protected listposition) into the list
+                if (value is ICurrencyManagerProvider provider && provider.CurrencyManager is CurrencyManager cm)
+                    cm.ListChanged += (s, e) => { if (cm.Position >= cm.Count) ListPosition.SetValue(cm, cm.Count - 1); };
                 base.DataSource = value;
                 View?.Rebuild(true);
             }
         }
+
+        private static readonly System.Reflection.FieldInfo ListPosition =
+            typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public BaseView MainView
         {
