@@ -459,7 +459,7 @@ namespace LanmeVio
                     {
                          
                         // Reload only when the auction add reports success.
-                        LoadSingleRegister(FARegID, RegNumber);
+                        LoadSingleRegister(SelectedFirearm.ID, RegNumber);
                     }
                 }
             }
