@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.Spreadsheet.Utils;
 using DevExpress.XtraEditors;
 using MelvinixCore;
 using MelvinixDataLib;
@@ -20,6 +19,9 @@ namespace LanmeVio
     {
         private void lstSecondary_Click(object sender, EventArgs e)
         {
+            // A click below the last value (or on an empty list) selects nothing.
+            if (lstSecondary.SelectedItem == null)
+                return;
             var lbsSelected = lstSecondary.SelectedItem.ToString();
             db = new MelvinixDataContext();
             SelectedFirearm = new FIREARMSALL();
@@ -352,10 +354,12 @@ namespace LanmeVio
         private void bsFireamRegister_PositionChanged(object sender, EventArgs e)
         {
             SelectedFirearm = new FIREARMSALL();
-            SelectedFirearm = (FIREARMSALL)bsFireamRegister.Current;
 
             try
             {
+                // Inside the try: under Mono the event comes once at position -1 while a new list is
+                // bound, and Current then throws.
+                SelectedFirearm = (FIREARMSALL)bsFireamRegister.Current;
                 History = new List<SerialTransaction>();
                 History =
                     db.SerialTransactions.Where(

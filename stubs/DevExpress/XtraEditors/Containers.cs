@@ -44,6 +44,15 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
+        // the text keeps the whole button: WinForms under Mono draws none when padding or a low button leaves it too little room
+        public new Padding Padding { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ClientSize.Height - 8 < Font.Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText);
+        }
     }
 
     public class SimpleImageOptions
@@ -80,8 +89,8 @@ namespace DevExpress.XtraEditors
     /// <summary>a group box; CustomHeaderButtons show as small buttons at the right of its caption</summary>
     public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
-        void System.ComponentModel.ISupportInitialize.BeginInit() { }
-        void System.ComponentModel.ISupportInitialize.EndInit() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly FlowLayoutPanel header = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.RightToLeft, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty };
 
         public GroupControl()
@@ -194,6 +203,8 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public ListBoxControl() { IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        // a list holding nulls shows them as blank lines (WinForms' list box refuses them)
+        protected override void SetItemsCore(System.Collections.IList value) => base.SetItemsCore(value.Cast<object>().Select(x => x ?? "").ToList());
     }
 
     /// <summary>the formatting rule of a grid: a condition like "[Field] = 0" and a colour scheme named like "Red Fill"</summary>
