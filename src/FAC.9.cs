@@ -12,7 +12,7 @@ namespace LanmeVio
     public static partial class FAC
     {
         /// <summary>
-        /// Builds the list of firearms still to be checked for one audit round, given the check
+        /// Builds the list of firearms already checked in one audit round, given the check
         /// type, the round name and the dispatched flag to match.
         /// </summary>
         public static List<FAVerifyReport> GetFAAVerifiedReport(string VerifyType, string VerifyPeriod, bool Dispatched)
@@ -34,13 +34,12 @@ namespace LanmeVio
                 Period = DB.FAVerifyPeriods.Where(x => x.FAVerifyPeriod1.ToUpper().Trim() == FAVer.VerifyPeriod.ToUpper().Trim()).FirstOrDefault();
                 // The inner join keeps only firearms that have an inventory serial record, which
                 // supplies the stock status. A firearm received on the round's end date itself is
-                // included. Firearms already in the check history are left out only when both the
-                // check type and the round name match exactly. Rows come back ordered by serial
-                // number.
+                // included. Only firearms in the check history with both the check type and the
+                // round name matching exactly are kept. Rows come back ordered by serial number.
                 res = (from FAA in DB.FIREARMSALLs
                        join INS in DB.InventorySerialNumbers on FAA.ID equals INS.FARegID
                        where FAA.Dispatched == FAVer.Dispatched && FAA.ReceivedDate <= Period.DateTo
-                       && !(from V in DB.FAVerifyHistories
+                       && (from V in DB.FAVerifyHistories
                             where V.VerifyType == FAVer.VerifyType && V.VerifyPeriod == FAVer.VerifyPeriod
                             select V.FARegID).Contains(FAA.ID)
                        orderby FAA.SERNUM

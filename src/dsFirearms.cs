@@ -120,6 +120,19 @@ namespace LanmeVio.dsFirearmsTableAdapters
             return Fill(Table, "SELECT J.JobNumber, J.DateTime, J.CompleteDate, J.Fault, J.JobCardStatus, C.CustomerName, J.[Customer Notes], J.Status " +
                                "FROM JobCard J LEFT JOIN Customer C ON C.CustomerNumber = J.CustomerNumber WHERE J.JobNumber = @p0", JobNumber);
         }
+
+        /// <summary>Writes the status chosen on the screen back to the job card.</summary>
+        public int Update(DataTable Table)
+        {
+            DbDataAdapter adapter = Adapter("SELECT JobNumber, Status FROM JobCard");
+            using (adapter.SelectCommand.Connection)
+            {
+                adapter.UpdateCommand = Command(adapter.SelectCommand.Connection, "UPDATE JobCard SET Status = @Status WHERE JobNumber = @JobNumber");
+                Parameter(adapter.UpdateCommand, "@Status", "Status");
+                Parameter(adapter.UpdateCommand, "@JobNumber", "JobNumber", null, DataRowVersion.Original);
+                return adapter.Update(Table);
+            }
+        }
     }
 
     public class taJCQFIREARMSALL : FirearmsTableAdapter

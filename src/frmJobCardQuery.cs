@@ -115,9 +115,11 @@ namespace LanmeVio
         private void cmdUpdate_Click(object sender, EventArgs e)
         {
             // EndEdit commits the pending edit to the row first, otherwise Update would not send
-            // it.
+            // it. The status chosen is the job card's, so its table is written too.
             this.bsJobCardQuery.EndEdit();
             this.taJobCardQuery.Update(this.dsFirearms.JobCardQuery);
+            this.bsJCQJobCard.EndEdit();
+            this.taJCQJobCard.Update(this.dsFirearms.JCQJobCard);
         }
     }
 }

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using FAC;
+using static LanmeVio.FAC;
 using MelvinixCore;
 using MelvinixDataLib;
 using static MelvinixDataLib.InventoryDLLINQ;

@@ -1,9 +1,7 @@
 #region Includes
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;

@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using MelvinixDataLib;
 using System;
 using System.Collections.Generic;

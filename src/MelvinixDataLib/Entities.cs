@@ -528,6 +528,7 @@ namespace MelvinixDataLib
     [Table(Name = "Job Card Products")]
     public class Job_Card_Product
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
         [Column] public string JobNumber { get; set; }
         [Column] public string Model { get; set; }
         [Column] public string ProductType { get; set; }

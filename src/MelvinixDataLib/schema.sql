@@ -122,7 +122,7 @@ CREATE TABLE FirearmRETRespPerson (
     ResponsiblePersonResidentialAddress1 nvarchar, ResponsiblePersonResidentialAddress2 nvarchar,
     ResponsiblePersonResidentialPostalCode nvarchar, ResponsiblePersonSAID bit NOT NULL DEFAULT 0);
 CREATE TABLE [Job Card Products] (
-    JobNumber nvarchar, Model nvarchar, ProductType nvarchar, SerialNumber nvarchar);
+    ID integer PRIMARY KEY, JobNumber nvarchar, Model nvarchar, ProductType nvarchar, SerialNumber nvarchar);
 CREATE TABLE FAConfig (
     ID integer PRIMARY KEY, EnableFAAmmo bit NOT NULL DEFAULT 0, Signature image,
     UFASupplierEnable bit NOT NULL DEFAULT 0, UFASupplierNumber nvarchar,
@@ -165,8 +165,9 @@ CREATE TABLE WareHouse (
     AccountNumber nvarchar, ID integer PRIMARY KEY, WarehouseShortName nvarchar);
 CREATE TABLE Code (
     Code nvarchar, CodeType nvarchar);
-CREATE TABLE JobCardFirearm (
-    JobNumber nvarchar, Model nvarchar, ProductType nvarchar, SerialNumber nvarchar);
+-- The job card products as the dealer database's view of them (read only).
+CREATE VIEW JobCardFirearm AS
+    SELECT JobNumber, Model, ProductType, SerialNumber FROM [Job Card Products];
 CREATE TABLE SupplierJournal (
     ID integer PRIMARY KEY, Amount float, Description nvarchar, Reference nvarchar, RefInv nvarchar,
     Supplier nvarchar, TransDate datetime, TransType nvarchar, UserName nvarchar);
