@@ -165,7 +165,7 @@ namespace DevExpress.Spreadsheet
         public double NumericValue => value is double d ? d : 0;
         public DateTime DateTimeValue => value is DateTime t ? t : DateTime.MinValue;
 
-        public static implicit operator CellValue(string value) => value == null ? Empty : new CellValue(value);
+        public static implicit operator CellValue(string value) => string.IsNullOrEmpty(value) ? Empty : new CellValue(value);
         public static implicit operator CellValue(DateTime value) => new CellValue(value);
         public static implicit operator CellValue(int value) => new CellValue((double)value);
         public static implicit operator CellValue(double value) => new CellValue(value);

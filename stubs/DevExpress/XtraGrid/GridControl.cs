@@ -44,9 +44,36 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
+                KeepPositionInList();
                 base.DataSource = value;
                 View?.Rebuild(true);
             }
+        }
+
+        // Mono's DataGridView moves to the list position before the currency manager brings it back
+        // inside a list that got shorter (and throws); this handler, put ahead of the grid's, does it first.
+        private CurrencyManager positionKept;
+
+        private void KeepPositionInList()
+        {
+            CurrencyManager cm = dataSource == null || BindingContext == null ? null : BindingContext[dataSource] as CurrencyManager;
+            if (cm == positionKept) return;
+            if (positionKept != null) positionKept.ListChanged -= PositionInList;
+            positionKept = cm;
+            if (cm != null) cm.ListChanged += PositionInList;
+        }
+
+        private static void PositionInList(object sender, ListChangedEventArgs e)
+        {
+            var cm = (CurrencyManager)sender;
+            if (cm.Position >= cm.Count)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(cm, cm.Count - 1);
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            KeepPositionInList();
+            base.OnBindingContextChanged(e);
         }
 
         public BaseView MainView
