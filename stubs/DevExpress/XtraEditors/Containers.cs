@@ -23,6 +23,14 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        // A dialog that disposes itself ends its ShowDialog; Mono needs the result set for that, or
+        // the windows under it stay disabled.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal) DialogResult = DialogResult.Cancel;
+            base.Dispose(disposing);
+        }
     }
 
     public class XtraUserControl : UserControl
