@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using MelvinixCore;
 using MelvinixDataLib;
 using LanmeVio.Classes;
 using System;

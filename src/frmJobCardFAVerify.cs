@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using MelvinixCore;
 using MelvinixJC;
-using MelvinixLabel;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;

@@ -1,6 +1,5 @@
 #region Includes
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using MelvinixDataLib;
 using LanmeVio.Reports;
@@ -8,7 +7,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraTab;
 using DataTable = System.Data.DataTable;
 
 #endregion

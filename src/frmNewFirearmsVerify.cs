@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
-using Excel = DevExpress.Spreadsheet;
 using MelvinixDataLib;
 
 namespace LanmeVio
