@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MelvinixDataLib;
 
 namespace LanmeVio
 {
@@ -115,9 +114,11 @@ namespace LanmeVio
         private void cmdUpdate_Click(object sender, EventArgs e)
         {
             // EndEdit commits the pending edit to the row first, otherwise Update would not send
-            // it.
+            // it. The status chosen is the job card's, so its table is written too.
             this.bsJobCardQuery.EndEdit();
             this.taJobCardQuery.Update(this.dsFirearms.JobCardQuery);
+            this.bsJCQJobCard.EndEdit();
+            this.taJCQJobCard.Update(this.dsFirearms.JCQJobCard);
         }
     }
 }

@@ -1,16 +1,12 @@
 #region Includes
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraTab;
 using DataTable = System.Data.DataTable;
 
 #endregion

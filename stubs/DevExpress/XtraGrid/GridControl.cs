@@ -44,17 +44,37 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
-                // WinForms' grid under Mono moves to the manager's old position when a shorter list comes; this
-                // handler runs before the grid's and brings that position (the protected listposition) into the list
-                if (value is ICurrencyManagerProvider provider && provider.CurrencyManager is CurrencyManager cm)
-                    cm.ListChanged += (s, e) => { if (cm.Position >= cm.Count) ListPosition.SetValue(cm, cm.Count - 1); };
+                KeepPositionInList();
                 base.DataSource = value;
                 View?.Rebuild(true);
             }
         }
 
-        private static readonly System.Reflection.FieldInfo ListPosition =
-            typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        // Mono's DataGridView moves to the list position before the currency manager brings it back
+        // inside a list that got shorter (and throws); this handler, put ahead of the grid's, does it first.
+        private CurrencyManager positionKept;
+
+        private void KeepPositionInList()
+        {
+            CurrencyManager cm = dataSource == null || BindingContext == null ? null : BindingContext[dataSource] as CurrencyManager;
+            if (cm == positionKept) return;
+            if (positionKept != null) positionKept.ListChanged -= PositionInList;
+            positionKept = cm;
+            if (cm != null) cm.ListChanged += PositionInList;
+        }
+
+        private static void PositionInList(object sender, ListChangedEventArgs e)
+        {
+            var cm = (CurrencyManager)sender;
+            if (cm.Position >= cm.Count)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(cm, cm.Count - 1);
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            KeepPositionInList();
+            base.OnBindingContextChanged(e);
+        }
 
         public BaseView MainView
         {
