@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using System.Windows.Forms;
 using melvinix;
-using melvinix.Peripheral.Mail;
 
 namespace LanmeVio
 {
