@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using System;

@@ -65,15 +65,15 @@ namespace LanmeVio
             int iFARegID = Convert.ToInt32(this.FARegIDTextEdit.Text.Trim());
             Double fCost = Convert.ToDouble(this.CostSpinEdit.Value);
             Double fSelling = Convert.ToDouble(this.SellingSpinEdit.Value);
+            // The serial record is relinked first, only when the FA Reg ID box no longer matches
+            // the ID taken from the list, so the updates below find it under the new ID.
+            if (iInvSerFARegID != iFARegID)
+                FAC.UpdateInvSerFARegID(iFARegID, iInvSerFARegID, this.SerialNumberTextEdit.Text.Trim());
             FAC.UpdateCostANDPrice(fCost, fSelling, iFARegID);
             string strRegNumber = this.RegisterNumberTextEdit.Text.Trim();
             string strAARegNumber = this.FAARegisterNumberTextEdit.Text.Trim();
 
             FAC.UpdateRegNumbers(strRegNumber,strAARegNumber, iFARegID);
-            // The serial record is relinked only when the FA Reg ID box no longer matches the ID
-            // taken from the list.
-            if (iInvSerFARegID != iFARegID)
-                FAC.UpdateInvSerFARegID(iFARegID, iInvSerFARegID, this.SerialNumberTextEdit.Text.Trim());
 
         }
 

@@ -1,8 +1,4 @@
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Mask;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,4 @@
-using melvinix.Cs.Printing;
-using FAC;
-using MelvinixDataLib;
+using static LanmeVio.FAC;
 
 namespace LanmeVio
 {

@@ -13,14 +13,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Melvinix;
-using DevExpress.XtraSpreadsheet.Commands;
-using MelvinixFA.Forms;
 using MelvinixDataLib;
-using FAC;
-using MelvinixDataLib.BackgroundWorkerExtendedDLLINQ;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPdfViewer.Commands;
+using static LanmeVio.FAC;
 
 
 namespace LanmeVio
@@ -48,8 +42,8 @@ namespace LanmeVio
         /// </summary>
         private List<FABrands> BList = new List<FABrands>();
         private List<FACalibres> CList = new List<FACalibres>();
-        private List<FALocation> Locations = new List<FALocation>();
-        private List<FAType> FATypes = new List<FAType>();
+        private List<FAC.FALocation> Locations = new List<FAC.FALocation>();
+        private List<FAC.FAType> FATypes = new List<FAC.FAType>();
         private List<FAItemCodes> FAItemCodes = new List<FAItemCodes>();
         private List<MelvinixDataLib.InventoryDLLINQ.DivisionList> Divs = new List<MelvinixDataLib.InventoryDLLINQ.DivisionList>();
         /// <summary>

@@ -4,18 +4,9 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using DevExpress.XtraLayout.Utils;
 using System.Data;
 using System.Transactions;
 using MelvinixDataLib;
-using HelperClasses;
-using DevExpress.XtraEditors.Controls;
 
 namespace LanmeVio
 {
@@ -81,6 +72,11 @@ namespace LanmeVio
             double cost = Convert.ToDouble(CostSpinEdit.Value);
             double price = Convert.ToDouble(SellingSpinEdit.Value);
 
+            // The inventory serial is relinked first, only when the two IDs differ, so the serial
+            // row is found under NewID by the updates below.
+            if (OldID != NewID)
+                FAC.UpdateInvSerFARegID(NewID, OldID, SerialNumberTextEdit.Text.Trim());
+
             // Cost and price are written against NewID, so they follow an edited FARegID, not the
             // listed one.
             FAC.UpdateCostANDPrice(cost, price, NewID);
@@ -89,11 +85,6 @@ namespace LanmeVio
             string fareg = FAARegisterNumberTextEdit.Text.Trim();
 
             FAC.UpdateRegNumbers(regNumber, fareg, NewID);
-
-            // The inventory serial is relinked only when the two IDs differ. Equal IDs skip this
-            // call entirely.
-            if (OldID != NewID)
-                FAC.UpdateInvSerFARegID(NewID, OldID, SerialNumberTextEdit.Text.Trim());
         }
 
         private void rgMain_SelectedIndexChanged(object sender, EventArgs e)

@@ -121,7 +121,19 @@ namespace DevExpress.XtraEditors
             {
                 if (b.PropertyName == "EditValue" && b.IsBinding)
                 {
-                    try { b.WriteValue(); } catch (Exception) { }
+                    // WinForms under Mono can't put a number into a nullable field of another number type (a spin's decimal into a double?)
+                    Type field = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
+                    object typed = editValue;
+                    field = field == null ? null : Nullable.GetUnderlyingType(field);
+                    if (field != null && field.IsPrimitive && editValue is decimal) editValue = Convert.ChangeType(editValue, field, CultureInfo.InvariantCulture);
+                    try { b.WriteValue(); } catch (Exception) { } finally { editValue = typed; }
+                    // the row's ItemChanged, which WinForms raises on .NET for a written field of the current row and Mono does not
+                    if (b.BindingManagerBase is CurrencyManager cm && cm.Position >= 0)
+                    {
+                        const System.Reflection.BindingFlags hidden = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                        object args = Activator.CreateInstance(typeof(ItemChangedEventArgs), hidden, null, new object[] { cm.Position }, null);
+                        typeof(CurrencyManager).GetMethod("OnItemChanged", hidden)?.Invoke(cm, new[] { args });
+                    }
                 }
             }
         }
