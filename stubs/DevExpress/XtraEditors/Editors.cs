@@ -112,14 +112,14 @@ namespace DevExpress.XtraEditors
 
         internal void PropertiesChanged() { if (Inner != null) Quietly(ApplyProperties); }
 
-        /// <summary>the user is done: the value goes to the fields bound to EditValue</summary>
+        /// <summary>the user is done: the value goes to the fields bound to EditValue (or Text)</summary>
         protected void Accept()
         {
             if (!userChanged) return;
             userChanged = false;
             foreach (Binding b in DataBindings)
             {
-                if (b.PropertyName == "EditValue" && b.IsBinding)
+                if ((b.PropertyName == "EditValue" || b.PropertyName == "Text") && b.IsBinding)
                 {
                     // WinForms under Mono can't put a number into a nullable field of another number type (a spin's decimal into a double?)
                     Type field = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
