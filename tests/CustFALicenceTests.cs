@@ -33,8 +33,8 @@ namespace LanmeVio.Tests
         {
             frmCustFALicence f = Open();
             Click(f, "btnNew");
-            f.Controls.Find("txtLicenseNumber", true).Single().Text = "LIC-4455";
-            f.Controls.Find("txtSection", true).Single().Text = "13";
+            OnScreen.Type(f, "txtLicenseNumber", "LIC-4455");
+            OnScreen.Type(f, "txtSection", "13");
             using (var boxes = new ModalAnswers())
             {
                 Click(f, "btnSelect");
