@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Data.PivotGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MelvinixDataLib;
-using MelvinixTransfers;
-using WBG;
 using MelvinixCore;
 
 namespace LanmeVio

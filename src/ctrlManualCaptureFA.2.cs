@@ -1,7 +1,3 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Mask;
-
 namespace LanmeVio
 {
     partial class ctrlManualCaptureFA

@@ -9,7 +9,6 @@ namespace LanmeVio
 	using System.Collections.Generic;
 	
 	using System.Linq;
-	using MelvinixLabel;
 	using DevExpress.XtraEditors;
 	using melvinix;
 

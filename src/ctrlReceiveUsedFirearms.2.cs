@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using FAC;
 using MelvinixDataLib;  
 
 namespace LanmeVio

@@ -6,18 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
-using FAC;
-using melvinix;
-using MelvinixInvMan;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
-using clsFA = MelvinixDataLib.clsFirearms;
-using MelvinixTransfers;
-using MelvinixTasks;
-using MelvinixTasks.Classes;
 
 namespace LanmeVio
 {
@@ -330,7 +319,7 @@ namespace LanmeVio
 
        
 
-        private void c(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        private void gvFAList_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             // The clicked row's handle is used directly, so the record loaded is the one clicked
             // regardless of earlier focus.

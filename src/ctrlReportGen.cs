@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 
 namespace LanmeVio
@@ -277,16 +276,18 @@ namespace LanmeVio
             {
                 using (var db = new MelvinixDataContext())
                 {
-                    using (var Conn = new SqlConnection(db.Connection.ConnectionString))
+                    using (var Conn = MelvinixDataContext.CreateConnection(db.Connection.ConnectionString))
                     {
-                        using (var da = new SqlDataAdapter(sqlQuery, Conn))
+                        using (var da = DbProviderFactories.GetFactory(Conn).CreateDataAdapter())
                         {
+                            da.SelectCommand = Conn.CreateCommand();
+                            da.SelectCommand.CommandText = sqlQuery;
                             da.Fill(FARep, "FIREARMSALL");
                         }
                     }
                 }
             }
-            catch (SqlException e)
+            catch (DbException e)
             {
                 XtraMessageBox.Show(
                     "The query could not be run.\n\n" + e.Message,

@@ -43,6 +43,7 @@ namespace SqlServerStandIn
         public override string DataSource => Inner.DataSource;
         public override string ServerVersion => "10.50.1600";
         public override ConnectionState State => Inner.State;
+        protected override DbProviderFactory DbProviderFactory => SqlServerFactory.Instance;
 
         public override void Open() => Inner.Open();
         public override void Close() => Inner.Close();

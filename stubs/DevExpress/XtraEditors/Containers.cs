@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public new BorderStyles BorderStyle
         {
@@ -66,6 +66,8 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>a group box; CustomHeaderButtons show as small buttons at the right of its caption</summary>
