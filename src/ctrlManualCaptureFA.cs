@@ -196,7 +196,7 @@ namespace LanmeVio
 			btnUpdate.Visible = false;
 			IsCurrent = false;
 
-			bsFireamRegister.AddNew();
+			bsFireamRegister.Position = bsFireamRegister.IndexOf(bsFireamRegister.AddNew());
 			SelectedFirearm = new FIREARMSALL();
 			// Works on the row AddNew just created, so the defaults below appear in the bound
 			// editors at once.
@@ -246,7 +246,7 @@ namespace LanmeVio
 
 			// The inventory serial row is created alongside the register row. Its FARegID stays 0
 			// until Save has the new register ID.
-			bsInventorySerialNumber.AddNew();
+			bsInventorySerialNumber.Position = bsInventorySerialNumber.IndexOf(bsInventorySerialNumber.AddNew());
 			INVSER = new InventorySerialNumber();
 			INVSER = (InventorySerialNumber)bsInventorySerialNumber.Current;
 			INVSER.PartNumber = "NA";

@@ -19,9 +19,11 @@ namespace LanmeVio
                 DB = new MelvinixDataContext();
                 // AddNew creates the row through the binding source; every field is then given a
                 // value before the user edits it.
-                bsFirearmDetail.AddNew();
+                bsFirearmDetail.Position = bsFirearmDetail.IndexOf(bsFirearmDetail.AddNew());
                 FirearmRETFirearm FA = new FirearmRETFirearm();
                 FA = (FirearmRETFirearm) bsFirearmDetail.Current;
+                // cmbTransType_Closed sets the new firearm's Storage/TransStore flags through FANew.
+                FANew = FA;
 
                 FA.APLID = 0;
                 FA.ApplicantLicenseNumber = "";
@@ -82,6 +84,7 @@ namespace LanmeVio
                 FA.FrameMakeFrame  = "NA";
                 FA.FrameSerialNumber  = "NA";
                 FA.FADescription = "Used Firearm";
+                bsFirearmDetail.ResetBindings(false);
                 IsNewFA = true;
                 NewFASaved = false;
                 btnSave.Visible = true;

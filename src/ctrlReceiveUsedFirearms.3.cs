@@ -184,7 +184,7 @@ namespace LanmeVio
             // Only after both does SubmitChanges see the changes.
             Validate();
             bsFALegalOwner.EndEdit();
-            DB.SubmitChanges();
+            LODB.SubmitChanges();
         }
 
         #endregion

@@ -40,6 +40,8 @@ namespace LanmeVio
         /// whichever context is current at that moment.
         /// </summary>
         MelvinixDataContext DB = new MelvinixDataContext();
+        /// <summary>The context the loaded owner belongs to, kept for btnUpdateLO after LoadFARecord has replaced DB.</summary>
+        MelvinixDataContext LODB;
         
         FirearmRETFirearm FANew = new FirearmRETFirearm();
         FIREARMSALL FARegister = new FIREARMSALL();
@@ -263,6 +265,7 @@ namespace LanmeVio
 
              // If no owner has this ID, LO is null and the owner editors bind to nothing.
              LO = DB.FirearmRETLegalOwners.Where(x => x.ID == LOID).FirstOrDefault();
+             LODB = DB;
 
              bsFALegalOwner.DataSource = LO;
 
@@ -410,7 +413,7 @@ namespace LanmeVio
 
             // AddNew makes the new owner Current. Every text field is then set to "" so the save
             // checks and bound editors see empty strings, not nulls.
-            bsFALegalOwner.AddNew();
+            bsFALegalOwner.Position = bsFALegalOwner.IndexOf(bsFALegalOwner.AddNew());
             LO = new FirearmRETLegalOwner();
 
             LO = (FirearmRETLegalOwner)bsFALegalOwner.Current;
@@ -569,6 +572,7 @@ namespace LanmeVio
                 LO.CurrentOwnerInitial = cust.Initial == null ? "" : cust.Initial;
                 // The receive date restarts at the moment the customer details are copied.
                 LO.ReceiveDate = DateTime.Now;
+                bsFALegalOwner.ResetBindings(false);
             }
         }
       

@@ -71,7 +71,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>a group box; CustomHeaderButtons show as small buttons at the right of its caption</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
         private readonly FlowLayoutPanel header = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.RightToLeft, WrapContents = false, Padding = Padding.Empty, Margin = Padding.Empty };
 
@@ -98,6 +98,8 @@ namespace DevExpress.XtraEditors
         public Image CaptionImage { get; set; }
         public GroupElementLocation CaptionImageLocation { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
 
         private void PlaceHeader()
         {
@@ -179,9 +181,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
         public ListBoxControl() { IntegralHeight = false; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 

@@ -121,7 +121,15 @@ namespace DevExpress.XtraEditors
             {
                 if (b.PropertyName == "EditValue" && b.IsBinding)
                 {
-                    try { b.WriteValue(); } catch (Exception) { }
+                    try { b.WriteValue(); }
+                    catch (InvalidCastException)
+                    {
+                        // Mono's binding does not parse into a nullable field (decimal into double?) as .NET's does
+                        PropertyDescriptor p = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                        Type t = p == null ? null : Nullable.GetUnderlyingType(p.PropertyType);
+                        if (t != null) p.SetValue(b.BindingManagerBase.Current, EditValue == null || EditValue is DBNull ? null : Convert.ChangeType(EditValue, t));
+                    }
+                    catch (Exception) { }
                 }
             }
         }

@@ -311,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null) return new int[0];
             if (CheckBoxes)
-                return grid.Rows.Cast<DataGridViewRow>().Where(r => true.Equals(r.Cells[SelectColumn].Value)).Select(r => r.Index).ToArray();
+                return grid.Rows.Cast<DataGridViewRow>().Where(r => true.Equals(r.Cells[SelectColumn].EditedFormattedValue)).Select(r => r.Index).ToArray();
             if (OptionsSelection.MultiSelect)
                 return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
             int h = FocusedRowHandle;
