@@ -530,7 +530,8 @@ namespace LanmeVio
         {
             TransType TType = TransType.SOLD;
             List<string> CustSuppNo = GetCustSuppList(TType);
-            foreach (var item in CustSuppNo)
+            // Rows without a customer number (older rows; Update CustNo repairs them) are skipped.
+            foreach (var item in CustSuppNo.Where(x => x != null))
             {
                 Customer Cust = new Customer();
                 Cust = GetCustomerDetails(item.Trim());
