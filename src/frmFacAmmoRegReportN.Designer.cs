@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlAmmoRegReport1);
             this.Name = "frmFacAmmoRegReportN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Ammunition Register Report";
             this.ResumeLayout(false);
 

@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlManualCaptureFA1);
             this.Name = "frmFacCaptureN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Capture Firearms";
             this.ResumeLayout(false);
 

@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlFADispatched1);
             this.Name = "frmFacDispatchedN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Firearms Dispatched";
             this.ResumeLayout(false);
 

@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlImportFireams1);
             this.Name = "frmFacImportN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Import Firearms from Excel";
             this.ResumeLayout(false);
 

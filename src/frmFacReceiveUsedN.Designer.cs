@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlReceiveUsedFirearms1);
             this.Name = "frmFacReceiveUsedN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Receive Used Firearm";
             this.ResumeLayout(false);
 

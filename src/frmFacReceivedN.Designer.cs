@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlFirearmsReceived1);
             this.Name = "frmFacReceivedN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Firearms Received";
             this.ResumeLayout(false);
 

@@ -47,6 +47,7 @@ namespace LanmeVio
             this.Controls.Add(this.ctrlReportGen1);
             this.Name = "frmFacReportGenN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "Report Generator";
             this.ResumeLayout(false);
 
