@@ -12,7 +12,8 @@ namespace LanmeVio
     public static partial class clsFA
     {
         /// <summary>
-        /// The dispatch notes dated from DateFrom to DateTo (whole days), with the firearm's branch
+        /// The dispatch notes dated from DateFrom up to DateTo, the day after the last day (as the
+        /// report's period picker gives it), with the firearm's branch
         /// and make from its register entry, numbered in date order. The branch filter is the
         /// register lists' one: only with ByBranch and at least one branch given.
         /// </summary>
@@ -26,7 +27,7 @@ namespace LanmeVio
                     BranchFilter = BranchFilter.Or(I => I.Field11.Equals(item));
             }
 
-            DateTime first = DateFrom.Date, after = DateTo.Date.AddDays(1);
+            DateTime first = DateFrom.Date, after = DateTo.Date;
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 var rows = (from D in db.FirearmDispatches

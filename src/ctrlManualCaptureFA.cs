@@ -196,7 +196,9 @@ namespace LanmeVio
 			btnUpdate.Visible = false;
 			IsCurrent = false;
 
-			bsFireamRegister.Position = bsFireamRegister.IndexOf(bsFireamRegister.AddNew());
+			bsFireamRegister.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
+
+			bsFireamRegister.AddNew();
 			SelectedFirearm = new FIREARMSALL();
 			// Works on the row AddNew just created, so the defaults below appear in the bound
 			// editors at once.
@@ -247,7 +249,8 @@ namespace LanmeVio
 
 			// The inventory serial row is created alongside the register row. Its FARegID stays 0
 			// until Save has the new register ID.
-			bsInventorySerialNumber.Position = bsInventorySerialNumber.IndexOf(bsInventorySerialNumber.AddNew());
+			bsInventorySerialNumber.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
+			bsInventorySerialNumber.AddNew();
 			INVSER = new InventorySerialNumber();
 			INVSER = (InventorySerialNumber)bsInventorySerialNumber.Current;
 			INVSER.PartNumber = "NA";

@@ -19,7 +19,8 @@ namespace LanmeVio
                 DB = new MelvinixDataContext();
                 // AddNew creates the row through the binding source; every field is then given a
                 // value before the user edits it.
-                bsFirearmDetail.Position = bsFirearmDetail.IndexOf(bsFirearmDetail.AddNew());
+                bsFirearmDetail.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
+                bsFirearmDetail.AddNew();
                 FirearmRETFirearm FA = new FirearmRETFirearm();
                 FA = (FirearmRETFirearm) bsFirearmDetail.Current;
                 // cmbTransType_Closed sets the new firearm's Storage/TransStore flags through FANew.

@@ -413,7 +413,8 @@ namespace LanmeVio
 
             // AddNew makes the new owner Current. Every text field is then set to "" so the save
             // checks and bound editors see empty strings, not nulls.
-            bsFALegalOwner.Position = bsFALegalOwner.IndexOf(bsFALegalOwner.AddNew());
+            bsFALegalOwner.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
+            bsFALegalOwner.AddNew();
             LO = new FirearmRETLegalOwner();
 
             LO = (FirearmRETLegalOwner)bsFALegalOwner.Current;
