@@ -301,14 +301,17 @@ namespace LanmeVio
 		/// </summary>
 		private void txtRegisterNumber_TextChanged(object sender, EventArgs e)
 		{
-			INVSER.AlternateSerialNumber = txtRegisterNumber.Text;
+			// Only typing is copied: loading or adding a record changes the text while INVSER is still the last record's.
+			if (txtRegisterNumber.ContainsFocus)
+				INVSER.AlternateSerialNumber = txtRegisterNumber.Text;
 		}
 		/// <summary>
 		/// Copies the barrel serial into the inventory serial number as the user types.
 		/// </summary>
 		private void txtSerialNumber_TextChanged(object sender, EventArgs e)
 		{
-			INVSER.SerialNumber = txtSerialNumber.Text;
+			if (txtSerialNumber.ContainsFocus)
+				INVSER.SerialNumber = txtSerialNumber.Text;
 		}
 
 		/// <summary>

@@ -141,23 +141,30 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
+        // Captured while the list shows a firearm already in stock, whose stock serial stays as it was.
         [Fact]
         public void AFirearmCapturedByHandGoesIntoTheRegisterAndStock()
         {
+            Sql("INSERT INTO FIREARMSALL (ID, REG, SERNUM) VALUES (1, 'R102', 'TIK308')",
+                "INSERT INTO InventorySerialNumber (FARegID, SerialNumber, AlternateSerialNumber) VALUES (1, 'TIK308', 'R102')",
+                "INSERT INTO FirearmRetFirearms (FARegID, RegNumber, SerNumber) VALUES (1, 'R102', 'TIK308')");
             Form f = Open("frmFacCaptureN");
             Click(f, "btnAddNew");
             var fa = (FIREARMSALL)((BindingSource)Get(f.Controls[0], "bsFireamRegister")).Current;
             fa.REG = "R500"; fa.SERNUM = "BER500"; fa.NAME = "Arms Wholesale";
-            Find<TextEdit>(f, "txtRegisterNumber").Text = "R500";
-            Find<TextEdit>(f, "txtSerialNumber").Text = "BER500";
+            foreach (var typed in new[] { Tuple.Create("txtRegisterNumber", "R500"), Tuple.Create("txtSerialNumber", "BER500") })
+            {
+                Find<TextEdit>(f, typed.Item1).Focus();
+                Find<TextEdit>(f, typed.Item1).Text = typed.Item2;
+            }
             Click(f, "btnSave");
 
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
-                FIREARMSALL reg = db.FIREARMSALLs.Single();
-                InventorySerialNumber isn = db.InventorySerialNumbers.Single();
+                FIREARMSALL reg = db.FIREARMSALLs.Single(x => x.REG == "R500");
                 Assert.Equal(new object[] { "Arms Wholesale", true, false }, new object[] { reg.NAME, reg.OnHand, reg.Dispatched });
-                Assert.Equal(new object[] { reg.ID, "BER500", "R500", "GRV" }, new object[] { isn.FARegID, isn.SerialNumber, isn.AlternateSerialNumber, isn.Objecttype });
+                Assert.Equal(new[] { "1 TIK308 R102 ", reg.ID + " BER500 R500 GRV" },
+                             db.InventorySerialNumbers.OrderBy(x => x.FARegID).ToList().Select(x => x.FARegID + " " + x.SerialNumber + " " + x.AlternateSerialNumber + " " + x.Objecttype).ToArray());
             }
             Click(f, "btnClose");
             Assert.True(f.IsDisposed);
