@@ -4,8 +4,9 @@ using DevExpress.XtraEditors;
 namespace LanmeVio
 {
     /// <summary>
-    /// The main window's "Receive firearm" screen: ctrlReceiveUsedFirearms filling the window, as the older main
-    /// window showed it in its work panel. The control's own btnClose closes the window.
+    /// The main window's "Receive firearm" screen: ctrlReceiveUsedFirearms filling the window, as
+    /// the older main window showed it in its work panel. The control's own btnClose closes the
+    /// window.
     /// </summary>
     public partial class frmFacReceiveUsedN : XtraForm
     {
