@@ -9,7 +9,6 @@ namespace LanmeVio
 	using System.Collections.Generic;
 	
 	using System.Linq;
-	using MelvinixLabel;
 	using DevExpress.XtraEditors;
 	using melvinix;
 
@@ -197,6 +196,8 @@ namespace LanmeVio
 			btnUpdate.Visible = false;
 			IsCurrent = false;
 
+			bsFireamRegister.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
+
 			bsFireamRegister.AddNew();
 			SelectedFirearm = new FIREARMSALL();
 			// Works on the row AddNew just created, so the defaults below appear in the bound
@@ -244,9 +245,11 @@ namespace LanmeVio
 			SelectedFirearm.ReceiverMake = "NA";
 			SelectedFirearm.ReceiverSerialNumber = "NA";
 			SelectedFirearm.LastActionDate = DateTime.Now;
+			bsFireamRegister.ResetBindings(false);
 
 			// The inventory serial row is created alongside the register row. Its FARegID stays 0
 			// until Save has the new register ID.
+			bsInventorySerialNumber.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
 			bsInventorySerialNumber.AddNew();
 			INVSER = new InventorySerialNumber();
 			INVSER = (InventorySerialNumber)bsInventorySerialNumber.Current;
@@ -269,6 +272,7 @@ namespace LanmeVio
 			INVSER.FARegID = 0;
 			INVSER.TransStore = false;
             INVSER.SellingPrice = 0;
+            bsInventorySerialNumber.ResetBindings(false);
 
 			btnSave.Enabled = true;
 		}
@@ -297,14 +301,17 @@ namespace LanmeVio
 		/// </summary>
 		private void txtRegisterNumber_TextChanged(object sender, EventArgs e)
 		{
-			INVSER.AlternateSerialNumber = txtRegisterNumber.Text;
+			// Only typing is copied: loading or adding a record changes the text while INVSER is still the last record's.
+			if (txtRegisterNumber.ContainsFocus)
+				INVSER.AlternateSerialNumber = txtRegisterNumber.Text;
 		}
 		/// <summary>
 		/// Copies the barrel serial into the inventory serial number as the user types.
 		/// </summary>
 		private void txtSerialNumber_TextChanged(object sender, EventArgs e)
 		{
-			INVSER.SerialNumber = txtSerialNumber.Text;
+			if (txtSerialNumber.ContainsFocus)
+				INVSER.SerialNumber = txtSerialNumber.Text;
 		}
 
 		/// <summary>
@@ -406,6 +413,7 @@ namespace LanmeVio
 					// "1 Main Rd", "Town", "", "", "0001" becomes "1 Main Rd,Town,,,0001".
 					SelectedFirearm.ADDRESS = ThisSupp.Address1 + "," + ThisSupp.Address2 + "," + ThisSupp.Address3 + "," + ThisSupp.Address4 + "," + ThisSupp.AddressCode;
 					SelectedFirearm.IDNO = ThisSupp.FARLicense;
+					bsFireamRegister.ResetBindings(false);
 				}
 				else
 				{
@@ -429,6 +437,7 @@ namespace LanmeVio
 				SelectedFirearm.NAME = ThisCust.CustomerName + " " + ThisCust.Initial;
 				SelectedFirearm.ADDRESS = ThisCust.Address1 + "," + ThisCust.Address2 + "," + ThisCust.Address3 + "," + ThisCust.Address4 + "," + ThisCust.AddressCode;
 				SelectedFirearm.IDNO = ThisCust.IdCoNo;
+				bsFireamRegister.ResetBindings(false);
 			}
 		}
 
@@ -447,6 +456,7 @@ namespace LanmeVio
 				SelectedFirearm.RecName = ThisCust.CustomerName + " " + ThisCust.Initial;
 				SelectedFirearm.RecAddress = ThisCust.Address1 + "," + ThisCust.Address2 + "," + ThisCust.Address3 + "," + ThisCust.Address4 + "," + ThisCust.AddressCode;
 				SelectedFirearm.RecIDNo = ThisCust.IdCoNo;
+				bsFireamRegister.ResetBindings(false);
 			}
 		}
 
@@ -467,6 +477,7 @@ namespace LanmeVio
                     SelectedFirearm.RecName = ThisSupp.SupplierName;
                     SelectedFirearm.RecAddress = ThisSupp.Address1 + "," + ThisSupp.Address2 + "," + ThisSupp.Address3 + "," + ThisSupp.Address4 + "," + ThisSupp.AddressCode;
                     SelectedFirearm.RecIDNo = ThisSupp.FARLicense;
+                    bsFireamRegister.ResetBindings(false);
 				}
 				else
 				{

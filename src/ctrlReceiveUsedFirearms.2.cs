@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using FAC;
 using MelvinixDataLib;  
 
 namespace LanmeVio
@@ -21,9 +19,12 @@ namespace LanmeVio
                 DB = new MelvinixDataContext();
                 // AddNew creates the row through the binding source; every field is then given a
                 // value before the user edits it.
+                bsFirearmDetail.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
                 bsFirearmDetail.AddNew();
                 FirearmRETFirearm FA = new FirearmRETFirearm();
                 FA = (FirearmRETFirearm) bsFirearmDetail.Current;
+                // cmbTransType_Closed sets the new firearm's Storage/TransStore flags through FANew.
+                FANew = FA;
 
                 FA.APLID = 0;
                 FA.ApplicantLicenseNumber = "";
@@ -84,6 +85,7 @@ namespace LanmeVio
                 FA.FrameMakeFrame  = "NA";
                 FA.FrameSerialNumber  = "NA";
                 FA.FADescription = "Used Firearm";
+                bsFirearmDetail.ResetBindings(false);
                 IsNewFA = true;
                 NewFASaved = false;
                 btnSave.Visible = true;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.Linq;
 using melvinix;
-using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
@@ -185,7 +184,7 @@ namespace LanmeVio
             // Only after both does SubmitChanges see the changes.
             Validate();
             bsFALegalOwner.EndEdit();
-            DB.SubmitChanges();
+            LODB.SubmitChanges();
         }
 
         #endregion

@@ -6,18 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
-using FAC;
-using melvinix;
-using MelvinixInvMan;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
-using clsFA = MelvinixDataLib.clsFirearms;
-using MelvinixTransfers;
-using MelvinixTasks;
-using MelvinixTasks.Classes;
 
 namespace LanmeVio
 {
@@ -51,6 +40,8 @@ namespace LanmeVio
         /// whichever context is current at that moment.
         /// </summary>
         MelvinixDataContext DB = new MelvinixDataContext();
+        /// <summary>The context the loaded owner belongs to, kept for btnUpdateLO after LoadFARecord has replaced DB.</summary>
+        MelvinixDataContext LODB;
         
         FirearmRETFirearm FANew = new FirearmRETFirearm();
         FIREARMSALL FARegister = new FIREARMSALL();
@@ -274,6 +265,7 @@ namespace LanmeVio
 
              // If no owner has this ID, LO is null and the owner editors bind to nothing.
              LO = DB.FirearmRETLegalOwners.Where(x => x.ID == LOID).FirstOrDefault();
+             LODB = DB;
 
              bsFALegalOwner.DataSource = LO;
 
@@ -330,7 +322,7 @@ namespace LanmeVio
 
        
 
-        private void c(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        private void gvFAList_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             // The clicked row's handle is used directly, so the record loaded is the one clicked
             // regardless of earlier focus.
@@ -421,6 +413,7 @@ namespace LanmeVio
 
             // AddNew makes the new owner Current. Every text field is then set to "" so the save
             // checks and bound editors see empty strings, not nulls.
+            bsFALegalOwner.Clear(); // the new row is then the only one, and Current (Mono's AddNew leaves the position)
             bsFALegalOwner.AddNew();
             LO = new FirearmRETLegalOwner();
 
@@ -580,6 +573,7 @@ namespace LanmeVio
                 LO.CurrentOwnerInitial = cust.Initial == null ? "" : cust.Initial;
                 // The receive date restarts at the moment the customer details are copied.
                 LO.ReceiveDate = DateTime.Now;
+                bsFALegalOwner.ResetBindings(false);
             }
         }
       

@@ -126,7 +126,15 @@ namespace DevExpress.XtraEditors
                     object typed = editValue;
                     field = field == null ? null : Nullable.GetUnderlyingType(field);
                     if (field != null && field.IsPrimitive && editValue is decimal) editValue = Convert.ChangeType(editValue, field, CultureInfo.InvariantCulture);
-                    try { b.WriteValue(); } catch (Exception) { } finally { editValue = typed; }
+                    try { b.WriteValue(); }
+                    catch (InvalidCastException)
+                    {
+                        // nor parse into a nullable field as .NET's does
+                        PropertyDescriptor p = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                        if (field != null) p.SetValue(b.BindingManagerBase.Current, typed == null || typed is DBNull ? null : Convert.ChangeType(typed, field));
+                    }
+                    catch (Exception) { }
+                    finally { editValue = typed; }
                     // the row's ItemChanged, which WinForms raises on .NET for a written field of the current row and Mono does not
                     if (b.BindingManagerBase is CurrencyManager cm && cm.Position >= 0)
                     {
