@@ -1,5 +1,6 @@
 /*
- * The start: sets WinForms going. The main window joins here once it is in the build.
+ * The start: makes the database's tables when it has none, then shows the firearm list, the main
+ * window. melvinix.PubClass reads the signed-in user and the switches from App.config itself.
  */
 using System;
 using System.Windows.Forms;
@@ -13,6 +14,8 @@ namespace LanmeVio
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            MelvinixDataLib.MelvinixDataContext.CreateTablesIfNone();
+            Application.Run(new frmMainFACNew());
         }
     }
 }

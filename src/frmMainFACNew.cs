@@ -16,8 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraPrinting;
 using LanmeVio.Data;
 using XtraBars = DevExpress.XtraBars;
 
@@ -535,12 +533,12 @@ namespace LanmeVio
 
         private void bbiStockValue_ItemClick(object sender, XtraBars.ItemClickEventArgs e)
         {
-            Window(new frmFacStockValueN());
+            Window(new frmUFAStockValue());
         }
 
         private void bbiMaintenance_ItemClick(object sender, XtraBars.ItemClickEventArgs e)
         {
-            Window(new frmFacMaintenanceN());
+            Window(new frmFAMaintenance());
         }
 
         private void bbiUsedValuation_ItemClick(object sender, XtraBars.ItemClickEventArgs e)

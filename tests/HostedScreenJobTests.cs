@@ -151,7 +151,7 @@ namespace LanmeVio.Tests
             Form f = Open("frmFacCaptureN");
             Click(f, "btnAddNew");
             var fa = (FIREARMSALL)((BindingSource)Get(f.Controls[0], "bsFireamRegister")).Current;
-            fa.REG = "R500"; fa.SERNUM = "BER500"; fa.NAME = "Arms Wholesale";
+            fa.NAME = "Arms Wholesale";
             foreach (var typed in new[] { Tuple.Create("txtRegisterNumber", "R500"), Tuple.Create("txtSerialNumber", "BER500") })
             {
                 Find<TextEdit>(f, typed.Item1).Focus();

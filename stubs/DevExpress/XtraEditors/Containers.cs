@@ -84,8 +84,6 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     /// <summary>a group box; CustomHeaderButtons show as small buttons at the right of its caption</summary>
@@ -118,8 +116,6 @@ namespace DevExpress.XtraEditors
         public Image CaptionImage { get; set; }
         public GroupElementLocation CaptionImageLocation { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public void BeginInit() { }
-        public void EndInit() { }
 
         private void PlaceHeader()
         {
@@ -206,8 +202,6 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public ListBoxControl() { IntegralHeight = false; }
-        public void BeginInit() { }
-        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         // a list holding nulls shows them as blank lines (WinForms' list box refuses them)
         protected override void SetItemsCore(System.Collections.IList value) => base.SetItemsCore(value.Cast<object>().Select(x => x ?? "").ToList());
