@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Data;
 
 namespace LanmeVio
@@ -355,15 +355,17 @@ namespace LanmeVio
             FARep.Clear();
             try
             {
-                using (SqlConnection connection = new SqlConnection(connectionString))
+                using (DbConnection connection = MelvinixDataLib.MelvinixDataContext.CreateConnection(connectionString))
                 {
                     connection.Open();
-                    SqlDataAdapter SqlDataAdapter = new SqlDataAdapter(sqlQuery, connection);
+                    DbDataAdapter SqlDataAdapter = DbProviderFactories.GetFactory(connection).CreateDataAdapter();
+                    SqlDataAdapter.SelectCommand = connection.CreateCommand();
+                    SqlDataAdapter.SelectCommand.CommandText = sqlQuery;
                     SqlDataAdapter.Fill(FARep, "FIREARMSALL");
                     connection.Close();
                 }
             }
-            catch (SqlException)
+            catch (DbException)
             {
             }
         }
