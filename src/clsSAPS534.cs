@@ -11,9 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MelvinixDataLib;
-using MelvinixPrinting.Classes;
 using DevExpress.XtraReports.UI;
-using MelvinixPrinting;
 
 namespace LanmeVio
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using MelvinixDataLib;
 using static BackgroundWorkerExtended.Extentions;
 using System.Drawing;
@@ -12,7 +11,6 @@ using NinjaNye.SearchExtensions;
 using MelvinixLabel;
 using MelvinixInvMan;
 using BackgroundWorkerExtended;
-using MelvinixCore;
 
 namespace LanmeVio
 {
