@@ -444,7 +444,7 @@ namespace LanmeVio
 
                 // Takes the smaller of the number of IDs still left and four. With 9 IDs the forms
                 // get 4, 4 and 1 firearms, and the index reaches 9 after the last one.
-                for (int j = 0; j < Math.Min(FARegIDs.Length - FARegIDIndex, 4); j++)
+                for (int j = 0; j < 4 && FARegIDIndex < FARegIDs.Length; j++)
                 {
                     SAP534Firearm firearm = new SAP534Firearm();
                     firearm = GetFirearmDetail(FARegIDs[FARegIDIndex]);

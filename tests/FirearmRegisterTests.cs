@@ -22,7 +22,7 @@ namespace LanmeVio.Tests
         public void Dispose() => answering?.Dispose();
 
         // A handgun taken in from a supplier (its licence is the sender's ID), in stock in MAIN.
-        static int Firearm(string reg, string serial)
+        internal static int Firearm(string reg, string serial)
         {
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
@@ -181,7 +181,7 @@ namespace LanmeVio.Tests
 
         // The dealer (licence DL-1, responsible person's ID of 13 digits), the company's addresses,
         // the supplier the firearms came from and the saved-signature setting the forms read.
-        static void Dealer()
+        internal static void Dealer()
         {
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
