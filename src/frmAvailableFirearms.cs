@@ -39,7 +39,7 @@ namespace LanmeVio
                             ItemCode = S.PartNumber,
                             Description = I.Description,
                             Type = F.TYPE,
-                            Make = F.MAKE,
+                            Make = F.FrameMake ?? F.MAKE,
                             Calibre = F.CALIBRE,
                             CalCode = F.FACalibreCode,
                             SellingPrice = S.SellingPrice ?? 0,

@@ -56,7 +56,7 @@ namespace LanmeVio
                              InvoiceNumber = INVH.InvoiceNumber,
                              InvoiceDate = INVH.InvoiceDate,
                              SerialNumber = INVS.SerialNumber,
-                             Make = FA.MAKE,
+                             Make = FA.FrameMake ?? FA.MAKE,
                              Model = FA.MODEL,
                              Calibre = FA.CALIBRE,
                              RegisterNumber = FA.REG,

@@ -21,7 +21,7 @@ namespace LanmeVio.Tests
                 db.FIREARMSALLs.InsertAllOnSubmit(new[]
                 {
                     new FIREARMSALL { REG = "R1", SERNUM = "S1", TYPE = "PISTOL", Location = "SAFE", MAKE = "Glock", OnHand = true, Dispatched = false, ReceivedDate = new DateTime(2024, 1, 10) },
-                    new FIREARMSALL { REG = "R2", SERNUM = "S2", TYPE = "RIFLE", Location = "SAFE", INVOICENO = "INV9", OnHand = true, Dispatched = false, ReceivedDate = new DateTime(2024, 2, 10, 15, 0, 0), StorageOnly = true },
+                    new FIREARMSALL { REG = "R2", SERNUM = "S2", TYPE = "RIFLE", FrameMake = "MUSGRAVE", Location = "SAFE", INVOICENO = "INV9", OnHand = true, Dispatched = false, ReceivedDate = new DateTime(2024, 2, 10, 15, 0, 0), StorageOnly = true },
                     new FIREARMSALL { REG = "R3", SERNUM = "S3", TYPE = "RIFLE", Location = "SHOP", INVOICENO = "INV8", RecName = "J Smith", OnHand = false, Dispatched = true, ReceivedDate = new DateTime(2024, 3, 10) },
                 });
                 db.SubmitChanges();
@@ -43,6 +43,8 @@ namespace LanmeVio.Tests
             Assert.Equal(new[] { "R2" }, Regs(new FirearmFilter { From = new DateTime(2024, 2, 1), To = new DateTime(2024, 2, 10), Text = "" }));
             Assert.Equal(new[] { "R1" }, Regs(new FirearmFilter { Text = "glock" }));
             Assert.Equal(new[] { "R3" }, Regs(new FirearmFilter { Text = "smith" }));
+            // the register keeps a firearm's make in FrameMake (captured, imported, received)
+            Assert.Equal(new[] { "R2" }, Regs(new FirearmFilter { Text = "musgrave" }));
             Assert.True(FirearmListStore.GetFirearms(new FirearmFilter { Type = "RIFLE", Text = "" }).Single(r => r.REG == "R2").StorageOnly);
             Assert.Equal(new[] { "PISTOL", "RIFLE" }, FirearmListStore.GetTypes().ToArray());
         }

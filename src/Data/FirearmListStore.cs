@@ -54,7 +54,7 @@ namespace LanmeVio.Data
                     ReceivedDate = x.ReceivedDate,
                     ReceivedFrom = x.NAME,
                     FirearmType = x.TYPE,
-                    Make = x.MAKE,
+                    Make = x.FrameMake ?? x.MAKE,
                     Model = x.MODEL,
                     Calibre = x.CALIBRE,
                     SerialNumber = x.SERNUM,

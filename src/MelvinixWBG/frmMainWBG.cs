@@ -16,7 +16,7 @@ namespace MelvinixWBG
             base.OnLoad(e);
             using (MelvinixDataContext db = new MelvinixDataContext())
                 ShowRecord("", null, db.FIREARMSALLs.Where(x => x.OnAuction)
-                    .Select(x => new { x.ID, x.REG, x.SERNUM, x.MAKE, x.MODEL, x.CALIBRE, x.TYPE, x.Location }).ToList());
+                    .Select(x => new { x.ID, x.REG, x.SERNUM, MAKE = x.FrameMake ?? x.MAKE, x.MODEL, x.CALIBRE, x.TYPE, x.Location }).ToList());
             Text = "WeBuyGuns - firearms on auction";
         }
     }

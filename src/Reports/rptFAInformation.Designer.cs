@@ -159,7 +159,7 @@ namespace LanmeVio.Reports {
             this.lblTYPE.Name = "lblTYPE";
             this.lblTYPE.SizeF = new System.Drawing.SizeF(359F, 18F);
             this.lblMAKE.DataBindings.AddRange(new XRBinding[] {
-            new XRBinding("Text", this.bsFAReg, "MAKE", "Make: {0}")});
+            new XRBinding("Text", this.bsFAReg, "FrameMake", "Make: {0}")});
             this.lblMAKE.LocationFloat = new DevExpress.Utils.PointFloat(363F, 76F);
             this.lblMAKE.Name = "lblMAKE";
             this.lblMAKE.SizeF = new System.Drawing.SizeF(359F, 18F);
