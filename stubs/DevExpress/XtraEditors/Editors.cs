@@ -463,7 +463,9 @@ namespace DevExpress.XtraEditors
         {
             Picker.Format = DateTimePickerFormat.Short;
             Picker.ValueChanged += (s, e) => { if (!Showing) Pick(); };
-            Picker.CloseUp += (s, e) => { if (EditValue == null || EditValue is DBNull) Pick(); RaiseClosed(); };
+            // Mono's calendar raises no event when the day it opens on is picked, so an empty date takes that day as it opens
+            Picker.DropDown += (s, e) => { if (EditValue == null || EditValue is DBNull) Pick(); };
+            Picker.CloseUp += (s, e) => RaiseClosed();
             Picker.KeyDown += (s, e) =>
             {
                 if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && Properties.AllowNullInput != DefaultBoolean.False && !Properties.ReadOnly)
