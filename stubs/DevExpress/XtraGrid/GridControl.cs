@@ -70,6 +70,18 @@ namespace DevExpress.XtraGrid
                 typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(cm, cm.Count - 1);
         }
 
+        // DataGridView takes Enter for itself (to the next row) before KeyDown; the view's KeyDown gets it first
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && !IsCurrentCellInEditMode)
+            {
+                var e = new KeyEventArgs(keyData);
+                OnKeyDown(e);
+                if (e.Handled) return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnBindingContextChanged(EventArgs e)
         {
             KeepPositionInList();
