@@ -14,6 +14,9 @@ namespace LanmeVio
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // a screen's unhandled error is shown with Continue and Quit, as .NET Framework does;
+            // Mono, not counting itself interactive here, would end the program instead
+            Application.ThreadException += (s, e) => new ThreadExceptionDialog(e.Exception).ShowDialog();
             MelvinixDataLib.MelvinixDataContext.CreateTablesIfNone();
             Application.Run(new frmMainFACNew());
         }
