@@ -147,5 +147,28 @@ namespace LanmeVio.Tests
                 Assert.Equal("9mm Parabellum", db.Inventories.Single().InventoryGroupAlt2);
             }
         }
+
+        // A start row typed into the box (not stepped with its arrows) skips the heading row.
+        [Fact]
+        public void SapsCalibreImportStartsAtTheRowTyped()
+        {
+            string csv = Path.Combine(Path.GetTempPath(), "sapscalibres.csv");
+            File.WriteAllText(csv, "Code,Calibre,Type\n401,.17 HMR,RIFLE\n");
+            var f = new frmSAPSCalImport();
+            f.Show();
+            ((DevExpress.XtraSpreadsheet.SpreadsheetControl)Find(f, "ExclControl")).LoadDocument(csv);
+            f.PopulateSheetListBox();
+            f.cmbCalCode.SelectedIndex = 0;
+            f.cmbDescription.SelectedIndex = 1;
+            f.seRowStart.Controls.OfType<NumericUpDown>().Single().Text = "1";
+            f.btnProcessFile.PerformClick();
+            Control progress = Find(f, "progressPanel2");
+            for (DateTime end = DateTime.Now.AddSeconds(20); progress.Visible && DateTime.Now < end;)
+                Application.DoEvents();
+            f.Close();
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(new[] { "401" }, db.FACalibres.Select(x => x.CalibreCode).ToArray());
+        }
     }
 }

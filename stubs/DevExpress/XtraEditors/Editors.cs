@@ -523,6 +523,8 @@ namespace DevExpress.XtraEditors
             Spin.Minimum = -1000000000000m;
             Spin.Maximum = 1000000000000m;
             Spin.ValueChanged += (s, e) => { if (!Showing) { Put(Spin.Value, false); Accept(); } };
+            // Mono's NumericUpDown leaves typed digits in its text (its Value stays as it was), so they are taken from there
+            Spin.TextChanged += (s, e) => { if (!Showing && decimal.TryParse(Spin.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d)) Put(d, false); };
             PropertiesChanged();
             Put(0m, true);
         }
