@@ -228,7 +228,7 @@ namespace LanmeVio
                         }
                         else
                         {
-                            InventoryDL.UpdateInventoryWarehouseQtyOH(SItemCode, OHQty, ItemWhse, "-", "Ammo Disposal");
+                            InventoryDL.UpdateInventoryWarehouseQtyOH(SItemCode, DispQty, ItemWhse, "-", "Ammo Disposal");
                             InventoryDL.UpdateInventoryWarehouseQtyOHCons(SItemCode, DispQty, ItemWhse, "-", "Ammo Disposal");
                             InventoryDL.UpdateInventoryQtyFromWarehouseCons(SItemCode, "Ammo Disposal");
                             InventoryDL.UpdateInventoryQtyFromWarehouse(SItemCode, "Ammo Disposal");

@@ -122,6 +122,26 @@ namespace LanmeVio.Tests
             }
         }
 
+        // Consignment stock is part of the on-hand: both go down by the quantity disposed.
+        [Fact]
+        public void DisposingConsignmentStockLowersOnHandByTheQuantityDisposed()
+        {
+            Ammunition();
+            Sql("UPDATE Inventory SET ConsOHQty = 3 WHERE PartNumber = 'AM308'", "UPDATE InventoryWarehouse SET ConsOHQty = 3 WHERE PartNumber = 'AM308'");
+            using (frmAmmoDisposal form = OpenDisposal(out GridView view))
+            {
+                Find<DevExpress.XtraEditors.CheckEdit>(form, "chkConsignment").Checked = true;
+                Assert.Empty(TypeQuantity(view, "AM308", 2));
+                Find<Control>(form, "meDisposalReason").Text = "Damaged";
+                Answering(() => Find<Button>(form, "btnDispose").PerformClick());
+            }
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                Inventory item = db.Inventories.Single(x => x.PartNumber == "AM308");
+                Assert.Equal("8 1", item.OnHandQty + " " + item.ConsOHQty);
+            }
+        }
+
         [Fact]
         public void AQuantityAboveWhatIsOnHandIsRefusedAndNotDisposed()
         {
