@@ -1,5 +1,5 @@
 -- The tables of the firearm database (and the group database's licence table), created in a new
--- database file by MelvinixDataContext.CreateTablesIfNone.
+-- database file by MelvinixDataContext.CreateTablesIfNone (which makes each nvarchar COLLATE NOCASE).
 CREATE TABLE FIREARMSALL (
     ADDRESS nvarchar, AMT float, AwaitingDel bit, AwaitingLicense bit, CALIBRE nvarchar, CELL nvarchar,
     CODE nvarchar, DATE nvarchar, Description nvarchar, DispatchDate datetime, Dispatched bit,
