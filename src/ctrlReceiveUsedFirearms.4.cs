@@ -1038,7 +1038,7 @@ namespace LanmeVio
             // 
             // textEdit9
             // 
-            textEdit9.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bsFirearmDetail, "ScopeType", true));
+            textEdit9.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bsFirearmDetail, "StorageReason", true));
             textEdit9.Location = new System.Drawing.Point(64, 47);
             textEdit9.Name = "textEdit9";
             textEdit9.Size = new System.Drawing.Size(104, 20);

@@ -275,6 +275,9 @@ namespace LanmeVio
              LoadFAList();
 
              btnAddNewFirearm.Enabled = true;
+             // btnNewLegalOwner turns adding off until an owner is saved; an owner loaded here
+             // (also the existing one a refused save loads) takes firearms again.
+             bsFirearmDetail.AllowNew = true;
 
              btnUpdateLO.Visible = true;
              btnAddRespPerson.Visible = true;
@@ -479,6 +482,7 @@ namespace LanmeVio
 
                 int FLOIDExist =  LOI.Where(x => x.IDNumber == LO.LegalOwnerIDNo).Select(x => x.LegalOID).FirstOrDefault();
 
+                LOID = FLOIDExist;
                 LoadOwner(FLOIDExist);
 
                 btnSaveLO.Visible = false;
