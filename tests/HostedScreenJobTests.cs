@@ -141,6 +141,50 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
+        // The owner a refused ID number loads takes a firearm, which is then listed under that owner.
+        [Fact]
+        public void TheOwnerOfARefusedIdNumberTakesAFirearm()
+        {
+            Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
+            Form f = Open("frmFacReceiveUsedN");
+            Control screen = f.Controls[0];
+            Click(f, "btnNewLegalOwner");
+            var lo = (FirearmRETLegalOwner)((BindingSource)Get(screen, "bsFALegalOwner")).Current;
+            lo.LegalOwnerIDNo = "6601015009088"; lo.LegalOwnerName = "BROWN B"; lo.LegalOwnerAddress = "9 Elm St";
+            Click(f, "btnSaveLO");
+            Click(f, "btnAddNewFirearm");
+            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            fa.RegNumber = "R301"; fa.SerNumber = "SN301"; fa.Type = "HANDGUN";
+            Click(f, "btnSave");
+
+            Assert.Equal(new[] { "SN301" }, ((System.Collections.Generic.List<clsFA.UFAList>)((BindingSource)Get(screen, "bsFAList")).DataSource).Select(x => x.SerNumber).ToArray());
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(1, db.FirearmRETFirearms.Single().LOID);
+            f.Close();
+        }
+
+        // The storage group's Reason box keeps the reason, apart from the scope type.
+        [Fact]
+        public void AFirearmTakenIntoStorageKeepsItsReason()
+        {
+            Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
+            Form f = Open("frmFacReceiveUsedN");
+            Control screen = f.Controls[0];
+            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
+            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
+            Click(f, "btnAddNewFirearm");
+            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            fa.RegNumber = "R302"; fa.SerNumber = "SN302"; fa.Type = "HANDGUN"; fa.TransactionType = "Storage";
+            Find<TextEdit>(f, "textEdit9").Focus();
+            Find<TextEdit>(f, "textEdit9").Text = "Deceased estate";
+            Find<TextEdit>(f, "txtRegNumber").Focus();
+            Click(f, "btnSave");
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(new[] { "Deceased estate", "" }, new[] { db.FirearmRETFirearms.Single().StorageReason, db.FirearmRETFirearms.Single().ScopeType });
+            f.Close();
+        }
+
         // Captured while the list shows a firearm already in stock, whose stock serial stays as it was.
         [Fact]
         public void AFirearmCapturedByHandGoesIntoTheRegisterAndStock()
