@@ -111,6 +111,27 @@ namespace LanmeVio.Tests
             Assert.All(History("AB12").Skip(1), x => Assert.Equal(new object[] { "MAIN", "FA-G17", melvinix.PubClass.PUserName }, new object[] { x.Warehouse, x.PartNumber, x.User }));
         }
 
+        [Fact]
+        public void PickingAnotherCalibreIsLoggedAsACalibreChange()
+        {
+            int id = Firearm("R1", "AB12");
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                db.ExecuteCommand("INSERT INTO FACalibre (Calibre, CalibreCode, FirearmType) VALUES ({0}, {1}, {2}), ({3}, {4}, {2})", "9MM PAR", "901", "PISTOL", ".40 S&W", "902");
+            using (frmFirearmRegisterN form = Open(id))
+            {
+                // the user opens the calibre list, picks .40 S&W and the list closes
+                ComboBox calibre = Find<Control>(form, "leFACalibre").Controls.OfType<ComboBox>().Single();
+                calibre.SelectedIndex = calibre.Items.IndexOf(".40 S&W");
+                typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(calibre, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Find<Button>(form, "btnUpdateFAAL").PerformClick();
+            }
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(new object[] { ".40 S&W", 902 }, new object[] { db.FIREARMSALLs.Single().CALIBRE, db.FIREARMSALLs.Single().FACalibreCode });
+            Assert.Equal(new[] { "GRV GRV1", "UPDATE CALIBRE FROM 901" }, History("AB12").Select(x => x.TransactionType + " " + x.TransactionNumber));
+        }
+
         // A firearm sold on INV5 and dispatched to customer ID 8001 (its dispatch logged as DISP8001).
         static int Dispatched()
         {

@@ -45,7 +45,8 @@ namespace DevExpress.XtraEditors
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.TextChanged += (s, e) => OnTextChanged(e);
             Inner.Validated += (s, e) => Accept();
-            Inner.Leave += (s, e) => Accept();
+            // leaving is DevExpress's validation: the value left becomes OldEditValue
+            Inner.Leave += (s, e) => { Accept(); OldEditValue = editValue; };
             Controls.Add(Inner);
             base.TabStop = false;
         }
@@ -73,16 +74,18 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
-        /// sets the value; from code (or a binding) it is also shown and becomes OldEditValue, from the user it
-        /// is only marked to be written to the bound fields.
+        /// sets the value; from code (or a binding) it is also shown and, when it differs, becomes OldEditValue
+        /// (a binding reading back the value the user just picked, even as another type, leaves the old one); from
+        /// the user it is only marked to be written to the bound fields.
         /// </summary>
         protected void Put(object value, bool fromCode)
         {
             bool changed = !Equals(value, editValue);
+            bool same = ListSource.Same(value, editValue);
             editValue = value;
             if (fromCode)
             {
-                OldEditValue = value;
+                if (!same) OldEditValue = value;
                 userChanged = false;
                 ShowEditValue();
             }
