@@ -108,8 +108,6 @@ namespace DevExpress.Spreadsheet
         /// <summary>From the first to the last cell that holds a value (A1 alone on an empty sheet).</summary>
         public Range GetUsedRange() => new Range(this, firstRow, firstColumn, lastRow - firstRow + 1, lastColumn - firstColumn + 1);
 
-        public Range GetDataRange() => GetUsedRange();
-
         public override string ToString() => Name;
     }
 

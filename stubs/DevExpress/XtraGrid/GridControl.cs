@@ -181,7 +181,6 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public NotifyingCollection<GridSummaryItem> Summary { get; } = new NotifyingCollection<GridSummaryItem>();
-        public int ColumnHandle => View?.Columns.IndexOf(this) ?? -1;
 
         public bool Visible
         {
