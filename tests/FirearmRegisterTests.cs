@@ -132,6 +132,19 @@ namespace LanmeVio.Tests
             Assert.Equal(new[] { "GRV GRV1", "UPDATE CALIBRE FROM 901" }, History("AB12").Select(x => x.TransactionType + " " + x.TransactionNumber));
         }
 
+        [Fact]
+        public void AFirearmWithNoActionOpensWithEveryFieldAndItsHistory()
+        {
+            int id = Firearm("R1", "AB12");
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                db.ExecuteCommand("UPDATE FIREARMSALL SET FAAction = NULL WHERE ID = {0}", id);
+            using (frmFirearmRegisterN form = Open(id))
+            {
+                Assert.Equal(new object[] { "R1", "SAFE 1", true }, new[] { "txtRegisterNumber", "LocationTextEdit", "chkOnHand" }.Select(x => Find<DevExpress.XtraEditors.BaseEdit>(form, x).EditValue));
+                Assert.Equal(1, ((BindingSource)typeof(frmFirearmRegisterN).GetField("bsSerialTransaction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Count);
+            }
+        }
+
         // A firearm sold on INV5 and dispatched to customer ID 8001 (its dispatch logged as DISP8001).
         static int Dispatched()
         {

@@ -49,6 +49,9 @@ namespace DevExpress.XtraEditors
             Inner.Leave += (s, e) => { Accept(); OldEditValue = editValue; };
             Controls.Add(Inner);
             base.TabStop = false;
+            // Mono's Binding drops the formattingEnabled it is made with (the designers pass true); as on .NET, an exception
+            // raised while a binding sets the value (in an EditValueChanged handler) then goes to BindingComplete, and the push goes on
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.FormattingEnabled = true; };
         }
 
         protected virtual RepositoryItem CreateProperties() => new RepositoryItem();
