@@ -8,6 +8,8 @@
  * stock units. GetInvoiceList must run before its result is used, because it first turns null
  * CustNo values into '0'.
  */
+using DevExpress.Data;
+using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using System;
 using System.Collections.Generic;

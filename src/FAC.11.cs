@@ -5,11 +5,29 @@ using MelvinixDataLib;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlTypes ;
+using MelvinixJC;
 using System.Security;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Runtime.CompilerServices;
+using MelvinixWBG;
+using DevExpress.XtraEditors;
+using MelvinixTransfers;
 using System.Windows.Forms;
+using MelvinixPrinting;
+using MelvinixCore;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraBars;
+using DevExpress.Utils;
+using DevExpress.XtraNavBar;
+using MelvinixTasks;
+using AutoMapper;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraLayout;
+using DevExpress.XtraTab;
+using ComponentFactory.Krypton.Toolkit;
+using NinjaNye.SearchExtensions;
+
 namespace LanmeVio
 {
     public static partial class FAC

@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
 using MelvinixDataLib;
+using NinjaNye.SearchExtensions;
+using MelvinixFATracking;
+using AutoMapper;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+
+
 namespace LanmeVio
 {
     public static partial class FAC

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using MelvinixDataLib;
+using DevExpress.XtraEditors;
 using System.Linq;
+using DevExpress.XtraGrid;
+using MelvinixInvMan;
 
 namespace LanmeVio
 {

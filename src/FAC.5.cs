@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using LanmeVio;
 using MelvinixDataLib;
+using MelvinixCore;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 

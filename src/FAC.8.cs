@@ -5,9 +5,18 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using MelvinixDataLib;
+using MelvinixCore;
+using MelvinixTransfers;
+using MelvinixInvMan;
 using System.Net.Mail;
 using System.Runtime.Remoting.Lifetime;
+using MelvinixTasks;
+using System.Diagnostics.Eventing.Reader;
+using MelvinixFATracking;
 using System.Data.Common;
+using AutoMapper;
+
+
 namespace LanmeVio
 {
     public static partial class FAC

@@ -3,7 +3,36 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraPrinting;
+using DevExpress.XtraEditors;
+
 using MelvinixDataLib;
+
+
+
+
+using MelvinixLabel;
+
+using MelvinixTransfers;
+
+using DevExpress.XtraReports.UI;
+using MelvinixWBG;
+using System.Management;
+using MelvinixCore;
+
+using MelvinixJC;
+using AC.ExtendedRenderer.Toolkit;
+using MelvinixPrinting;
+using CrystalDecisions.CrystalReports.Engine;
+using MelvinixInvMan;
+using MelvinixFATracking;
 using System.Data.Common;
 using System.Data.Sql;
 using System.Drawing.Printing;

@@ -5,6 +5,7 @@ namespace LanmeVio
     using System.Data.Linq;
     using System.Linq;
     using MelvinixDataLib;
+    using NinjaNye.SearchExtensions;
 
     public static partial class FAC
     {

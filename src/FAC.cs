@@ -1,3 +1,4 @@
+using NinjaNye.SearchExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,8 +7,13 @@
  * and firearm details, then write one FirearmDispatch row. Most methods swallow errors and return
  * empty or default results; searches and reports rethrow.
  */
+using BackgroundWorkerExtended;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using melvinix;
 using MelvinixDataLib;
+using MelvinixFATracking.Classes;
+using Microsoft.SqlServer.Server;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

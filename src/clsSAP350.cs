@@ -8,6 +8,7 @@
  * 40 entries. GetSAP350Report calls GetSignature before it reads FAConfig, so every page sees the
  * signature stored by that call.
  */
+using DevExpress.XtraReports.UI;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;

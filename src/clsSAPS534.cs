@@ -11,7 +11,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MelvinixDataLib;
+using MelvinixPrinting.Classes;
 using DevExpress.XtraReports.UI;
+using MelvinixPrinting;
 
 namespace LanmeVio
 {

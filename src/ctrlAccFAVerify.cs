@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using System.Windows.Forms;
 using melvinix;
+using MelvinixFATracking;
 
 namespace LanmeVio
 {

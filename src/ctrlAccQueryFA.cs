@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using System.Windows.Forms;
 using melvinix;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MelvinixDataLib;
+using MelvinixTransfers;
 using MelvinixCore;
 
 namespace LanmeVio

@@ -1,5 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using MelvinixDataLib;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,7 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Mask;
+
 namespace LanmeVio
 {
     partial class ctrlManualCaptureFA

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.Linq;
 using melvinix;
+using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

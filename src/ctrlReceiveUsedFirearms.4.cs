@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using NinjaNye.SearchExtensions;
 
 namespace LanmeVio
 {

@@ -6,7 +6,15 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
+using melvinix;
+using MelvinixInvMan;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
+using MelvinixTransfers;
+using MelvinixTasks;
 
 namespace LanmeVio
 {

@@ -2,6 +2,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using System;

@@ -3,6 +3,9 @@
  * when none matches.
  */
 using System;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using MelvinixDataLib;
 using System.Globalization;
 
 

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
+using MelvinixCore;
 using MelvinixDataLib;
 using LanmeVio.Classes;
 using System;

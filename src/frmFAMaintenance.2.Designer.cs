@@ -1,4 +1,7 @@
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,5 @@
 using static LanmeVio.FAC;
+using MelvinixDataLib;
 
 namespace LanmeVio
 {

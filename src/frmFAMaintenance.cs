@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MelvinixDataLib;
 using static LanmeVio.FAC;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 
 namespace LanmeVio

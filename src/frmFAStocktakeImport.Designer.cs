@@ -1,10 +1,17 @@
 using DevExpress.XtraEditors;
 using System.Linq;
+using DevExpress.XtraGrid;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using DevExpress.Data;
 using DevExpress.Spreadsheet;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using melvinix;
 using MelvinixDataLib;
+using DevExpress.XtraSpreadsheet;
+using MelvinixJC;
 
 namespace LanmeVio
 {

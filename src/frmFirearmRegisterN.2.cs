@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DevExpress.XtraEditors;
 using MelvinixCore;
 using MelvinixDataLib;
+using MelvinixFATracking;
 using MelvinixInvMan;
 using MelvinixJC;
 using MelvinixLabel;
+using MelvinixPrinting;
 using MelvinixTasks;
+using MelvinixTransfers;
 using System.Windows.Forms;
 
 namespace LanmeVio

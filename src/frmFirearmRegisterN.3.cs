@@ -6,7 +6,9 @@ using System.Windows.Forms;
 using melvinix;
 using MelvinixCore;
 using LanmeVio.UserControls;
+using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using LanmeVio.Classes;
 using LanmeVio.Reports;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
 using MelvinixDataLib;
 using static BackgroundWorkerExtended.Extentions;
 using System.Drawing;
@@ -11,6 +12,7 @@ using NinjaNye.SearchExtensions;
 using MelvinixLabel;
 using MelvinixInvMan;
 using BackgroundWorkerExtended;
+using MelvinixCore;
 
 namespace LanmeVio
 {

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using MelvinixCore;
 using MelvinixJC;
+using MelvinixLabel;
 using MelvinixDataLib;
 using LanmeVio.Reports;
 using System;

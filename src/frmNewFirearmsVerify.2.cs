@@ -1,5 +1,6 @@
 #region Includes
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using MelvinixDataLib;
 using LanmeVio.Reports;
@@ -7,6 +8,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraTab;
 using DataTable = System.Data.DataTable;
 
 #endregion

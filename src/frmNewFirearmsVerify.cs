@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+using Excel = DevExpress.Spreadsheet;
 using MelvinixDataLib;
 
 namespace LanmeVio

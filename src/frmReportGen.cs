@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Data;
 
 namespace LanmeVio

@@ -4,9 +4,15 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid;
+using CrystalDecisions.CrystalReports.Engine;
 using System.Data;
 using System.Transactions;
 using MelvinixDataLib;
+using DevExpress.XtraEditors.Controls;
 
 namespace LanmeVio
 {

@@ -1,3 +1,6 @@
+using AutoMapper;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 using NinjaNye.SearchExtensions;
 using System;

@@ -8,6 +8,7 @@
  * message to MailLog before and after sending.
  */
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using EASendMail;
 using static MelvinixPrinting.Classes.GenPrinting;

@@ -11,6 +11,7 @@ namespace LanmeVio.Reports
 {
     using System;
     using System.ComponentModel;
+    using DevExpress.XtraReports.UI;
 
     public partial class rptSAPS350AN : DevExpress.XtraReports.UI.XtraReport
     {

@@ -7,6 +7,7 @@
 namespace LanmeVio.Reports {
     using System.Drawing;
     using System.ComponentModel;
+    using DevExpress.XtraReports.UI;
     
     public partial class rptSAPS350AN : DevExpress.XtraReports.UI.XtraReport {
 

@@ -2,6 +2,8 @@
  * Places each cell at 254 DPI, with rows 54 units apart, and wires print handlers.
  */
 using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using DevExpress.Drawing;
 using System.Drawing;
 
 namespace LanmeVio.Reports

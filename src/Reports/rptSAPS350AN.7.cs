@@ -1,6 +1,8 @@
 /*
  * Places item-type rows with print and double-click handlers, and binds date and dealer labels.
  */
+using DevExpress.XtraReports.UI;
+using MelvinixDataLib;
 using System.Collections.Generic;
 
 namespace LanmeVio.Reports {

@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
     
     #endregion
     

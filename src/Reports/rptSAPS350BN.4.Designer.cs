@@ -1,4 +1,7 @@
+using DevExpress.XtraPrinting;
+using DevExpress.Drawing;
 using System.Drawing;
+using DevExpress.XtraReports.Parameters;
 
 namespace LanmeVio.Reports {
 	public partial class rptSAPS350BN

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 
+using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 namespace LanmeVio.Reports
