@@ -22,29 +22,29 @@ namespace LanmeVio
             public int FARegID { get; set; }
         }
 
-        public class UFADisplayInfo
+        public class UFADisplayInfo : NotifyingObject
         {
-            public string PartNumber { get; set; }
-            public string Warehouse { get; set; }
-            public string SerialNumber { get; set; }
-            public string RegisterNumber { get; set; }
-            public double Cost { get; set; }
-            public double Selling { get; set; }
-            public string Status { get; set; }
-            public bool INVSERDispatched { get; set; }
-            public bool TransStore { get; set; }
-            public string FAModel { get; set; }
-            public string FAType { get; set; }
-            public string FACalibre { get; set; }
-            public string Loaction { get; set; }
-            public int FARegID { get; set; }
-            public string FromName { get; set; }
-            public string FromAddress { get; set; }
-            public string FromID { get; set; }
-            public bool FAADispatched { get; set; }
-            public bool TransferEstate { get; set; }
-            public bool StorageOnly { get; set; }
-            public string FAARegisterNumber { get; set; }
+            public string PartNumber { get => Get<string>(); set => Set(value); }
+            public string Warehouse { get => Get<string>(); set => Set(value); }
+            public string SerialNumber { get => Get<string>(); set => Set(value); }
+            public string RegisterNumber { get => Get<string>(); set => Set(value); }
+            public double Cost { get => Get<double>(); set => Set(value); }
+            public double Selling { get => Get<double>(); set => Set(value); }
+            public string Status { get => Get<string>(); set => Set(value); }
+            public bool INVSERDispatched { get => Get<bool>(); set => Set(value); }
+            public bool TransStore { get => Get<bool>(); set => Set(value); }
+            public string FAModel { get => Get<string>(); set => Set(value); }
+            public string FAType { get => Get<string>(); set => Set(value); }
+            public string FACalibre { get => Get<string>(); set => Set(value); }
+            public string Loaction { get => Get<string>(); set => Set(value); }
+            public int FARegID { get => Get<int>(); set => Set(value); }
+            public string FromName { get => Get<string>(); set => Set(value); }
+            public string FromAddress { get => Get<string>(); set => Set(value); }
+            public string FromID { get => Get<string>(); set => Set(value); }
+            public bool FAADispatched { get => Get<bool>(); set => Set(value); }
+            public bool TransferEstate { get => Get<bool>(); set => Set(value); }
+            public bool StorageOnly { get => Get<bool>(); set => Set(value); }
+            public string FAARegisterNumber { get => Get<string>(); set => Set(value); }
         }
 
         public class FABrands
@@ -101,59 +101,59 @@ namespace LanmeVio
             public int FARegID { get; set; }
         }
 
-        public class FAVerifyCustomerInfo
+        public class FAVerifyCustomerInfo : NotifyingObject
         {
-            public string CellNumber { get; set; }
-            public string CustNumber { get; set; }
-            public string CustName { get; set; }
-            public string EMailAddress { get; set; }
-            public double? Current { get; set; }
-            public double? Days30 { get; set; }
-            public double? Days60 { get; set; }
-            public double? Days90 { get; set; }
-            public double? Days120 { get; set; }
-            public DateTime InvoiceDate { get; set; }
-            public DateTime ClosedDate { get; set; }
-            public string InvoiceNumber { get; set; }
-            public double InvoiceTotal { get; set; }
+            public string CellNumber { get => Get<string>(); set => Set(value); }
+            public string CustNumber { get => Get<string>(); set => Set(value); }
+            public string CustName { get => Get<string>(); set => Set(value); }
+            public string EMailAddress { get => Get<string>(); set => Set(value); }
+            public double? Current { get => Get<double?>(); set => Set(value); }
+            public double? Days30 { get => Get<double?>(); set => Set(value); }
+            public double? Days60 { get => Get<double?>(); set => Set(value); }
+            public double? Days90 { get => Get<double?>(); set => Set(value); }
+            public double? Days120 { get => Get<double?>(); set => Set(value); }
+            public DateTime InvoiceDate { get => Get<DateTime>(); set => Set(value); }
+            public DateTime ClosedDate { get => Get<DateTime>(); set => Set(value); }
+            public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+            public double InvoiceTotal { get => Get<double>(); set => Set(value); }
         }
 
-        public class FAVerifInvSerDisplayInfo
+        public class FAVerifInvSerDisplayInfo : NotifyingObject
         {
-            public string PartNumber { get; set; }
-            public string Warehouse { get; set; }
-            public string SerialNumber { get; set; }
-            public string RegisterNumber { get; set; }
-            public double Cost { get; set; }
-            public double Selling { get; set; }
-            public string Status { get; set; }
-            public bool INVSERDispatched { get; set; }
-            public bool TransStore { get; set; }
+            public string PartNumber { get => Get<string>(); set => Set(value); }
+            public string Warehouse { get => Get<string>(); set => Set(value); }
+            public string SerialNumber { get => Get<string>(); set => Set(value); }
+            public string RegisterNumber { get => Get<string>(); set => Set(value); }
+            public double Cost { get => Get<double>(); set => Set(value); }
+            public double Selling { get => Get<double>(); set => Set(value); }
+            public string Status { get => Get<string>(); set => Set(value); }
+            public bool INVSERDispatched { get => Get<bool>(); set => Set(value); }
+            public bool TransStore { get => Get<bool>(); set => Set(value); }
         }
 
-        public class FAVerifFAADisplayInfo
+        public class FAVerifFAADisplayInfo : NotifyingObject
         {
-            public string RegisterNumber { get; set; }
-            public string SerialNumber { get; set; }
-            public string FAMake { get; set; }
-            public string FAType { get; set; }
-            public string FACalibre { get; set; }
-            public string Location { get; set; }
-            public int FARegID { get; set; }
-            public string FromName { get; set; }
-            public string FromAddress { get; set; }
-            public string FromID { get; set; }
-            public string ToName { get; set; }
-            public string ToAddress { get; set; }
-            public string ToID { get; set; }
-            public bool FAADispatched { get; set; }
-            public DateTime DispatchedDate { get; set; }
-            public bool TransferEstate { get; set; }
-            public bool StorageOnly { get; set; }
-            public DateTime LastStockVerify { get; set; }
-            public string VerifiedBy { get; set; }
-            public string InvoiceNumber { get; set; }
-            public string JobNumber { get; set; }
+            public string RegisterNumber { get => Get<string>(); set => Set(value); }
+            public string SerialNumber { get => Get<string>(); set => Set(value); }
+            public string FAMake { get => Get<string>(); set => Set(value); }
+            public string FAType { get => Get<string>(); set => Set(value); }
+            public string FACalibre { get => Get<string>(); set => Set(value); }
+            public string Location { get => Get<string>(); set => Set(value); }
+            public int FARegID { get => Get<int>(); set => Set(value); }
+            public string FromName { get => Get<string>(); set => Set(value); }
+            public string FromAddress { get => Get<string>(); set => Set(value); }
+            public string FromID { get => Get<string>(); set => Set(value); }
+            public string ToName { get => Get<string>(); set => Set(value); }
+            public string ToAddress { get => Get<string>(); set => Set(value); }
+            public string ToID { get => Get<string>(); set => Set(value); }
+            public bool FAADispatched { get => Get<bool>(); set => Set(value); }
+            public DateTime DispatchedDate { get => Get<DateTime>(); set => Set(value); }
+            public bool TransferEstate { get => Get<bool>(); set => Set(value); }
+            public bool StorageOnly { get => Get<bool>(); set => Set(value); }
+            public DateTime LastStockVerify { get => Get<DateTime>(); set => Set(value); }
+            public string VerifiedBy { get => Get<string>(); set => Set(value); }
+            public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+            public string JobNumber { get => Get<string>(); set => Set(value); }
         }
 
         public partial class FAVerifyReport

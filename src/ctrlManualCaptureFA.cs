@@ -9,6 +9,7 @@ namespace LanmeVio
 	using System.Collections.Generic;
 	
 	using System.Linq;
+	using MelvinixLabel;
 	using DevExpress.XtraEditors;
 	using melvinix;
 
@@ -245,7 +246,6 @@ namespace LanmeVio
 			SelectedFirearm.ReceiverMake = "NA";
 			SelectedFirearm.ReceiverSerialNumber = "NA";
 			SelectedFirearm.LastActionDate = DateTime.Now;
-			bsFireamRegister.ResetBindings(false);
 
 			// The inventory serial row is created alongside the register row. Its FARegID stays 0
 			// until Save has the new register ID.
@@ -272,7 +272,6 @@ namespace LanmeVio
 			INVSER.FARegID = 0;
 			INVSER.TransStore = false;
             INVSER.SellingPrice = 0;
-            bsInventorySerialNumber.ResetBindings(false);
 
 			btnSave.Enabled = true;
 		}
@@ -413,7 +412,6 @@ namespace LanmeVio
 					// "1 Main Rd", "Town", "", "", "0001" becomes "1 Main Rd,Town,,,0001".
 					SelectedFirearm.ADDRESS = ThisSupp.Address1 + "," + ThisSupp.Address2 + "," + ThisSupp.Address3 + "," + ThisSupp.Address4 + "," + ThisSupp.AddressCode;
 					SelectedFirearm.IDNO = ThisSupp.FARLicense;
-					bsFireamRegister.ResetBindings(false);
 				}
 				else
 				{
@@ -437,7 +435,6 @@ namespace LanmeVio
 				SelectedFirearm.NAME = ThisCust.CustomerName + " " + ThisCust.Initial;
 				SelectedFirearm.ADDRESS = ThisCust.Address1 + "," + ThisCust.Address2 + "," + ThisCust.Address3 + "," + ThisCust.Address4 + "," + ThisCust.AddressCode;
 				SelectedFirearm.IDNO = ThisCust.IdCoNo;
-				bsFireamRegister.ResetBindings(false);
 			}
 		}
 
@@ -456,7 +453,6 @@ namespace LanmeVio
 				SelectedFirearm.RecName = ThisCust.CustomerName + " " + ThisCust.Initial;
 				SelectedFirearm.RecAddress = ThisCust.Address1 + "," + ThisCust.Address2 + "," + ThisCust.Address3 + "," + ThisCust.Address4 + "," + ThisCust.AddressCode;
 				SelectedFirearm.RecIDNo = ThisCust.IdCoNo;
-				bsFireamRegister.ResetBindings(false);
 			}
 		}
 
@@ -477,7 +473,6 @@ namespace LanmeVio
                     SelectedFirearm.RecName = ThisSupp.SupplierName;
                     SelectedFirearm.RecAddress = ThisSupp.Address1 + "," + ThisSupp.Address2 + "," + ThisSupp.Address3 + "," + ThisSupp.Address4 + "," + ThisSupp.AddressCode;
                     SelectedFirearm.RecIDNo = ThisSupp.FARLicense;
-                    bsFireamRegister.ResetBindings(false);
 				}
 				else
 				{

@@ -86,7 +86,6 @@ namespace LanmeVio
                 FA.FrameMakeFrame  = "NA";
                 FA.FrameSerialNumber  = "NA";
                 FA.FADescription = "Used Firearm";
-                bsFirearmDetail.ResetBindings(false);
                 IsNewFA = true;
                 NewFASaved = false;
                 btnSave.Visible = true;

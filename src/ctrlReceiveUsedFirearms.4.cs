@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MelvinixDataLib;
+using MelvinixCore;
 using NinjaNye.SearchExtensions;
 
 namespace LanmeVio

@@ -6,6 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
+using static LanmeVio.FAC;
 using melvinix;
 using MelvinixInvMan;
 using DevExpress.XtraGrid.Views.Base;
@@ -585,7 +586,6 @@ namespace LanmeVio
                 LO.CurrentOwnerInitial = cust.Initial == null ? "" : cust.Initial;
                 // The receive date restarts at the moment the customer details are copied.
                 LO.ReceiveDate = DateTime.Now;
-                bsFALegalOwner.ResetBindings(false);
             }
         }
       

@@ -410,8 +410,6 @@ namespace LanmeVio
                         // IdCoNo replaces the ID number, which btnDispatch_Click later requires to
                         // be non-empty.
                         FADispatch.CustomerID = ThisCust.IdCoNo;
-                        // The entity raises no change events: the editors are told to show the new values.
-                        bsFirearmDispatch.ResetBindings(false);
                     }
                 }
                 else
@@ -491,7 +489,6 @@ namespace LanmeVio
                 FADispatch.OwnerFALicenseNo = lic.LicenseNumber;
                 FADispatch.LIssuedate = lic.IssueDate;
                 FADispatch.LExpiryDate = lic.ExpiryDate;
-                bsFirearmDispatch.ResetBindings(false);
             }
         }
 

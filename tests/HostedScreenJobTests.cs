@@ -185,6 +185,38 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
+        // A sold firearm keeps its transaction type: the pick is refused, the drop-down shows the type again and Update keeps it.
+        [Fact]
+        public void ASoldFirearmKeepsItsTransactionType()
+        {
+            Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
+            Form f = Open("frmFacReceiveUsedN");
+            Control screen = f.Controls[0];
+            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
+            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
+            Click(f, "btnAddNewFirearm");
+            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            fa.RegNumber = "R303"; fa.SerNumber = "SN303"; fa.Type = "HANDGUN";
+            Click(f, "btnSave");
+            Sql("UPDATE InventorySerialNumber SET Objecttype = 'INVOICE'");
+            screen.GetType().GetMethod("gvFAList_RowClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                  .Invoke(screen, new object[] { null, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0) });
+
+            var type = Find<ComboBoxEdit>(f, "cmbTransType");
+            ComboBox list = type.Controls.OfType<ComboBox>().Single();
+            list.SelectedIndex = list.Items.IndexOf("Transfer");
+            typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            Click(f, "btnUpdate");
+
+            Assert.Equal("Sell on Behalf", type.EditValue);
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                FirearmRETFirearm saved = db.FirearmRETFirearms.Single();
+                Assert.Equal(new object[] { "Sell on Behalf", false, false }, new object[] { saved.TransactionType, saved.TransStore, db.FIREARMSALLs.Single().TransferEstate });
+            }
+            f.Close();
+        }
+
         // Captured while the list shows a firearm already in stock, whose stock serial stays as it was.
         [Fact]
         public void AFirearmCapturedByHandGoesIntoTheRegisterAndStock()

@@ -84,6 +84,7 @@ namespace LanmeVio.Tests
                 Pick(form, "S1");
                 Assert.False(OnScreen.Find<Button>(form, "btnUpdateSerialNumber").Enabled);
                 OnScreen.Type(form, "SerialNumberTextEdit", "s1x");
+                Assert.True(OnScreen.Find<Button>(form, "btnUpdateSerialNumber").Enabled);
                 using (OnScreen.Answer("Yes", "OK"))
                     OnScreen.Click(form, "btnUpdateSerialNumber");
             }

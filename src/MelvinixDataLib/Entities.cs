@@ -1,786 +1,809 @@
 // The tables of the firearm database as LINQ to SQL maps them: only the columns the program reads or writes.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
+using System.Runtime.CompilerServices;
 
 namespace MelvinixDataLib
 {
-    [Table]
-    public class FIREARMSALL
+    /// <summary>
+    /// Holds the values of an entity (or of a row the screens bind) by property name and tells the bindings
+    /// when one changes, as LINQ to SQL's generated classes do, so editors follow values set in code.
+    /// </summary>
+    public abstract class NotifyingObject : INotifyPropertyChanged
     {
-        [Column] public string ADDRESS { get; set; }
-        [Column] public double? AMT { get; set; }
-        [Column] public bool? AwaitingDel { get; set; }
-        [Column] public bool? AwaitingLicense { get; set; }
-        [Column] public string CALIBRE { get; set; }
-        [Column] public string CELL { get; set; }
-        [Column] public string CODE { get; set; }
-        [Column] public string DATE { get; set; }
-        [Column] public string Description { get; set; }
-        [Column] public DateTime? DispatchDate { get; set; }
-        [Column] public bool? Dispatched { get; set; }
-        [Column] public string DISPStatus { get; set; }
-        [Column] public int? ETC { get; set; }
-        [Column] public string FAAction { get; set; }
-        [Column] public int FACalibreCode { get; set; }
-        [Column] public string Field11 { get; set; }
-        [Column] public string FrameMake { get; set; }
-        [Column] public string FrameMakeFrame { get; set; }
-        [Column] public string FrameSerialNumber { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string IDNO { get; set; }
-        [Column] public string INVOICEDATE { get; set; }
-        [Column] public string INVOICENO { get; set; }
-        [Column] public string InvoiceType { get; set; }
-        [Column] public string JOBDISPDATE { get; set; }
-        [Column] public string JOBNO { get; set; }
-        [Column] public string JOBOPENDATE { get; set; }
-        [Column] public DateTime? LastActionDate { get; set; }
-        [Column] public DateTime? LastStockVerify { get; set; }
-        [Column] public string Location { get; set; }
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected T Get<T>([CallerMemberName] string name = null) => values.TryGetValue(name, out object value) ? (T)value : default(T);
+
+        protected void Set<T>(T value, [CallerMemberName] string name = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(Get<T>(name), value)) return;
+            values[name] = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
+    }
+
+    [Table]
+    public class FIREARMSALL : NotifyingObject
+    {
+        [Column] public string ADDRESS { get => Get<string>(); set => Set(value); }
+        [Column] public double? AMT { get => Get<double?>(); set => Set(value); }
+        [Column] public bool? AwaitingDel { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? AwaitingLicense { get => Get<bool?>(); set => Set(value); }
+        [Column] public string CALIBRE { get => Get<string>(); set => Set(value); }
+        [Column] public string CELL { get => Get<string>(); set => Set(value); }
+        [Column] public string CODE { get => Get<string>(); set => Set(value); }
+        [Column] public string DATE { get => Get<string>(); set => Set(value); }
+        [Column] public string Description { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? DispatchDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public bool? Dispatched { get => Get<bool?>(); set => Set(value); }
+        [Column] public string DISPStatus { get => Get<string>(); set => Set(value); }
+        [Column] public int? ETC { get => Get<int?>(); set => Set(value); }
+        [Column] public string FAAction { get => Get<string>(); set => Set(value); }
+        [Column] public int FACalibreCode { get => Get<int>(); set => Set(value); }
+        [Column] public string Field11 { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameMake { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameMakeFrame { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string IDNO { get => Get<string>(); set => Set(value); }
+        [Column] public string INVOICEDATE { get => Get<string>(); set => Set(value); }
+        [Column] public string INVOICENO { get => Get<string>(); set => Set(value); }
+        [Column] public string InvoiceType { get => Get<string>(); set => Set(value); }
+        [Column] public string JOBDISPDATE { get => Get<string>(); set => Set(value); }
+        [Column] public string JOBNO { get => Get<string>(); set => Set(value); }
+        [Column] public string JOBOPENDATE { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? LastActionDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public DateTime? LastStockVerify { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string Location { get => Get<string>(); set => Set(value); }
         // The upper-case spelling some queries use: SQL names ignore case, so it reads the Location
         // column and is never written from here.
-        [Column(Name = "Location", IsDbGenerated = true, AutoSync = AutoSync.Never, UpdateCheck = UpdateCheck.Never)] public string LOCATION { get; set; }
-        [Column] public string MAKE { get; set; }
-        [Column] public string MODEL { get; set; }
-        [Column] public string NAME { get; set; }
-        [Column] public bool OnAuction { get; set; }
-        [Column] public bool? OnHand { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public string PINumber { get; set; }
-        [Column] public string RecAddress { get; set; }
-        [Column] public DateTime? ReceivedDate { get; set; }
-        [Column] public string ReceiverMake { get; set; }
-        [Column] public string ReceiverSerialNumber { get; set; }
-        [Column] public string RecIDNo { get; set; }
-        [Column] public string RecName { get; set; }
-        [Column] public string REG { get; set; }
-        [Column] public string SalesMan { get; set; }
-        [Column] public string SERNUM { get; set; }
-        [Column] public bool? StorageOnly { get; set; }
-        [Column] public string SupplierNumber { get; set; }
-        [Column] public bool? TransferEstate { get; set; }
-        [Column] public string TYPE { get; set; }
-        [Column] public string UpdatedBy { get; set; }
-        [Column] public bool? Verify { get; set; }
+        [Column(Name = "Location", IsDbGenerated = true, AutoSync = AutoSync.Never, UpdateCheck = UpdateCheck.Never)] public string LOCATION { get => Get<string>(); set => Set(value); }
+        [Column] public string MAKE { get => Get<string>(); set => Set(value); }
+        [Column] public string MODEL { get => Get<string>(); set => Set(value); }
+        [Column] public string NAME { get => Get<string>(); set => Set(value); }
+        [Column] public bool OnAuction { get => Get<bool>(); set => Set(value); }
+        [Column] public bool? OnHand { get => Get<bool?>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string PINumber { get => Get<string>(); set => Set(value); }
+        [Column] public string RecAddress { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? ReceivedDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string ReceiverMake { get => Get<string>(); set => Set(value); }
+        [Column] public string ReceiverSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string RecIDNo { get => Get<string>(); set => Set(value); }
+        [Column] public string RecName { get => Get<string>(); set => Set(value); }
+        [Column] public string REG { get => Get<string>(); set => Set(value); }
+        [Column] public string SalesMan { get => Get<string>(); set => Set(value); }
+        [Column] public string SERNUM { get => Get<string>(); set => Set(value); }
+        [Column] public bool? StorageOnly { get => Get<bool?>(); set => Set(value); }
+        [Column] public string SupplierNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? TransferEstate { get => Get<bool?>(); set => Set(value); }
+        [Column] public string TYPE { get => Get<string>(); set => Set(value); }
+        [Column] public string UpdatedBy { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Verify { get => Get<bool?>(); set => Set(value); }
     }
 
     [Table]
-    public class FirearmDispatch
+    public class FirearmDispatch : NotifyingObject
     {
-        [Column] public string Address1 { get; set; }
-        [Column] public string Address2 { get; set; }
-        [Column] public string Address3 { get; set; }
-        [Column] public string Address4 { get; set; }
-        [Column] public string AddressCode { get; set; }
-        [Column] public string Calibre { get; set; }
-        [Column] public string CustomerID { get; set; }
-        [Column] public string CustomerName { get; set; }
-        [Column] public string CustomerNumber { get; set; }
-        [Column] public DateTime? DispatchDate { get; set; }
-        [Column] public string DispatchedBy { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string InvoiceDate { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public DateTime? LExpiryDate { get; set; }
-        [Column] public DateTime? LIssuedate { get; set; }
-        [Column] public bool? Magazines { get; set; }
-        [Column] public int? MagQty { get; set; }
-        [Column] public string Model { get; set; }
-        [Column] public string Other { get; set; }
-        [Column] public string OwnerFALicenseNo { get; set; }
-        [Column] public string RegisterNumber { get; set; }
-        [Column] public bool? Riflebag { get; set; }
-        [Column] public bool? Scope { get; set; }
-        [Column] public string ScopeSerialNumber { get; set; }
-        [Column] public string ScopeType { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public Binary Signature { get; set; }
-        [Column] public bool? Silencer { get; set; }
-        [Column] public bool? Sling { get; set; }
-        [Column] public bool? Swivel { get; set; }
-        [Column] public bool? TempLicense { get; set; }
-        [Column] public string Type { get; set; }
+        [Column] public string Address1 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address2 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address3 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address4 { get => Get<string>(); set => Set(value); }
+        [Column] public string AddressCode { get => Get<string>(); set => Set(value); }
+        [Column] public string Calibre { get => Get<string>(); set => Set(value); }
+        [Column] public string CustomerID { get => Get<string>(); set => Set(value); }
+        [Column] public string CustomerName { get => Get<string>(); set => Set(value); }
+        [Column] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? DispatchDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string DispatchedBy { get => Get<string>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string InvoiceDate { get => Get<string>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? LExpiryDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public DateTime? LIssuedate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public bool? Magazines { get => Get<bool?>(); set => Set(value); }
+        [Column] public int? MagQty { get => Get<int?>(); set => Set(value); }
+        [Column] public string Model { get => Get<string>(); set => Set(value); }
+        [Column] public string Other { get => Get<string>(); set => Set(value); }
+        [Column] public string OwnerFALicenseNo { get => Get<string>(); set => Set(value); }
+        [Column] public string RegisterNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Riflebag { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? Scope { get => Get<bool?>(); set => Set(value); }
+        [Column] public string ScopeSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string ScopeType { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public Binary Signature { get => Get<Binary>(); set => Set(value); }
+        [Column] public bool? Silencer { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? Sling { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? Swivel { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? TempLicense { get => Get<bool?>(); set => Set(value); }
+        [Column] public string Type { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAStockTake
+    public class FAStockTake : NotifyingObject
     {
-        [Column] public string BranchCode { get; set; }
-        [Column] public DateTime? CountDate { get; set; }
-        [Column] public string FACalibre { get; set; }
-        [Column] public string FAMake { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column] public string FAStatus { get; set; }
-        [Column] public string FAType { get; set; }
-        [Column] public bool? Finalized { get; set; }
-        [Column] public DateTime? FinalizedDate { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public bool? IsStock { get; set; }
-        [Column] public string ItemCode { get; set; }
-        [Column] public string Location { get; set; }
-        [Column] public double? LRC { get; set; }
-        [Column] public bool? NotFound { get; set; }
-        [Column] public string RegNumber { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public string StockTakePeriod { get; set; }
-        [Column] public int? TotalOH { get; set; }
-        [Column] public double? VarianceAmount { get; set; }
-        [Column] public int? VarianceCount { get; set; }
-        [Column] public string WareHouse { get; set; }
-        [Column] public int? WHOH { get; set; }
+        [Column] public string BranchCode { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? CountDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string FACalibre { get => Get<string>(); set => Set(value); }
+        [Column] public string FAMake { get => Get<string>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column] public string FAStatus { get => Get<string>(); set => Set(value); }
+        [Column] public string FAType { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Finalized { get => Get<bool?>(); set => Set(value); }
+        [Column] public DateTime? FinalizedDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public bool? IsStock { get => Get<bool?>(); set => Set(value); }
+        [Column] public string ItemCode { get => Get<string>(); set => Set(value); }
+        [Column] public string Location { get => Get<string>(); set => Set(value); }
+        [Column] public double? LRC { get => Get<double?>(); set => Set(value); }
+        [Column] public bool? NotFound { get => Get<bool?>(); set => Set(value); }
+        [Column] public string RegNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string StockTakePeriod { get => Get<string>(); set => Set(value); }
+        [Column] public int? TotalOH { get => Get<int?>(); set => Set(value); }
+        [Column] public double? VarianceAmount { get => Get<double?>(); set => Set(value); }
+        [Column] public int? VarianceCount { get => Get<int?>(); set => Set(value); }
+        [Column] public string WareHouse { get => Get<string>(); set => Set(value); }
+        [Column] public int? WHOH { get => Get<int?>(); set => Set(value); }
     }
 
     [Table(Name = "FirearmRetFirearms")]
-    public class FirearmRETFirearm
+    public class FirearmRETFirearm : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public int? APLID { get; set; }
-        [Column] public string ApplicantLicenseNumber { get; set; }
-        [Column] public string Calibre { get; set; }
-        [Column] public int CalibreCode { get; set; }
-        [Column] public DateTime? CollectionDate { get; set; }
-        [Column] public string CustNotes { get; set; }
-        [Column] public DateTime? DateReceived { get; set; }
-        [Column] public DateTime? DispatchDate { get; set; }
-        [Column] public string DispatchedBy { get; set; }
-        [Column] public string FAAction { get; set; }
-        [Column] public string FADescription { get; set; }
-        [Column] public string FAMake { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column] public string FrameMakeFrame { get; set; }
-        [Column] public string FrameSerialNumber { get; set; }
-        [Column] public int? ImpID { get; set; }
-        [Column] public DateTime? InvoiceDate { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public string ItemCode { get; set; }
-        [Column] public DateTime? JobDate { get; set; }
-        [Column] public string JobNumber { get; set; }
-        [Column] public string LegalOwnerLicenseNumber { get; set; }
-        [Column] public int? LOID { get; set; }
-        [Column] public bool? Magazines { get; set; }
-        [Column] public int? MagQty { get; set; }
-        [Column] public string Model { get; set; }
-        [Column] public string Other { get; set; }
-        [Column] public DateTime? PurchaseDate { get; set; }
-        [Column] public double? PurchasePrice { get; set; }
-        [Column] public string ReceivedBy { get; set; }
-        [Column] public string ReceiverMake { get; set; }
-        [Column] public string ReceiverSerialNumber { get; set; }
-        [Column] public string RegNumber { get; set; }
-        [Column] public bool? Riflebag { get; set; }
-        [Column] public bool? Scope { get; set; }
-        [Column] public string ScopeSerialNumber { get; set; }
-        [Column] public string ScopeType { get; set; }
-        [Column] public double? SellingPrice { get; set; }
-        [Column] public string SerNumber { get; set; }
-        [Column] public bool? Silencer { get; set; }
-        [Column] public bool? Sling { get; set; }
-        [Column] public bool Storage { get; set; }
-        [Column] public string StorageLocation { get; set; }
-        [Column] public int? StorageRate { get; set; }
-        [Column] public string StorageReason { get; set; }
-        [Column] public bool? Swivel { get; set; }
-        [Column] public int? TraceNumber { get; set; }
-        [Column] public bool? TransactionCompleted { get; set; }
-        [Column] public string TransactionType { get; set; }
-        [Column] public bool? TransStore { get; set; }
-        [Column] public string Type { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public int? APLID { get => Get<int?>(); set => Set(value); }
+        [Column] public string ApplicantLicenseNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Calibre { get => Get<string>(); set => Set(value); }
+        [Column] public int CalibreCode { get => Get<int>(); set => Set(value); }
+        [Column] public DateTime? CollectionDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string CustNotes { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? DateReceived { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public DateTime? DispatchDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string DispatchedBy { get => Get<string>(); set => Set(value); }
+        [Column] public string FAAction { get => Get<string>(); set => Set(value); }
+        [Column] public string FADescription { get => Get<string>(); set => Set(value); }
+        [Column] public string FAMake { get => Get<string>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column] public string FrameMakeFrame { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public int? ImpID { get => Get<int?>(); set => Set(value); }
+        [Column] public DateTime? InvoiceDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string ItemCode { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? JobDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string JobNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string LegalOwnerLicenseNumber { get => Get<string>(); set => Set(value); }
+        [Column] public int? LOID { get => Get<int?>(); set => Set(value); }
+        [Column] public bool? Magazines { get => Get<bool?>(); set => Set(value); }
+        [Column] public int? MagQty { get => Get<int?>(); set => Set(value); }
+        [Column] public string Model { get => Get<string>(); set => Set(value); }
+        [Column] public string Other { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? PurchaseDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public double? PurchasePrice { get => Get<double?>(); set => Set(value); }
+        [Column] public string ReceivedBy { get => Get<string>(); set => Set(value); }
+        [Column] public string ReceiverMake { get => Get<string>(); set => Set(value); }
+        [Column] public string ReceiverSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string RegNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Riflebag { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? Scope { get => Get<bool?>(); set => Set(value); }
+        [Column] public string ScopeSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string ScopeType { get => Get<string>(); set => Set(value); }
+        [Column] public double? SellingPrice { get => Get<double?>(); set => Set(value); }
+        [Column] public string SerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Silencer { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? Sling { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool Storage { get => Get<bool>(); set => Set(value); }
+        [Column] public string StorageLocation { get => Get<string>(); set => Set(value); }
+        [Column] public int? StorageRate { get => Get<int?>(); set => Set(value); }
+        [Column] public string StorageReason { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Swivel { get => Get<bool?>(); set => Set(value); }
+        [Column] public int? TraceNumber { get => Get<int?>(); set => Set(value); }
+        [Column] public bool? TransactionCompleted { get => Get<bool?>(); set => Set(value); }
+        [Column] public string TransactionType { get => Get<string>(); set => Set(value); }
+        [Column] public bool? TransStore { get => Get<bool?>(); set => Set(value); }
+        [Column] public string Type { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class InventorySerialNumber
+    public class InventorySerialNumber : NotifyingObject
     {
-        [Column] public string AlternateSerialNumber { get; set; }
-        [Column] public double? CostPrice { get; set; }
-        [Column] public bool? Dispatched { get; set; }
-        [Column] public DateTime? DispDate { get; set; }
-        [Column] public string FADescription { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column] public string GRVNumber { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ISID { get; set; }
-        [Column] public DateTime? ObjectDelivered { get; set; }
-        [Column] public string Objectnumber { get; set; }
-        [Column] public DateTime? ObjectReceived { get; set; }
-        [Column] public string Objecttype { get; set; }
-        [Column] public string OrderNumber { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public double? SellingPrice { get; set; }
-        [Column] public Binary SerialBarcodeImage { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public bool? TransactionClosed { get; set; }
-        [Column] public bool? TransStore { get; set; }
-        [Column] public string Warehouse { get; set; }
+        [Column] public string AlternateSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? CostPrice { get => Get<double?>(); set => Set(value); }
+        [Column] public bool? Dispatched { get => Get<bool?>(); set => Set(value); }
+        [Column] public DateTime? DispDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string FADescription { get => Get<string>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column] public string GRVNumber { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ISID { get => Get<int>(); set => Set(value); }
+        [Column] public DateTime? ObjectDelivered { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string Objectnumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? ObjectReceived { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string Objecttype { get => Get<string>(); set => Set(value); }
+        [Column] public string OrderNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? SellingPrice { get => Get<double?>(); set => Set(value); }
+        [Column] public Binary SerialBarcodeImage { get => Get<Binary>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? TransactionClosed { get => Get<bool?>(); set => Set(value); }
+        [Column] public bool? TransStore { get => Get<bool?>(); set => Set(value); }
+        [Column] public string Warehouse { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FADealerInfo
+    public class FADealerInfo : NotifyingObject
     {
-        [Column] public string DealerEMail { get; set; }
-        [Column] public string DealerPlace { get; set; }
-        [Column] public string DealerRegisteredName { get; set; }
-        [Column] public string DealerTradingName { get; set; }
-        [Column] public string LICNO01 { get; set; }
-        [Column] public string LICNO02 { get; set; }
-        [Column] public string LICNO03 { get; set; }
-        [Column] public string LICNO04 { get; set; }
-        [Column] public string LICNO05 { get; set; }
-        [Column] public string LICNO06 { get; set; }
-        [Column] public string LICNO07 { get; set; }
-        [Column] public string LICNO08 { get; set; }
-        [Column] public string LICNO09 { get; set; }
-        [Column] public string LICNO10 { get; set; }
-        [Column] public string RespPerson { get; set; }
-        [Column] public string RespPersonCell { get; set; }
-        [Column] public string RespPersonDesignation { get; set; }
-        [Column] public string RespPersonID { get; set; }
-        [Column] public string SAPSArea { get; set; }
-        [Column] public string SAPSAreaCode { get; set; }
-        [Column] public string SAPSProvince { get; set; }
-        [Column] public string SAPSStation { get; set; }
+        [Column] public string DealerEMail { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerPlace { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerRegisteredName { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerTradingName { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO01 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO02 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO03 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO04 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO05 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO06 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO07 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO08 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO09 { get => Get<string>(); set => Set(value); }
+        [Column] public string LICNO10 { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPerson { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonCell { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonDesignation { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonID { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSArea { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSAreaCode { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSProvince { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSStation { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FirearmRETLegalOwner
+    public class FirearmRETLegalOwner : NotifyingObject
     {
-        [Column] public string CurrentOwnerCell { get; set; }
-        [Column] public string CurrentOwnerEmail { get; set; }
-        [Column] public string CurrentOwnerFax { get; set; }
-        [Column] public string CurrentOwnerInitial { get; set; }
-        [Column] public string CurrentOwnerPostalAddress1 { get; set; }
-        [Column] public string CurrentOwnerPostalAddress2 { get; set; }
-        [Column] public string CurrentOwnerPostalPostalCode { get; set; }
-        [Column] public string CurrentOwnerResidentialAddress2 { get; set; }
-        [Column] public string CurrentOwnerResidentialPostalCode { get; set; }
-        [Column] public string CurrentOwnerTelHome { get; set; }
-        [Column] public string CurrentOwnerTelWork { get; set; }
-        [Column] public string CustomerNumber { get; set; }
-        [Column] public string EstateReference { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public int? ImpID { get; set; }
-        [Column] public string LegalOwnerAddress { get; set; }
-        [Column] public string LegalOwnerIDNo { get; set; }
-        [Column] public string LegalOwnerName { get; set; }
-        [Column] public DateTime? ReceiveDate { get; set; }
-        [Column] public string ReceivedBy { get; set; }
-        [Column] public bool? SAID { get; set; }
+        [Column] public string CurrentOwnerCell { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerEmail { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerFax { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerInitial { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerPostalAddress1 { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerPostalAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerPostalPostalCode { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerResidentialAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerResidentialPostalCode { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerTelHome { get => Get<string>(); set => Set(value); }
+        [Column] public string CurrentOwnerTelWork { get => Get<string>(); set => Set(value); }
+        [Column] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string EstateReference { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public int? ImpID { get => Get<int?>(); set => Set(value); }
+        [Column] public string LegalOwnerAddress { get => Get<string>(); set => Set(value); }
+        [Column] public string LegalOwnerIDNo { get => Get<string>(); set => Set(value); }
+        [Column] public string LegalOwnerName { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? ReceiveDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string ReceivedBy { get => Get<string>(); set => Set(value); }
+        [Column] public bool? SAID { get => Get<bool?>(); set => Set(value); }
     }
 
     [Table]
-    public class Customer
+    public class Customer : NotifyingObject
     {
-        [Column] public string Address1 { get; set; }
-        [Column] public string Address2 { get; set; }
-        [Column] public string Address3 { get; set; }
-        [Column] public string Address4 { get; set; }
-        [Column] public string AddressCode { get; set; }
-        [Column] public double? Ageing01 { get; set; }
-        [Column] public double? Ageing02 { get; set; }
-        [Column] public double? Ageing03 { get; set; }
-        [Column] public double? Ageing04 { get; set; }
-        [Column] public double? Ageing05 { get; set; }
-        [Column] public string CustomerName { get; set; }
-        [Column(IsPrimaryKey = true)] public string CustomerNumber { get; set; }
-        [Column] public string EmailAddress { get; set; }
-        [Column] public bool? Hold { get; set; }
+        [Column] public string Address1 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address2 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address3 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address4 { get => Get<string>(); set => Set(value); }
+        [Column] public string AddressCode { get => Get<string>(); set => Set(value); }
+        [Column] public double? Ageing01 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing02 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing03 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing04 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing05 { get => Get<double?>(); set => Set(value); }
+        [Column] public string CustomerName { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true)] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string EmailAddress { get => Get<string>(); set => Set(value); }
+        [Column] public bool? Hold { get => Get<bool?>(); set => Set(value); }
         // The customer's ID, handed back by the customer picker in PubClass.CUSTId.
-        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get; set; }
-        [Column] public string IdCoNo { get; set; }
-        [Column] public string Initial { get; set; }
-        [Column] public string PostalAddress1 { get; set; }
-        [Column] public string PostalAddress2 { get; set; }
-        [Column] public string PostalAddress3 { get; set; }
-        [Column] public string PostalAddress4 { get; set; }
-        [Column] public string PostalAddressCode { get; set; }
-        [Column] public string TelCellNumber { get; set; }
-        [Column] public string TelFaxCode { get; set; }
-        [Column] public string TelFaxNumber { get; set; }
-        [Column] public string TelHomeCode { get; set; }
-        [Column] public string TelHomeNumber { get; set; }
-        [Column] public string TelWorkCode { get; set; }
-        [Column] public string TelWorkNumber { get; set; }
-        [Column] public string Title { get; set; }
+        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string IdCoNo { get => Get<string>(); set => Set(value); }
+        [Column] public string Initial { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress1 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress3 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress4 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddressCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelCellNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TelFaxCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelFaxNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TelHomeCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelHomeNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TelWorkCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelWorkNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Title { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FABranchInfo
+    public class FABranchInfo : NotifyingObject
     {
-        [Column(IsPrimaryKey = true)] public string BranchCode { get; set; }
-        [Column] public string DealerEMail { get; set; }
-        [Column] public string DealerPlace { get; set; }
-        [Column] public string DealerRegisteredName { get; set; }
-        [Column] public string DealersLicense { get; set; }
-        [Column] public string DealerTradingName { get; set; }
-        [Column] public string ResponsiblePerson { get; set; }
-        [Column] public string RespPersonCell { get; set; }
-        [Column] public string RespPersonDesignation { get; set; }
-        [Column] public string RespPersonID { get; set; }
-        [Column] public string SAPSArea { get; set; }
-        [Column] public string SAPSAreaCode { get; set; }
-        [Column] public string SAPSProvince { get; set; }
-        [Column] public string SAPSStation { get; set; }
+        [Column(IsPrimaryKey = true)] public string BranchCode { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerEMail { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerPlace { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerRegisteredName { get => Get<string>(); set => Set(value); }
+        [Column] public string DealersLicense { get => Get<string>(); set => Set(value); }
+        [Column] public string DealerTradingName { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePerson { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonCell { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonDesignation { get => Get<string>(); set => Set(value); }
+        [Column] public string RespPersonID { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSArea { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSAreaCode { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSProvince { get => Get<string>(); set => Set(value); }
+        [Column] public string SAPSStation { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class AmmoRegister
+    public class AmmoRegister : NotifyingObject
     {
-        [Column] public string CustNo { get; set; }
-        [Column] public string DisposalReason { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string IDOrReg { get; set; }
-        [Column] public bool? IsConsignment { get; set; }
-        [Column] public string ItemCode { get; set; }
-        [Column] public DateTime? LicenseAuthPermitDate { get; set; }
-        [Column] public string LicenseAuthPermitNo { get; set; }
-        [Column] public string LicensedCalibre { get; set; }
-        [Column] public string LicensedMake { get; set; }
-        [Column] public Binary LicenseImage { get; set; }
-        [Column] public string Names { get; set; }
-        [Column] public int? NewQty { get; set; }
-        [Column] public string Notes { get; set; }
-        [Column] public string PhysicalAddress { get; set; }
-        [Column] public double? Quantity { get; set; }
-        [Column] public Binary Signature { get; set; }
-        [Column] public string TransactionNumber { get; set; }
-        [Column] public DateTime? TransDate { get; set; }
-        [Column] public string TransType { get; set; }
+        [Column] public string CustNo { get => Get<string>(); set => Set(value); }
+        [Column] public string DisposalReason { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string IDOrReg { get => Get<string>(); set => Set(value); }
+        [Column] public bool? IsConsignment { get => Get<bool?>(); set => Set(value); }
+        [Column] public string ItemCode { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? LicenseAuthPermitDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string LicenseAuthPermitNo { get => Get<string>(); set => Set(value); }
+        [Column] public string LicensedCalibre { get => Get<string>(); set => Set(value); }
+        [Column] public string LicensedMake { get => Get<string>(); set => Set(value); }
+        [Column] public Binary LicenseImage { get => Get<Binary>(); set => Set(value); }
+        [Column] public string Names { get => Get<string>(); set => Set(value); }
+        [Column] public int? NewQty { get => Get<int?>(); set => Set(value); }
+        [Column] public string Notes { get => Get<string>(); set => Set(value); }
+        [Column] public string PhysicalAddress { get => Get<string>(); set => Set(value); }
+        [Column] public double? Quantity { get => Get<double?>(); set => Set(value); }
+        [Column] public Binary Signature { get => Get<Binary>(); set => Set(value); }
+        [Column] public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? TransDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string TransType { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class Inventory
+    public class Inventory : NotifyingObject
     {
-        [Column] public string Barcode { get; set; }
-        [Column] public double ConsOHQty { get; set; }
-        [Column] public string Description { get; set; }
-        [Column] public string FAAction { get; set; }
-        [Column] public int FACalibreCode { get; set; }
-        [Column] public string FAModel { get; set; }
-        [Column] public string FAType { get; set; }
-        [Column] public string InventoryCategory { get; set; }
-        [Column] public string InventoryGroup { get; set; }
-        [Column] public string InventoryGroupAlt2 { get; set; }
-        [Column] public string InventoryGroupAlt3 { get; set; }
-        [Column] public string InventoryType { get; set; }
-        [Column] public double? LastReceivedCost { get; set; }
-        [Column] public int? OnHandQty { get; set; }
-        [Column(IsPrimaryKey = true)] public string PartNumber { get; set; }
-        [Column] public int? Units { get; set; }
+        [Column] public string Barcode { get => Get<string>(); set => Set(value); }
+        [Column] public double ConsOHQty { get => Get<double>(); set => Set(value); }
+        [Column] public string Description { get => Get<string>(); set => Set(value); }
+        [Column] public string FAAction { get => Get<string>(); set => Set(value); }
+        [Column] public int FACalibreCode { get => Get<int>(); set => Set(value); }
+        [Column] public string FAModel { get => Get<string>(); set => Set(value); }
+        [Column] public string FAType { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryCategory { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryGroup { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryGroupAlt2 { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryGroupAlt3 { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryType { get => Get<string>(); set => Set(value); }
+        [Column] public double? LastReceivedCost { get => Get<double?>(); set => Set(value); }
+        [Column] public int? OnHandQty { get => Get<int?>(); set => Set(value); }
+        [Column(IsPrimaryKey = true)] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public int? Units { get => Get<int?>(); set => Set(value); }
     }
 
     [Table]
-    public class Supplier
+    public class Supplier : NotifyingObject
     {
-        [Column] public string Address1 { get; set; }
-        [Column] public string Address2 { get; set; }
-        [Column] public string Address3 { get; set; }
-        [Column] public string Address4 { get; set; }
-        [Column] public string AddressCode { get; set; }
-        [Column] public double? Ageing01 { get; set; }
-        [Column] public double? Ageing02 { get; set; }
-        [Column] public double? Ageing03 { get; set; }
-        [Column] public double? Ageing04 { get; set; }
-        [Column] public double? Ageing05 { get; set; }
-        [Column] public double? Balance { get; set; }
-        [Column] public double? Purchases { get; set; }
-        [Column] public string FARLicense { get; set; }
+        [Column] public string Address1 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address2 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address3 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address4 { get => Get<string>(); set => Set(value); }
+        [Column] public string AddressCode { get => Get<string>(); set => Set(value); }
+        [Column] public double? Ageing01 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing02 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing03 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing04 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Ageing05 { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Balance { get => Get<double?>(); set => Set(value); }
+        [Column] public double? Purchases { get => Get<double?>(); set => Set(value); }
+        [Column] public string FARLicense { get => Get<string>(); set => Set(value); }
         // The supplier's ID, handed back by the supplier picker in PubClass.SUPId.
-        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get; set; }
-        [Column] public string SupplierName { get; set; }
-        [Column(IsPrimaryKey = true)] public string SupplierNumber { get; set; }
+        [Column(IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string SupplierName { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true)] public string SupplierNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class JobCard
+    public class JobCard : NotifyingObject
     {
-        [Column] public string CreateUser { get; set; }
-        [Column] public string CustomerNumber { get; set; }
-        [Column] public System.DateTime? DateTime { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public string JobCardStatus { get; set; }
-        [Column] public string JobNumber { get; set; }
-        [Column] public string Location { get; set; }
-        [Column] public string Status { get; set; }
+        [Column] public string CreateUser { get => Get<string>(); set => Set(value); }
+        [Column] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public System.DateTime? DateTime { get => Get<System.DateTime?>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string JobCardStatus { get => Get<string>(); set => Set(value); }
+        [Column] public string JobNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Location { get => Get<string>(); set => Set(value); }
+        [Column] public string Status { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class CustFALicense
+    public class CustFALicense : NotifyingObject
     {
-        [Column] public string BarrelMake { get; set; }
-        [Column] public string BarrelSerialNumber { get; set; }
-        [Column] public DateTime? CreateDate { get; set; }
-        [Column] public string CustomerNumber { get; set; }
-        [Column] public DateTime? ExpiryDate { get; set; }
-        [Column] public string FACalibre { get; set; }
-        [Column] public string FAMake { get; set; }
-        [Column] public string FAModel { get; set; }
-        [Column] public string FAType { get; set; }
-        [Column] public string FrameMake { get; set; }
-        [Column] public string FrameSerialNumber { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int Id { get; set; }
-        [Column] public string IDNumber { get; set; }
-        [Column] public DateTime? IssueDate { get; set; }
-        [Column] public string LicenseNumber { get; set; }
-        [Column] public string ReceiverMake { get; set; }
-        [Column] public string ReceiverSerialNumber { get; set; }
-        [Column] public string Section { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column] public string BarrelMake { get => Get<string>(); set => Set(value); }
+        [Column] public string BarrelSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? CreateDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? ExpiryDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string FACalibre { get => Get<string>(); set => Set(value); }
+        [Column] public string FAMake { get => Get<string>(); set => Set(value); }
+        [Column] public string FAModel { get => Get<string>(); set => Set(value); }
+        [Column] public string FAType { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameMake { get => Get<string>(); set => Set(value); }
+        [Column] public string FrameSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int Id { get => Get<int>(); set => Set(value); }
+        [Column] public string IDNumber { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? IssueDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string LicenseNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string ReceiverMake { get => Get<string>(); set => Set(value); }
+        [Column] public string ReceiverSerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Section { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FACalibre
+    public class FACalibre : NotifyingObject
     {
-        [Column] public string Calibre { get; set; }
-        [Column] public string CalibreCode { get; set; }
-        [Column] public string FirearmType { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
+        [Column] public string Calibre { get => Get<string>(); set => Set(value); }
+        [Column] public string CalibreCode { get => Get<string>(); set => Set(value); }
+        [Column] public string FirearmType { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
     }
 
     [Table]
-    public class SerialTransaction
+    public class SerialTransaction : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public string TransactionNumber { get; set; }
-        [Column] public string TransactionType { get; set; }
-        [Column] public DateTime? TransDate { get; set; }
-        [Column] public string User { get; set; }
-        [Column] public string Warehouse { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TransactionNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TransactionType { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? TransDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string User { get => Get<string>(); set => Set(value); }
+        [Column] public string Warehouse { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAAmmoCal
+    public class FAAmmoCal : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string Barcode { get; set; }
-        [Column] public string Description { get; set; }
-        [Column] public string FACal { get; set; }
-        [Column] public string Itemcode { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string Barcode { get => Get<string>(); set => Set(value); }
+        [Column] public string Description { get => Get<string>(); set => Set(value); }
+        [Column] public string FACal { get => Get<string>(); set => Set(value); }
+        [Column] public string Itemcode { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAVerifyHistory
+    public class FAVerifyHistory : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column] public string ItemCode { get; set; }
-        [Column] public string UserName { get; set; }
-        [Column] public DateTime? VerifyDate { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public string VerifyPeriod { get; set; }
-        [Column] public string VerifyType { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column] public string ItemCode { get => Get<string>(); set => Set(value); }
+        [Column] public string UserName { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? VerifyDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string VerifyPeriod { get => Get<string>(); set => Set(value); }
+        [Column] public string VerifyType { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class InvoiceHeader
+    public class InvoiceHeader : NotifyingObject
     {
-        [Column] public DateTime? ClosedDate { get; set; }
-        [Column] public string CustomerNumber { get; set; }
-        [Column] public double? Inclusive { get; set; }
-        [Column] public DateTime? InvoiceDate { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
+        [Column] public DateTime? ClosedDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string CustomerNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? Inclusive { get => Get<double?>(); set => Set(value); }
+        [Column] public DateTime? InvoiceDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAModel
+    public class FAModel : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string Brand { get; set; }
-        [Column] public bool? IsActive { get; set; }
-        [Column] public string Model { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string Brand { get => Get<string>(); set => Set(value); }
+        [Column] public bool? IsActive { get => Get<bool?>(); set => Set(value); }
+        [Column] public string Model { get => Get<string>(); set => Set(value); }
     }
 
     [Table(Name = "InvoiceSerials")]
-    public class InvoiceSerial
+    public class InvoiceSerial : NotifyingObject
     {
-        [Column] public int FARegID { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column] public int FARegID { get => Get<int>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class LayByAgreement
+    public class LayByAgreement : NotifyingObject
     {
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public bool TransCancelled { get; set; }
-        [Column] public bool TransItemReleased { get; set; }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool TransCancelled { get => Get<bool>(); set => Set(value); }
+        [Column] public bool TransItemReleased { get => Get<bool>(); set => Set(value); }
     }
 
     [Table]
-    public class FirearmRETRespPerson
+    public class FirearmRETRespPerson : NotifyingObject
     {
-        [Column] public int? LegalOwnerID { get; set; }
-        [Column] public string ReasonForTransfer { get; set; }
-        [Column] public string ResponsiblePersonCell { get; set; }
-        [Column] public string ResponsiblePersonFullName { get; set; }
-        [Column] public string ResponsiblePersonID { get; set; }
-        [Column] public string ResponsiblePersonPostalAddress1 { get; set; }
-        [Column] public string ResponsiblePersonPostalAddress2 { get; set; }
-        [Column] public string ResponsiblePersonPostalPostalCode { get; set; }
-        [Column] public string ResponsiblePersonResidentialAddress1 { get; set; }
-        [Column] public string ResponsiblePersonResidentialAddress2 { get; set; }
-        [Column] public string ResponsiblePersonResidentialPostalCode { get; set; }
-        [Column] public bool ResponsiblePersonSAID { get; set; }
+        [Column] public int? LegalOwnerID { get => Get<int?>(); set => Set(value); }
+        [Column] public string ReasonForTransfer { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonCell { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonFullName { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonID { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonPostalAddress1 { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonPostalAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonPostalPostalCode { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonResidentialAddress1 { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonResidentialAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string ResponsiblePersonResidentialPostalCode { get => Get<string>(); set => Set(value); }
+        [Column] public bool ResponsiblePersonSAID { get => Get<bool>(); set => Set(value); }
     }
 
     [Table(Name = "Job Card Products")]
-    public class Job_Card_Product
+    public class Job_Card_Product : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string JobNumber { get; set; }
-        [Column] public string Model { get; set; }
-        [Column] public string ProductType { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string JobNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Model { get => Get<string>(); set => Set(value); }
+        [Column] public string ProductType { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAConfig
+    public class FAConfig : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public bool EnableFAAmmo { get; set; }
-        [Column] public Binary Signature { get; set; }
-        [Column] public bool UFASupplierEnable { get; set; }
-        [Column] public string UFASupplierNumber { get; set; }
-        [Column] public bool UseSavedSignature { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public bool EnableFAAmmo { get => Get<bool>(); set => Set(value); }
+        [Column] public Binary Signature { get => Get<Binary>(); set => Set(value); }
+        [Column] public bool UFASupplierEnable { get => Get<bool>(); set => Set(value); }
+        [Column] public string UFASupplierNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool UseSavedSignature { get => Get<bool>(); set => Set(value); }
     }
 
     [Table]
-    public class FAType
+    public class FAType : NotifyingObject
     {
-        [Column(Name = "FAType", IsPrimaryKey = true)] public string FAType1 { get; set; }
-        [Column] public bool? IsActive { get; set; }
+        [Column(Name = "FAType", IsPrimaryKey = true)] public string FAType1 { get => Get<string>(); set => Set(value); }
+        [Column] public bool? IsActive { get => Get<bool?>(); set => Set(value); }
     }
 
     [Table]
-    public class FAVerifyPeriod
+    public class FAVerifyPeriod : NotifyingObject
     {
-        [Column] public DateTime? DateFrom { get; set; }
-        [Column] public DateTime? DateTo { get; set; }
-        [Column(Name = "FAVerifyPeriod")] public string FAVerifyPeriod1 { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
+        [Column] public DateTime? DateFrom { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public DateTime? DateTo { get => Get<DateTime?>(); set => Set(value); }
+        [Column(Name = "FAVerifyPeriod")] public string FAVerifyPeriod1 { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
     }
 
     [Table]
-    public class TransfersIBTSerialNumber
+    public class TransfersIBTSerialNumber : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public bool? Dispatched { get; set; }
-        [Column] public int? FARegID { get; set; }
-        [Column] public string IBTNumber { get; set; }
-        [Column] public bool? IsFirearm { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public bool? Dispatched { get => Get<bool?>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
+        [Column] public string IBTNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool? IsFirearm { get => Get<bool?>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class InventoryWarehouse
+    public class InventoryWarehouse : NotifyingObject
     {
-        [Column] public double? ConsOHQty { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public int? OnHandQty { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public string WareHouse { get; set; }
+        [Column] public double? ConsOHQty { get => Get<double?>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public int? OnHandQty { get => Get<int?>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string WareHouse { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class InvoiceLine
+    public class InvoiceLine : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public double? CostPrice { get; set; }
-        [Column] public string Description { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
-        [Column] public double? LastReceivedCost { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public double? Quantity { get; set; }
-        [Column] public string Serialnumber { get; set; }
-        [Column] public string Warehouse { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public double? CostPrice { get => Get<double?>(); set => Set(value); }
+        [Column] public string Description { get => Get<string>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? LastReceivedCost { get => Get<double?>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? Quantity { get => Get<double?>(); set => Set(value); }
+        [Column] public string Serialnumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Warehouse { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class GRVLine
+    public class GRVLine : NotifyingObject
     {
-        [Column] public string GRVNumber { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string PartNumber { get; set; }
-        [Column] public double? Quantity { get; set; }
-        [Column] public string Warehouse { get; set; }
+        [Column] public string GRVNumber { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string PartNumber { get => Get<string>(); set => Set(value); }
+        [Column] public double? Quantity { get => Get<double?>(); set => Set(value); }
+        [Column] public string Warehouse { get => Get<string>(); set => Set(value); }
     }
 
     // A goods-received voucher: when and from whom stock came in.
     [Table]
-    public class GRVHeader
+    public class GRVHeader : NotifyingObject
     {
-        [Column] public DateTime? GRVDate { get; set; }
-        [Column(IsPrimaryKey = true)] public string GRVNumber { get; set; }
-        [Column] public string SupplierNumber { get; set; }
+        [Column] public DateTime? GRVDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column(IsPrimaryKey = true)] public string GRVNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string SupplierNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class Parameter
+    public class Parameter : NotifyingObject
     {
-        [Column] public string Address1 { get; set; }
-        [Column] public string Address2 { get; set; }
-        [Column] public string Address3 { get; set; }
-        [Column] public string Address4 { get; set; }
-        [Column] public string AddressCode { get; set; }
-        [Column] public bool BranchesEnabled { get; set; }
-        [Column] public string CompanyName { get; set; }
-        [Column] public bool EnableFASign { get; set; }
-        [Column] public string FirearmsInvGroup { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string PostalAddress1 { get; set; }
-        [Column] public string PostalAddress2 { get; set; }
-        [Column] public string PostalAddress3 { get; set; }
-        [Column] public string PostalAddress4 { get; set; }
-        [Column] public string TelFaxCode { get; set; }
-        [Column] public string TelFaxNumber { get; set; }
-        [Column] public string TelWorkCode { get; set; }
-        [Column] public string TelWorkNumber { get; set; }
-        [Column] public int? Label1Height { get; set; }
-        [Column] public int? Label1Width { get; set; }
-        [Column] public Binary LogoLabels { get; set; }
-        [Column] public string RegistrationNumber { get; set; }
-        [Column] public string UsedFirearmItemCode { get; set; }
+        [Column] public string Address1 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address2 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address3 { get => Get<string>(); set => Set(value); }
+        [Column] public string Address4 { get => Get<string>(); set => Set(value); }
+        [Column] public string AddressCode { get => Get<string>(); set => Set(value); }
+        [Column] public bool BranchesEnabled { get => Get<bool>(); set => Set(value); }
+        [Column] public string CompanyName { get => Get<string>(); set => Set(value); }
+        [Column] public bool EnableFASign { get => Get<bool>(); set => Set(value); }
+        [Column] public string FirearmsInvGroup { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string PostalAddress1 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress2 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress3 { get => Get<string>(); set => Set(value); }
+        [Column] public string PostalAddress4 { get => Get<string>(); set => Set(value); }
+        [Column] public string TelFaxCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelFaxNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string TelWorkCode { get => Get<string>(); set => Set(value); }
+        [Column] public string TelWorkNumber { get => Get<string>(); set => Set(value); }
+        [Column] public int? Label1Height { get => Get<int?>(); set => Set(value); }
+        [Column] public int? Label1Width { get => Get<int?>(); set => Set(value); }
+        [Column] public Binary LogoLabels { get => Get<Binary>(); set => Set(value); }
+        [Column] public string RegistrationNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string UsedFirearmItemCode { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAMake
+    public class FAMake : NotifyingObject
     {
-        [Column] public string Make { get; set; }
+        [Column] public string Make { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FANote
+    public class FANote : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string Notes { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string Notes { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FAAction
+    public class FAAction : NotifyingObject
     {
-        [Column] public string ActionType { get; set; }
-        [Column(Name = "FAAction")] public string FAAction1 { get; set; }
+        [Column] public string ActionType { get => Get<string>(); set => Set(value); }
+        [Column(Name = "FAAction")] public string FAAction1 { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class FirearmsImpExFATracking
+    public class FirearmsImpExFATracking : NotifyingObject
     {
-        [Column] public string CustomerID { get; set; }
-        [Column] public string SerialNumber { get; set; }
-        [Column] public string StatusApplied { get; set; }
+        [Column] public string CustomerID { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string StatusApplied { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class AccountsPayable
+    public class AccountsPayable : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public decimal? AmountPaid { get; set; }
-        [Column] public decimal? Balance { get; set; }
-        [Column] public bool? PaidInFull { get; set; }
-        [Column] public string PONumber { get; set; }
-        [Column] public string SupInvNo { get; set; }
-        [Column] public decimal? SupInvTotal { get; set; }
-        [Column] public string SupplierNumber { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public decimal? AmountPaid { get => Get<decimal?>(); set => Set(value); }
+        [Column] public decimal? Balance { get => Get<decimal?>(); set => Set(value); }
+        [Column] public bool? PaidInFull { get => Get<bool?>(); set => Set(value); }
+        [Column] public string PONumber { get => Get<string>(); set => Set(value); }
+        [Column] public string SupInvNo { get => Get<string>(); set => Set(value); }
+        [Column] public decimal? SupInvTotal { get => Get<decimal?>(); set => Set(value); }
+        [Column] public string SupplierNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class WareHouse
+    public class WareHouse : NotifyingObject
     {
-        [Column] public string AccountNumber { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public string WarehouseShortName { get; set; }
+        [Column] public string AccountNumber { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public string WarehouseShortName { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class Code
+    public class Code : NotifyingObject
     {
-        [Column(Name = "Code")] public string Code1 { get; set; }
-        [Column] public string CodeType { get; set; }
+        [Column(Name = "Code")] public string Code1 { get => Get<string>(); set => Set(value); }
+        [Column] public string CodeType { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class JobCardFirearm
+    public class JobCardFirearm : NotifyingObject
     {
-        [Column] public string JobNumber { get; set; }
-        [Column] public string Model { get; set; }
-        [Column] public string ProductType { get; set; }
-        [Column] public string SerialNumber { get; set; }
+        [Column] public string JobNumber { get => Get<string>(); set => Set(value); }
+        [Column] public string Model { get => Get<string>(); set => Set(value); }
+        [Column] public string ProductType { get => Get<string>(); set => Set(value); }
+        [Column] public string SerialNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class SupplierJournal
+    public class SupplierJournal : NotifyingObject
     {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-        [Column] public double? Amount { get; set; }
-        [Column] public string Description { get; set; }
-        [Column] public string Reference { get; set; }
-        [Column] public string RefInv { get; set; }
-        [Column] public string Supplier { get; set; }
-        [Column] public DateTime? TransDate { get; set; }
-        [Column] public string TransType { get; set; }
-        [Column] public string UserName { get; set; }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
+        [Column] public double? Amount { get => Get<double?>(); set => Set(value); }
+        [Column] public string Description { get => Get<string>(); set => Set(value); }
+        [Column] public string Reference { get => Get<string>(); set => Set(value); }
+        [Column] public string RefInv { get => Get<string>(); set => Set(value); }
+        [Column] public string Supplier { get => Get<string>(); set => Set(value); }
+        [Column] public DateTime? TransDate { get => Get<DateTime?>(); set => Set(value); }
+        [Column] public string TransType { get => Get<string>(); set => Set(value); }
+        [Column] public string UserName { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class CodeLinksTB
+    public class CodeLinksTB : NotifyingObject
     {
-        [Column] public string InventoryBrand { get; set; }
-        [Column] public string InventoryType { get; set; }
+        [Column] public string InventoryBrand { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryType { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class CodeLinksGT
+    public class CodeLinksGT : NotifyingObject
     {
-        [Column] public string InventoryGroup { get; set; }
-        [Column] public string InventoryType { get; set; }
+        [Column] public string InventoryGroup { get => Get<string>(); set => Set(value); }
+        [Column] public string InventoryType { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class PFFinance
+    public class PFFinance : NotifyingObject
     {
-        [Column] public bool AllowItemRelease { get; set; }
-        [Column] public bool? ContractCancelled { get; set; }
-        [Column] public string InvoiceNumber { get; set; }
+        [Column] public bool AllowItemRelease { get => Get<bool>(); set => Set(value); }
+        [Column] public bool? ContractCancelled { get => Get<bool?>(); set => Set(value); }
+        [Column] public string InvoiceNumber { get => Get<string>(); set => Set(value); }
     }
 
     [Table]
-    public class CCVSerial
+    public class CCVSerial : NotifyingObject
     {
-        [Column] public string CCVNumber { get; set; }
-        [Column] public int? FARegID { get; set; }
+        [Column] public string CCVNumber { get => Get<string>(); set => Set(value); }
+        [Column] public int? FARegID { get => Get<int?>(); set => Set(value); }
     }
 
     [Table]
-    public class TransfersIBTHeader
+    public class TransfersIBTHeader : NotifyingObject
     {
-        [Column] public string IBTNumber { get; set; }
-        [Column] public bool TransactionCancelled { get; set; }
+        [Column] public string IBTNumber { get => Get<string>(); set => Set(value); }
+        [Column] public bool TransactionCancelled { get => Get<bool>(); set => Set(value); }
     }
 
     [Table]
-    public class FALocation
+    public class FALocation : NotifyingObject
     {
-        [Column] public string Location { get; set; }
+        [Column] public string Location { get => Get<string>(); set => Set(value); }
     }
 
     // The users' e-mail addresses, read by user for the sender of the trigger mail.
     [Table]
-    public class UserEmail
+    public class UserEmail : NotifyingObject
     {
-        [Column] public int? UserID { get; set; }
-        [Column(Name = "UserEmail")] public string UserEmail1 { get; set; }
+        [Column] public int? UserID { get => Get<int?>(); set => Set(value); }
+        [Column(Name = "UserEmail")] public string UserEmail1 { get => Get<string>(); set => Set(value); }
     }
 
     // The program's users: the A4 printer their documents go to and their firearms supervisor right.
     [Table(Name = "Users")]
-    public class User
+    public class User : NotifyingObject
     {
-        [Column] public string A4Printer { get; set; }
-        [Column] public bool FACSuperVisor { get; set; }
-        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int UserID { get; set; }
-        [Column] public string UserName { get; set; }
+        [Column] public string A4Printer { get => Get<string>(); set => Set(value); }
+        [Column] public bool FACSuperVisor { get => Get<bool>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int UserID { get => Get<int>(); set => Set(value); }
+        [Column] public string UserName { get => Get<string>(); set => Set(value); }
     }
 }

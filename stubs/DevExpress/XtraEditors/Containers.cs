@@ -30,11 +30,17 @@ namespace DevExpress.XtraEditors
             if (disposing && Modal && Visible) Close();
             base.Dispose(disposing);
         }
+
+        /// <summary>Mono's Validate does nothing: as on .NET, the editor the user is in writes its value to its fields</summary>
+        public new bool Validate() => BaseEdit.AcceptActive(this);
     }
 
     public class XtraUserControl : UserControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>Mono's Validate does nothing: as on .NET, the editor the user is in writes its value to its fields</summary>
+        public new bool Validate() => BaseEdit.AcceptActive(this);
     }
 
     public class SimpleButton : Button

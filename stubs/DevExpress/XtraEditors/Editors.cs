@@ -6,6 +6,8 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -49,9 +51,14 @@ namespace DevExpress.XtraEditors
             Inner.Leave += (s, e) => { Accept(); OldEditValue = editValue; };
             Controls.Add(Inner);
             base.TabStop = false;
-            // Mono's Binding drops the formattingEnabled it is made with (the designers pass true); as on .NET, an exception
-            // raised while a binding sets the value (in an EditValueChanged handler) then goes to BindingComplete, and the push goes on
-            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.FormattingEnabled = true; };
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (!(e.Element is Binding b)) return;
+                // Mono's Binding drops the formattingEnabled it is made with (the designers pass true); as on .NET, an exception
+                // raised while a binding sets the value (in an EditValueChanged handler) then goes to BindingComplete, and the push goes on
+                b.FormattingEnabled = true;
+                b.BindingComplete += (s2, e2) => RowChanges.Watch(b.BindingManagerBase as CurrencyManager);
+            };
         }
 
         protected virtual RepositoryItem CreateProperties() => new RepositoryItem();
@@ -131,25 +138,22 @@ namespace DevExpress.XtraEditors
                     Type field = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
                     object typed = editValue;
                     field = field == null ? null : Nullable.GetUnderlyingType(field);
-                    if (field != null && field.IsPrimitive && editValue is decimal) editValue = Convert.ChangeType(editValue, field, CultureInfo.InvariantCulture);
+                    if (field != null && (field.IsPrimitive || field == typeof(decimal)) && editValue is IConvertible && !(editValue is string) && editValue.GetType() != field)
+                        editValue = Convert.ChangeType(editValue, field, CultureInfo.InvariantCulture);
                     try { b.WriteValue(); }
-                    catch (InvalidCastException)
-                    {
-                        // nor parse into a nullable field as .NET's does
-                        PropertyDescriptor p = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
-                        if (field != null) p.SetValue(b.BindingManagerBase.Current, typed == null || typed is DBNull ? null : Convert.ChangeType(typed, field));
-                    }
-                    catch (Exception) { }
                     finally { editValue = typed; }
-                    // the row's ItemChanged, which WinForms raises on .NET for a written field of the current row and Mono does not
-                    if (b.BindingManagerBase is CurrencyManager cm && cm.Position >= 0)
-                    {
-                        const System.Reflection.BindingFlags hidden = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                        object args = Activator.CreateInstance(typeof(ItemChangedEventArgs), hidden, null, new object[] { cm.Position }, null);
-                        typeof(CurrencyManager).GetMethod("OnItemChanged", hidden)?.Invoke(cm, new[] { args });
-                    }
                 }
             }
+        }
+
+        /// <summary>the editor the container's focus is in, if any, writes the value the user left in it to its fields</summary>
+        internal static bool AcceptActive(ContainerControl container)
+        {
+            Control active = container.ActiveControl;
+            while (active is ContainerControl inner && inner.ActiveControl != null) active = inner.ActiveControl;
+            while (active != null && !(active is BaseEdit)) active = active.Parent;
+            (active as BaseEdit)?.Accept();
+            return true;
         }
 
         public new bool Focus() => Inner.Focus();
@@ -161,6 +165,38 @@ namespace DevExpress.XtraEditors
         }
 
         protected static string AsText(object value) => value == null || value is DBNull ? "" : value.ToString();
+    }
+
+    /// <summary>
+    /// .NET's BindingSource listens to its current row and, when the row tells of a change, raises ItemChanged and pushes the
+    /// row to its bindings, so that editors show what code sets on an entity; Mono's does not: this does it for a row's editors
+    /// </summary>
+    internal static class RowChanges
+    {
+        const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        static readonly ConditionalWeakTable<CurrencyManager, object> watched = new ConditionalWeakTable<CurrencyManager, object>();
+
+        internal static void Watch(CurrencyManager manager)
+        {
+            if (manager == null || watched.TryGetValue(manager, out _)) return;
+            watched.Add(manager, null);
+            INotifyPropertyChanged row = null;
+            PropertyChangedEventHandler changed = (s, e) =>
+            {
+                object args = Activator.CreateInstance(typeof(ItemChangedEventArgs), Hidden, null, new object[] { manager.Position }, null);
+                typeof(CurrencyManager).GetMethod("OnItemChanged", Hidden).Invoke(manager, new[] { args });
+            };
+            EventHandler follow = (s, e) =>
+            {
+                if (row != null) row.PropertyChanged -= changed;
+                row = manager.Position < 0 ? null : manager.Current as INotifyPropertyChanged;
+                if (row != null) row.PropertyChanged += changed;
+            };
+            manager.CurrentChanged += follow;
+            manager.PositionChanged += follow;
+            manager.ListChanged += (s, e) => follow(s, e);
+            follow(manager, EventArgs.Empty);
+        }
     }
 
     public class TextEdit : BaseEdit
