@@ -532,8 +532,7 @@ namespace LanmeVio
         {
             TransType TType = TransType.SOLD;
             List<string> CustSuppNo = GetCustSuppList(TType);
-            // Rows without a customer number (older rows; Update CustNo repairs them) are skipped.
-            foreach (var item in CustSuppNo.Where(x => x != null))
+            foreach (var item in CustSuppNo)
             {
                 Customer Cust = new Customer();
                 Cust = GetCustomerDetails(item.Trim());

@@ -46,7 +46,7 @@ namespace LanmeVio
        
         /// <summary>
         /// DB is replaced in LoadOwner and LoadFARecord, so inserts and submits go through
-        /// whichever context is current at that moment.
+        /// whichever context is current at that moment; the loaded owner's update goes through LODB.
         /// </summary>
         MelvinixDataContext DB = new MelvinixDataContext();
         /// <summary>The context the loaded owner belongs to, kept for btnUpdateLO after LoadFARecord has replaced DB.</summary>

@@ -63,8 +63,8 @@ namespace LanmeVio
                             strSQL3 = BuildTypeString(txtVal3.Text, cmbField3.Text, cmbEq3.Text);
                             if (cmbAO2.Text == "OR")
                             {
-                                strSQL2 = "(" + strSQL2;
-                                strSQL3 += ")";
+                                // field 2 opened the paren after an AND, or closed its own after an OR
+                                strSQL3 = " " + cmbAO2.Text + " " + strSQL3 + (cmbAO1.Text == "OR" ? "" : ")");
                             }
                             else
                             {

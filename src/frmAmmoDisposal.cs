@@ -58,11 +58,11 @@ namespace LanmeVio
             // calibre lookup is not given an index, so Calibre takes whatever EditValue it already
             // has.
             lueType.ItemIndex = 0;
-            Type = lueType.EditValue?.ToString();
+            Type = lueType.EditValue.ToString();
             BrandLst = AmmoClass.GetAmmoBrands(Type);
             bsBrand.DataSource = BrandLst;
             lueBrand.ItemIndex = 0;
-            Brand = lueBrand.EditValue?.ToString();
+            Brand = lueBrand.EditValue.ToString();
             CalLst = AmmoClass.GetAmmoCalibres();
             bsCalibre.DataSource = CalLst;
             Calibre = lueCalibre.EditValue.ToString();
@@ -94,7 +94,7 @@ namespace LanmeVio
         /// </summary>
         private void lueType_EditValueChanged(object sender, EventArgs e)
         {
-            Type = lueType.EditValue?.ToString();
+            Type = lueType.EditValue.ToString();
             BrandLst = AmmoClass.GetAmmoBrands(Type);
             bsBrand.DataSource = BrandLst;
             lueBrand.ItemIndex = 0;

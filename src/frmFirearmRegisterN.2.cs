@@ -19,9 +19,6 @@ namespace LanmeVio
     {
         private void lstSecondary_Click(object sender, EventArgs e)
         {
-            // A click below the last value (or on an empty list) selects nothing.
-            if (lstSecondary.SelectedItem == null)
-                return;
             var lbsSelected = lstSecondary.SelectedItem.ToString();
             db = new MelvinixDataContext();
             SelectedFirearm = new FIREARMSALL();

@@ -305,6 +305,30 @@ namespace LanmeVio.Tests
             Assert.True(f.IsDisposed);
         }
 
+        // Three conditions joined with OR as the second connector: "A AND (B OR C)" and "(A OR B) OR C".
+        [Fact]
+        public void TheReportGeneratorJoinsAThirdConditionWithOr()
+        {
+            Sql("INSERT INTO FIREARMSALL (REG, TYPE, Location) VALUES ('R1', 'PISTOL', 'SAFE'), ('R2', 'RIFLE', 'SAFE'), ('R3', 'RIFLE', 'SHOP'), ('R4', 'SHOTGUN', 'SHOP')");
+            Form f = Open("frmFacReportGenN");
+            string[] Rows(string first, string second, string type, string location)
+            {
+                foreach (var (editor, text) in new[] { ("cmbField1", "TYPE"), ("cmbEq1", type), ("cmbAO1", first), ("cmbField2", "Location"), ("cmbEq2", "="),
+                                                       ("cmbAO2", second), ("cmbField3", "REG"), ("cmbEq3", "="), ("cmbOB", "REG") })
+                    Find<ComboBoxEdit>(f, editor).Text = text;
+                Find<TextEdit>(f, "txtVal1").Text = "PISTOL";
+                Find<TextEdit>(f, "txtVal2").Text = location;
+                Find<TextEdit>(f, "txtVal3").Text = "R4";
+                Click(f, "cmdVerify");
+                Click(f, "btnCreate");
+                return ((DataTable)Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["REG"]).ToArray();
+            }
+
+            Assert.Equal(new[] { "R2", "R4" }, Rows("AND", "OR", "<>", "SAFE"));
+            Assert.Equal(new[] { "R1", "R3", "R4" }, Rows("OR", "OR", "=", "SHOP"));
+            f.Close();
+        }
+
         [Fact]
         public void TheAmmunitionRegisterIsListedByPeriodAndKind()
         {
@@ -336,7 +360,7 @@ namespace LanmeVio.Tests
             Form f = Open("frmFacAmmoRegReportN");
             Period(f, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
             Find<RadioGroup>(f, "rgOptions").SelectedIndex = 1;
-            foreach (string repair in new[] { "btnUpdateIDAddr", "btnUpdateCustNo", "btnUpdateUnits", "btnUpdateRegister" })
+            foreach (string repair in new[] { "btnUpdateCustNo", "btnUpdateRegister", "btnUpdateIDAddr", "btnUpdateUnits" })
                 Click(f, repair);
 
             using (MelvinixDataContext db = new MelvinixDataContext())

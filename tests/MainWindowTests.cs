@@ -16,10 +16,14 @@ namespace LanmeVio.Tests
         {
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LanmeVio.db"));
             MelvinixDataContext.CreateTablesIfNone();
-            // the capture screen opens on the first firearm type, the reports with the dealer's details
+            // the capture screen opens on the first firearm type, the ammunition disposal on the first ammunition type, brand
+            // and calibre, the reports with the dealer's details
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 db.ExecuteCommand("INSERT INTO FAType (FAType, IsActive) VALUES ('HANDGUN', 1)");
+                db.ExecuteCommand("INSERT INTO CodeLinksGT (InventoryGroup, InventoryType) VALUES ('AMMUNITION', 'PISTOL')");
+                db.ExecuteCommand("INSERT INTO CodeLinksTB (InventoryType, InventoryBrand) VALUES ('PISTOL', 'PMP')");
+                db.ExecuteCommand("INSERT INTO Code (CodeType, Code) VALUES ('InventoryGroupAlt2', '9MM')");
                 db.ExecuteCommand("INSERT INTO FADealerInfo (DealerTradingName) VALUES ('Bushveld Arms')");
             }
         }
