@@ -17,6 +17,7 @@ namespace LanmeVio
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.lblDealerRegisteredName = new DevExpress.XtraEditors.LabelControl();
             this.txtDealerRegisteredName = new DevExpress.XtraEditors.TextEdit();
             this.lblDealerTradingName = new DevExpress.XtraEditors.LabelControl();
@@ -54,6 +55,8 @@ namespace LanmeVio
             this.txtSAPSProvince = new DevExpress.XtraEditors.TextEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.bsDealer = new System.Windows.Forms.BindingSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.bsDealer)).BeginInit();
             this.SuspendLayout();
             // 
             // lblDealerRegisteredName
@@ -68,6 +71,7 @@ namespace LanmeVio
             // 
             this.txtDealerRegisteredName.Location = new System.Drawing.Point(150, 12);
             this.txtDealerRegisteredName.Name = "txtDealerRegisteredName";
+            this.txtDealerRegisteredName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "DealerRegisteredName", true));
             this.txtDealerRegisteredName.Size = new System.Drawing.Size(250, 22);
             this.txtDealerRegisteredName.TabIndex = 1;
             // 
@@ -83,6 +87,7 @@ namespace LanmeVio
             // 
             this.txtDealerTradingName.Location = new System.Drawing.Point(150, 42);
             this.txtDealerTradingName.Name = "txtDealerTradingName";
+            this.txtDealerTradingName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "DealerTradingName", true));
             this.txtDealerTradingName.Size = new System.Drawing.Size(250, 22);
             this.txtDealerTradingName.TabIndex = 3;
             // 
@@ -98,6 +103,7 @@ namespace LanmeVio
             // 
             this.txtDealerPlace.Location = new System.Drawing.Point(150, 72);
             this.txtDealerPlace.Name = "txtDealerPlace";
+            this.txtDealerPlace.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "DealerPlace", true));
             this.txtDealerPlace.Size = new System.Drawing.Size(250, 22);
             this.txtDealerPlace.TabIndex = 5;
             // 
@@ -113,6 +119,7 @@ namespace LanmeVio
             // 
             this.txtDealerEMail.Location = new System.Drawing.Point(150, 102);
             this.txtDealerEMail.Name = "txtDealerEMail";
+            this.txtDealerEMail.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "DealerEMail", true));
             this.txtDealerEMail.Size = new System.Drawing.Size(250, 22);
             this.txtDealerEMail.TabIndex = 7;
             // 
@@ -128,6 +135,7 @@ namespace LanmeVio
             // 
             this.txtLICNO01.Location = new System.Drawing.Point(150, 132);
             this.txtLICNO01.Name = "txtLICNO01";
+            this.txtLICNO01.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO01", true));
             this.txtLICNO01.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO01.TabIndex = 9;
             // 
@@ -135,6 +143,7 @@ namespace LanmeVio
             // 
             this.txtLICNO02.Location = new System.Drawing.Point(175, 132);
             this.txtLICNO02.Name = "txtLICNO02";
+            this.txtLICNO02.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO02", true));
             this.txtLICNO02.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO02.TabIndex = 10;
             // 
@@ -142,6 +151,7 @@ namespace LanmeVio
             // 
             this.txtLICNO03.Location = new System.Drawing.Point(200, 132);
             this.txtLICNO03.Name = "txtLICNO03";
+            this.txtLICNO03.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO03", true));
             this.txtLICNO03.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO03.TabIndex = 11;
             // 
@@ -149,6 +159,7 @@ namespace LanmeVio
             // 
             this.txtLICNO04.Location = new System.Drawing.Point(225, 132);
             this.txtLICNO04.Name = "txtLICNO04";
+            this.txtLICNO04.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO04", true));
             this.txtLICNO04.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO04.TabIndex = 12;
             // 
@@ -156,6 +167,7 @@ namespace LanmeVio
             // 
             this.txtLICNO05.Location = new System.Drawing.Point(250, 132);
             this.txtLICNO05.Name = "txtLICNO05";
+            this.txtLICNO05.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO05", true));
             this.txtLICNO05.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO05.TabIndex = 13;
             // 
@@ -163,6 +175,7 @@ namespace LanmeVio
             // 
             this.txtLICNO06.Location = new System.Drawing.Point(275, 132);
             this.txtLICNO06.Name = "txtLICNO06";
+            this.txtLICNO06.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO06", true));
             this.txtLICNO06.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO06.TabIndex = 14;
             // 
@@ -170,6 +183,7 @@ namespace LanmeVio
             // 
             this.txtLICNO07.Location = new System.Drawing.Point(300, 132);
             this.txtLICNO07.Name = "txtLICNO07";
+            this.txtLICNO07.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO07", true));
             this.txtLICNO07.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO07.TabIndex = 15;
             // 
@@ -177,6 +191,7 @@ namespace LanmeVio
             // 
             this.txtLICNO08.Location = new System.Drawing.Point(325, 132);
             this.txtLICNO08.Name = "txtLICNO08";
+            this.txtLICNO08.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO08", true));
             this.txtLICNO08.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO08.TabIndex = 16;
             // 
@@ -184,6 +199,7 @@ namespace LanmeVio
             // 
             this.txtLICNO09.Location = new System.Drawing.Point(350, 132);
             this.txtLICNO09.Name = "txtLICNO09";
+            this.txtLICNO09.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO09", true));
             this.txtLICNO09.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO09.TabIndex = 17;
             // 
@@ -191,6 +207,7 @@ namespace LanmeVio
             // 
             this.txtLICNO10.Location = new System.Drawing.Point(375, 132);
             this.txtLICNO10.Name = "txtLICNO10";
+            this.txtLICNO10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "LICNO10", true));
             this.txtLICNO10.Size = new System.Drawing.Size(24, 22);
             this.txtLICNO10.TabIndex = 18;
             // 
@@ -206,6 +223,7 @@ namespace LanmeVio
             // 
             this.txtRespPerson.Location = new System.Drawing.Point(558, 12);
             this.txtRespPerson.Name = "txtRespPerson";
+            this.txtRespPerson.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "RespPerson", true));
             this.txtRespPerson.Size = new System.Drawing.Size(250, 22);
             this.txtRespPerson.TabIndex = 20;
             // 
@@ -221,6 +239,7 @@ namespace LanmeVio
             // 
             this.txtRespPersonID.Location = new System.Drawing.Point(558, 42);
             this.txtRespPersonID.Name = "txtRespPersonID";
+            this.txtRespPersonID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "RespPersonID", true));
             this.txtRespPersonID.Size = new System.Drawing.Size(250, 22);
             this.txtRespPersonID.TabIndex = 22;
             // 
@@ -236,6 +255,7 @@ namespace LanmeVio
             // 
             this.txtRespPersonDesignation.Location = new System.Drawing.Point(558, 72);
             this.txtRespPersonDesignation.Name = "txtRespPersonDesignation";
+            this.txtRespPersonDesignation.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "RespPersonDesignation", true));
             this.txtRespPersonDesignation.Size = new System.Drawing.Size(250, 22);
             this.txtRespPersonDesignation.TabIndex = 24;
             // 
@@ -251,6 +271,7 @@ namespace LanmeVio
             // 
             this.txtRespPersonCell.Location = new System.Drawing.Point(558, 102);
             this.txtRespPersonCell.Name = "txtRespPersonCell";
+            this.txtRespPersonCell.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "RespPersonCell", true));
             this.txtRespPersonCell.Size = new System.Drawing.Size(250, 22);
             this.txtRespPersonCell.TabIndex = 26;
             // 
@@ -266,6 +287,7 @@ namespace LanmeVio
             // 
             this.txtSAPSStation.Location = new System.Drawing.Point(558, 132);
             this.txtSAPSStation.Name = "txtSAPSStation";
+            this.txtSAPSStation.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "SAPSStation", true));
             this.txtSAPSStation.Size = new System.Drawing.Size(250, 22);
             this.txtSAPSStation.TabIndex = 28;
             // 
@@ -281,6 +303,7 @@ namespace LanmeVio
             // 
             this.txtSAPSArea.Location = new System.Drawing.Point(558, 162);
             this.txtSAPSArea.Name = "txtSAPSArea";
+            this.txtSAPSArea.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "SAPSArea", true));
             this.txtSAPSArea.Size = new System.Drawing.Size(250, 22);
             this.txtSAPSArea.TabIndex = 30;
             // 
@@ -296,6 +319,7 @@ namespace LanmeVio
             // 
             this.txtSAPSAreaCode.Location = new System.Drawing.Point(558, 192);
             this.txtSAPSAreaCode.Name = "txtSAPSAreaCode";
+            this.txtSAPSAreaCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "SAPSAreaCode", true));
             this.txtSAPSAreaCode.Size = new System.Drawing.Size(250, 22);
             this.txtSAPSAreaCode.TabIndex = 32;
             // 
@@ -311,6 +335,7 @@ namespace LanmeVio
             // 
             this.txtSAPSProvince.Location = new System.Drawing.Point(558, 222);
             this.txtSAPSProvince.Name = "txtSAPSProvince";
+            this.txtSAPSProvince.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDealer, "SAPSProvince", true));
             this.txtSAPSProvince.Size = new System.Drawing.Size(250, 22);
             this.txtSAPSProvince.TabIndex = 34;
             // 
@@ -331,6 +356,10 @@ namespace LanmeVio
             this.btnClose.TabIndex = 36;
             this.btnClose.Text = "Close";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // bsDealer
+            // 
+            this.bsDealer.DataSource = typeof(MelvinixDataLib.FADealerInfo);
             // 
             // frmDealerInfoNew
             // 
@@ -378,6 +407,7 @@ namespace LanmeVio
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Dealer Info";
             this.Load += new System.EventHandler(this.frmDealerInfoNew_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bsDealer)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -421,5 +451,6 @@ namespace LanmeVio
         private DevExpress.XtraEditors.TextEdit txtSAPSProvince;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnClose;
+        private System.Windows.Forms.BindingSource bsDealer;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
@@ -8,11 +7,11 @@ namespace LanmeVio
 {
     /// <summary>
     /// Maintains the firearm locations (FALocation) the register's location lookups read through
-    /// FAC.GetFALoactions. Save writes the list as shown: blank and repeated names are left out.
+    /// FAC.GetFALoactions: added, renamed and deleted in the list, written by Save.
     /// </summary>
     public partial class frmLocations : XtraForm
     {
-        private List<FALocation> Locations = new List<FALocation>();
+        private MelvinixDataContext db = new MelvinixDataContext();
 
         public frmLocations()
         {
@@ -21,44 +20,27 @@ namespace LanmeVio
 
         private void frmLocations_Load(object sender, EventArgs e)
         {
-            LoadLocations();
-        }
-
-        private void LoadLocations()
-        {
-            using (MelvinixDataContext db = new MelvinixDataContext())
-            {
-                Locations = db.FALocations.OrderBy(x => x.Location).ToList();
-            }
-            bsLocations.DataSource = Locations;
+            bsLocations.DataSource = db.FALocations.OrderBy(x => x.Location).ToList();
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            bsLocations.AddNew();
+            db.FALocations.InsertOnSubmit((FALocation)bsLocations.AddNew());
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (bsLocations.Current != null)
-                bsLocations.RemoveCurrent();
+            if (bsLocations.Current == null)
+                return;
+            db.FALocations.DeleteOnSubmit((FALocation)bsLocations.Current);
+            bsLocations.RemoveCurrent();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
             Validate();
             bsLocations.EndEdit();
-            // FALocation has no key, so the table is rewritten as a whole in one transaction.
-            using (MelvinixDataContext db = new MelvinixDataContext())
-            {
-                db.Connection.Open();
-                db.Transaction = db.Connection.BeginTransaction();
-                db.ExecuteCommand("DELETE FROM FALocation");
-                foreach (string location in Locations.Select(x => (x.Location ?? "").Trim()).Where(x => x != "").Distinct(StringComparer.OrdinalIgnoreCase))
-                    db.ExecuteCommand("INSERT INTO FALocation (Location) VALUES ({0})", location);
-                db.Transaction.Commit();
-            }
-            LoadLocations();
+            db.SubmitChanges();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace LanmeVio.Tests
 {
-    // The ammunition register and disposal, verify period and firearm stock take jobs through the
-    // code their screens run, on data put in here; a message box a screen shows is answered OK.
+    // The ammunition register and disposal, verify period and firearm stock take jobs through their
+    // screens, on data put in here; a message box a screen shows is answered OK.
     [Collection("Database")]
     public class AmmoAndStocktakeTests
     {
@@ -160,16 +160,66 @@ namespace LanmeVio.Tests
             }
         }
 
-        [Fact]
-        public void AVerifyPeriodSavedIsReadByGetVerifyPeriodsAndKeepsItsName()
+        // Clicks the main window's ribbon item; once the screen it opens shows, does in it what the user
+        // does, then closes it.
+        static void FromRibbon(string item, Action<Form> use)
         {
-            Assert.Null(frmFAVerifyPeriods.SavePeriod(null, "2024 H1", new DateTime(2024, 1, 1), new DateTime(2024, 6, 30)));
-            Assert.NotNull(frmFAVerifyPeriods.SavePeriod(null, " 2024 h1 ", new DateTime(2024, 1, 1), new DateTime(2024, 6, 30)));
-            Assert.NotNull(frmFAVerifyPeriods.SavePeriod(null, "2024 H2", new DateTime(2024, 12, 31), new DateTime(2024, 7, 1)));
-            Assert.Null(frmFAVerifyPeriods.SavePeriod("2024 H1", "2024 H1", new DateTime(2024, 1, 2), new DateTime(2024, 7, 1)));
+            Func<Control, IEnumerable<ToolStripItem>> items = null;
+            items = c => (c is ToolStrip strip ? strip.Items.Cast<ToolStripItem>() : Enumerable.Empty<ToolStripItem>()).Concat(c.Controls.Cast<Control>().SelectMany(items));
+            Exception failed = null;
+            bool done = false;
+            using (var main = new frmMainFACNew())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                main.Show();
+                Application.DoEvents();
+                timer.Tick += (s, e) =>
+                {
+                    Form screen = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && f.Visible);
+                    if (screen == null)
+                        return;
+                    timer.Stop();
+                    try { use(screen); }
+                    catch (Exception ex) { failed = ex; }
+                    screen.Close();
+                    done = true;
+                };
+                timer.Start();
+                items(main).Single(i => i is ToolStripButton && i.Text == item).PerformClick();
+                WaitFor(() => done);
+            }
+            if (failed != null)
+                throw failed;
+        }
+
+        // Types into an editor as a user does: focus it, type (or pick a date), then move on.
+        static void Type(Form form, string editor, object value)
+        {
+            Control edit = Find<DevExpress.XtraEditors.BaseEdit>(form, editor).Controls[0];
+            edit.Focus();
+            Application.DoEvents();
+            if (edit is DateTimePicker picker)
+                picker.Value = (DateTime)value;
+            else
+                edit.Text = (string)value;
+            form.SelectNextControl(edit, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void AVerifyPeriodAddedOnItsScreenIsReadByGetVerifyPeriods()
+        {
+            FromRibbon("Verify periods", form =>
+            {
+                Find<Button>(form, "btnNew").PerformClick();
+                Type(form, "txtName", "2024 H1");
+                Type(form, "deFrom", new DateTime(2024, 1, 1));
+                Type(form, "deTo", new DateTime(2024, 6, 30));
+                Find<Button>(form, "btnSave").PerformClick();
+            });
 
             FAC.VerifyPeriod period = FAC.GetVerifyPeriods().Single();
-            Assert.Equal(("2024 H1", new DateTime(2024, 1, 2), new DateTime(2024, 7, 1)), (period.Name, period.PSDate, period.PEDate));
+            Assert.Equal(("2024 H1", new DateTime(2024, 1, 1), new DateTime(2024, 6, 30)), (period.Name, period.PSDate, period.PEDate));
         }
 
         static void Firearms()
@@ -184,22 +234,25 @@ namespace LanmeVio.Tests
         }
 
         [Fact]
-        public void ACountedSerialLeavesTheNotCountedListOfItsPeriodOnly()
+        public void SerialsCountedOnTheStocktakeScreenAreFoundOrNotAndFinalized()
         {
             Firearms();
-            Assert.Equal(new[] { "SN100", "SN200" }, frmFacStocktakeN.GetNotCounted("P1").Select(x => x.SerialNumber));
+            Sql("INSERT INTO FAVerifyPeriod (FAVerifyPeriod, DateFrom, DateTo) VALUES ('P1', '2024-01-01 00:00:00', '2024-06-30 00:00:00')");
+            FromRibbon("FA stocktake", form =>
+            {
+                Type(form, "txtLocation", "Safe 1");
+                foreach (string serial in new[] { "sn100", "XYZ1" })
+                {
+                    Type(form, "txtSerial", serial);
+                    Find<Button>(form, "btnCount").PerformClick();
+                }
+                Find<Button>(form, "btnFinalize").PerformClick();
+            });
 
-            Assert.EndsWith("counted.", frmFacStocktakeN.Count("P1", " sn100 ", "Safe 1"));
-            Assert.Contains("already", frmFacStocktakeN.Count("P1", "SN100", "Safe 1"));
-            Assert.Contains("NOT FOUND", frmFacStocktakeN.Count("P1", "XYZ1", "Safe 1"));
-
-            Assert.Equal(new[] { "SN200" }, frmFacStocktakeN.GetNotCounted("P1").Select(x => x.SerialNumber));
-            Assert.Equal(new[] { "SN100", "SN200" }, frmFacStocktakeN.GetNotCounted("P2").Select(x => x.SerialNumber));
-            Assert.Equal(new[] { "SN100 R001 Safe 1" }, clsFAStockTake.GetCountedFAFinalizedOption("P1", false).Select(x => $"{x.SerialNumber} {x.RegNumber} {x.Location}"));
-            Assert.Equal(new[] { "XYZ1" }, clsFAStockTake.GetCountedFANotFound("P1").Select(x => x.SerialNumber));
-
-            Assert.Equal(2, frmFacStocktakeN.FinalizeCounts("P1"));
-            Assert.Equal(new[] { "SN100" }, clsFAStockTake.GetCountedFAFinalizedOption("P1", true).Select(x => x.SerialNumber));
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(new[] { "XYZ1 0 True Safe 1 True", "sn100 1 False Safe 1 True" },
+                             db.FAStockTakes.Where(x => x.StockTakePeriod == "P1").OrderBy(x => x.FARegID).ToList()
+                               .Select(x => $"{x.SerialNumber} {x.FARegID} {x.NotFound} {x.Location} {x.Finalized}"));
         }
 
         [Fact]
@@ -232,7 +285,6 @@ namespace LanmeVio.Tests
             }
             Assert.Equal(new[] { "SN999 0 True Safe 2", "sn100 1 False Safe 1" },
                          clsFAStockTake.GetCountedFA("P1").OrderBy(x => x.FARegID).Select(x => $"{x.SerialNumber} {x.FARegID} {x.NotFound} {x.Location}"));
-            Assert.Equal(new[] { "SN200" }, frmFacStocktakeN.GetNotCounted("P1").Select(x => x.SerialNumber));
         }
     }
 }

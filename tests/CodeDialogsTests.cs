@@ -68,30 +68,32 @@ namespace LanmeVio.Tests
             Assert.Contains(".308 WIN", FAC.GetFACalibres().Select(x => x.Calibre));
         }
 
-        // Deleting a saved make and model takes them out of the tables the register's look-ups read;
-        // a row added and left blank is not saved.
+        // A make renamed and one deleted, a model deleted and one deactivated: the tables the
+        // register's look-ups read change with them.
         [Fact]
-        public void DeletedMakeAndModelLeaveTheTables()
+        public void MakesAndModelsEditedOnTheirTabsReachTheTables()
         {
             Sql("INSERT INTO FAMake (Make) VALUES ({0})", "BERETTA");
             Sql("INSERT INTO FAMake (Make) VALUES ({0})", "GLOCK");
             Sql("INSERT INTO FAModel (Brand, Model, IsActive) VALUES ({0}, {1}, 1)", "GLOCK", "17");
             Sql("INSERT INTO FAModel (Brand, Model, IsActive) VALUES ({0}, {1}, 1)", "GLOCK", "19");
             frmMaintainLookups f = Open(new frmMaintainLookups());
-            XtraTabControl tabs = Find<XtraTabControl>(f, "tabLookups");
-            Grid(f, "gcMakes").FocusedRowHandle = 1;
+            GridView makes = Grid(f, "gcMakes");
+            makes.SetRowCellValue(0, "Make", "BERETTA ARMS");
+            makes.FocusedRowHandle = 1;
             Click(f, "btnDelete");
-            Click(f, "btnAdd");
-            tabs.SelectedTabPage = Find<XtraTabPage>(f, "tpModels");
-            Grid(f, "gcModels").FocusedRowHandle = 0;
+            Find<XtraTabControl>(f, "tabLookups").SelectedTabPage = Find<XtraTabPage>(f, "tpModels");
+            GridView models = Grid(f, "gcModels");
+            models.FocusedRowHandle = 0;
             Click(f, "btnDelete");
+            models.SetRowCellValue(0, "IsActive", false);
             Click(f, "btnSave");
             f.Close();
 
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
-                Assert.Equal(new[] { "BERETTA" }, db.FAMakes.Select(x => x.Make).ToArray());
-                Assert.Equal(new[] { "19" }, db.FAModels.Select(x => x.Model).ToArray());
+                Assert.Equal(new[] { "BERETTA ARMS" }, db.FAMakes.Select(x => x.Make).ToArray());
+                Assert.Equal(new[] { "19 False" }, db.FAModels.ToList().Select(x => x.Model + " " + x.IsActive).ToArray());
             }
         }
 

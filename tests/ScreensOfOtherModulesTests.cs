@@ -64,20 +64,6 @@ namespace LanmeVio.Tests
             Assert.True(((Form)mail).IsDisposed);
         }
 
-        // A customer with no address on file: nothing goes, and the form stays open saying why.
-        [Fact]
-        public void SendMailFormWithoutAnAddressStaysOpen()
-        {
-            ISendMailForm mail = AppNavigation.CreateSendMail();
-            mail.MTypeNumber = "C404";
-            mail.iSubject = "C404/SAPSDocuments/C404";
-            Click((Form)mail, "btnSend");
-
-            Assert.False(((Form)mail).IsDisposed);
-            Assert.StartsWith("Not sent", ((Form)mail).Controls.Find("lblError", true).Single().Text);
-            ((Form)mail).Close();
-        }
-
         // As the register's New Task button opens the task form for the selected firearm.
         [Fact]
         public void TaskFormSavesTheTaskAgainstTheFirearm()

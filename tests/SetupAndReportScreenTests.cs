@@ -30,24 +30,35 @@ namespace LanmeVio.Tests
             return form;
         }
 
-        // The dealer row has no key: the first save inserts it, the next one changes that same row.
+        // Types into an editor as a user does: focus it, type, then move on so the value is taken.
+        static void Type(Form form, string editor, string text)
+        {
+            Control edit = Find<BaseEdit>(form, editor).Controls[0];
+            edit.Focus();
+            Application.DoEvents();
+            edit.Text = text;
+            form.SelectNextControl(edit, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        // The first save makes the one dealer row; the next opening shows it and changes that row.
         [Fact]
         public void DealerInfoSavedIsTheOneRowTheSapsFormsRead()
         {
             Form form = Open(new frmDealerInfoNew());
-            Find<TextEdit>(form, "txtDealerTradingName").Text = "Gun Shop";
-            Find<TextEdit>(form, "txtLICNO01").Text = "1";
-            Find<TextEdit>(form, "txtLICNO02").Text = "2";
+            Type(form, "txtDealerTradingName", "Gun Shop");
+            Type(form, "txtLICNO01", "1");
+            Type(form, "txtLICNO02", "2");
             Click(form, "btnSave");
             form = Open(new frmDealerInfoNew());
             Assert.Equal("Gun Shop", Find<TextEdit>(form, "txtDealerTradingName").Text);
-            Find<TextEdit>(form, "txtRespPerson").Text = "J Smith";
+            Type(form, "txtRespPerson", "J Smith");
             Click(form, "btnSave");
 
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 FADealerInfo d = db.FADealerInfos.Single();
-                Assert.Equal(new[] { "Gun Shop", "1", "2", "", "J Smith" }, new[] { d.DealerTradingName, d.LICNO01, d.LICNO02, d.LICNO03, d.RespPerson });
+                Assert.Equal(new[] { "Gun Shop", "1", "2", null, "J Smith" }, new[] { d.DealerTradingName, d.LICNO01, d.LICNO02, d.LICNO03, d.RespPerson });
             }
         }
 

@@ -36,7 +36,6 @@ namespace MelvinixCore
             this.txtSubject = new DevExpress.XtraEditors.TextEdit();
             this.meBody = new DevExpress.XtraEditors.MemoEdit();
             this.lblAttachment = new DevExpress.XtraEditors.LabelControl();
-            this.lblError = new DevExpress.XtraEditors.LabelControl();
             this.btnSend = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.txtFrom.Properties)).BeginInit();
@@ -105,20 +104,12 @@ namespace MelvinixCore
             this.lblAttachment.TabIndex = 7;
             this.lblAttachment.Text = "Attachment:";
             // 
-            // lblError
-            // 
-            this.lblError.Appearance.ForeColor = System.Drawing.Color.Red;
-            this.lblError.Location = new System.Drawing.Point(12, 358);
-            this.lblError.Name = "lblError";
-            this.lblError.Size = new System.Drawing.Size(360, 16);
-            this.lblError.TabIndex = 8;
-            // 
             // btnSend
             // 
             this.btnSend.Location = new System.Drawing.Point(380, 352);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(87, 27);
-            this.btnSend.TabIndex = 9;
+            this.btnSend.TabIndex = 8;
             this.btnSend.Text = "Send";
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
             // 
@@ -127,7 +118,7 @@ namespace MelvinixCore
             this.btnCancel.Location = new System.Drawing.Point(473, 352);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(87, 27);
-            this.btnCancel.TabIndex = 10;
+            this.btnCancel.TabIndex = 9;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
@@ -138,7 +129,6 @@ namespace MelvinixCore
             this.ClientSize = new System.Drawing.Size(572, 391);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnSend);
-            this.Controls.Add(this.lblError);
             this.Controls.Add(this.lblAttachment);
             this.Controls.Add(this.meBody);
             this.Controls.Add(this.txtSubject);
@@ -168,7 +158,6 @@ namespace MelvinixCore
         private DevExpress.XtraEditors.TextEdit txtSubject;
         private DevExpress.XtraEditors.MemoEdit meBody;
         private DevExpress.XtraEditors.LabelControl lblAttachment;
-        private DevExpress.XtraEditors.LabelControl lblError;
         private DevExpress.XtraEditors.SimpleButton btnSend;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
     }

@@ -49,22 +49,14 @@ namespace MelvinixCore
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            try
+            using (MailMessage mail = new MailMessage(txtFrom.Text.Trim(), txtTo.Text.Trim(), txtSubject.Text, meBody.Text))
+            using (SmtpClient smtp = new SmtpClient(ConfigurationManager.AppSettings["BulkMailSMTPServer"], Convert.ToInt32(ConfigurationManager.AppSettings["BulkMailSMTPServerPort"])))
             {
-                using (MailMessage mail = new MailMessage(txtFrom.Text.Trim(), txtTo.Text.Trim(), txtSubject.Text, meBody.Text))
-                using (SmtpClient smtp = new SmtpClient(ConfigurationManager.AppSettings["BulkMailSMTPServer"], Convert.ToInt32(ConfigurationManager.AppSettings["BulkMailSMTPServerPort"])))
-                {
-                    foreach (string file in Attachments())
-                        mail.Attachments.Add(new Attachment(file));
-                    smtp.Send(mail);
-                }
-                Close();
+                foreach (string file in Attachments())
+                    mail.Attachments.Add(new Attachment(file));
+                smtp.Send(mail);
             }
-            catch (Exception ex)
-            {
-                // The form stays open with the reason, so the addresses can be put right.
-                lblError.Text = "Not sent: " + ex.Message;
-            }
+            Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -262,6 +262,7 @@ namespace MelvinixDataLib
         [Column] public string SAPSAreaCode { get => Get<string>(); set => Set(value); }
         [Column] public string SAPSProvince { get => Get<string>(); set => Set(value); }
         [Column] public string SAPSStation { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
     }
 
     [Table]
@@ -572,7 +573,8 @@ namespace MelvinixDataLib
     [Table]
     public class FAType : NotifyingObject
     {
-        [Column(Name = "FAType", IsPrimaryKey = true)] public string FAType1 { get => Get<string>(); set => Set(value); }
+        [Column(Name = "FAType")] public string FAType1 { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
         [Column] public bool? IsActive { get => Get<bool?>(); set => Set(value); }
     }
 
@@ -670,6 +672,7 @@ namespace MelvinixDataLib
     [Table]
     public class FAMake : NotifyingObject
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
         [Column] public string Make { get => Get<string>(); set => Set(value); }
     }
 
@@ -686,6 +689,7 @@ namespace MelvinixDataLib
     {
         [Column] public string ActionType { get => Get<string>(); set => Set(value); }
         [Column(Name = "FAAction")] public string FAAction1 { get => Get<string>(); set => Set(value); }
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
     }
 
     [Table]
@@ -786,6 +790,7 @@ namespace MelvinixDataLib
     [Table]
     public class FALocation : NotifyingObject
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get => Get<int>(); set => Set(value); }
         [Column] public string Location { get => Get<string>(); set => Set(value); }
     }
 

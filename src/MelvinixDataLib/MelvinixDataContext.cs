@@ -42,9 +42,8 @@ namespace MelvinixDataLib
         {
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
-                // text compares without regard to case, as under SQL Server's default collation
                 if (db.ExecuteQuery<int>("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table'").Single() == 0)
-                    db.ExecuteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")).Replace(" nvarchar", " nvarchar COLLATE NOCASE"));
+                    db.ExecuteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
             }
         }
 

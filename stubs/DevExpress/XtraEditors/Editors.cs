@@ -58,6 +58,13 @@ namespace DevExpress.XtraEditors
                 // raised while a binding sets the value (in an EditValueChanged handler) then goes to BindingComplete, and the push goes on
                 b.FormattingEnabled = true;
                 b.BindingComplete += (s2, e2) => RowChanges.Watch(b.BindingManagerBase as CurrencyManager);
+                // an empty editor leaves null in a field of a class or nullable type, as on .NET (Mono's Binding puts DBNull,
+                // which such a field refuses, and then keeps the focus in the editor)
+                b.Parse += (s2, e2) =>
+                {
+                    if (e2.Value is DBNull && (!e2.DesiredType.IsValueType || Nullable.GetUnderlyingType(e2.DesiredType) != null) && !(b.BindingManagerBase?.Current is System.Data.DataRowView))
+                        e2.Value = null;
+                };
             };
         }
 
