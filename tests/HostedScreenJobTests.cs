@@ -82,17 +82,24 @@ namespace LanmeVio.Tests
             Find<DateEdit>(f, "deTo").DateTime = to;
         }
 
+        // The receive screen with the first owner picked and a new firearm added to it.
+        static Form NewFirearmOfOwner(out Control screen, out FirearmRETFirearm fa)
+        {
+            Form f = Open("frmFacReceiveUsedN");
+            screen = f.Controls[0];
+            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
+            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
+            Click(f, "btnAddNewFirearm");
+            fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            return f;
+        }
+
         [Fact]
         public void ReceivingAUsedFirearmToSellOnBehalfBooksItInAndOwesTheSupplier()
         {
             Sql("INSERT INTO FAConfig (UFASupplierEnable, UFASupplierNumber) VALUES (1, 'S-UFA')",
                 "INSERT INTO Supplier (SupplierNumber, Balance, Purchases, Ageing01) VALUES ('S-UFA', 0, 0, 0)");
-            Form f = Open("frmFacReceiveUsedN");
-            Control screen = f.Controls[0];
-            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
-            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
-            Click(f, "btnAddNewFirearm");
-            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            Form f = NewFirearmOfOwner(out Control screen, out FirearmRETFirearm fa);
             fa.RegNumber = "R300"; fa.SerNumber = "SN300"; fa.Type = "HANDGUN"; fa.PurchasePrice = 1500; fa.SellingPrice = 2500; fa.StorageLocation = "SAFE";
             Click(f, "btnSave");
 
@@ -168,12 +175,7 @@ namespace LanmeVio.Tests
         public void AFirearmTakenIntoStorageKeepsItsReason()
         {
             Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
-            Form f = Open("frmFacReceiveUsedN");
-            Control screen = f.Controls[0];
-            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
-            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
-            Click(f, "btnAddNewFirearm");
-            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            Form f = NewFirearmOfOwner(out Control screen, out FirearmRETFirearm fa);
             fa.RegNumber = "R302"; fa.SerNumber = "SN302"; fa.Type = "HANDGUN"; fa.TransactionType = "Storage";
             Find<TextEdit>(f, "textEdit9").Focus();
             Find<TextEdit>(f, "textEdit9").Text = "Deceased estate";
@@ -190,12 +192,7 @@ namespace LanmeVio.Tests
         public void ASoldFirearmKeepsItsTransactionType()
         {
             Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
-            Form f = Open("frmFacReceiveUsedN");
-            Control screen = f.Controls[0];
-            Find<LookUpEdit>(f, "leLOID").EditValue = 1;
-            screen.GetType().GetMethod("leLOID_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null });
-            Click(f, "btnAddNewFirearm");
-            var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
+            Form f = NewFirearmOfOwner(out Control screen, out FirearmRETFirearm fa);
             fa.RegNumber = "R303"; fa.SerNumber = "SN303"; fa.Type = "HANDGUN";
             Click(f, "btnSave");
             Sql("UPDATE InventorySerialNumber SET Objecttype = 'INVOICE'");
