@@ -154,43 +154,5 @@ namespace LanmeVio.Tests
                 Assert.Equal(new[] { "Mary Jones", "7505050123082" }, new[] { saved.ResponsiblePersonFullName, saved.ResponsiblePersonID });
             }
         }
-
-        // As the dealer stock verification shows a firearm's client: that customer's sold firearms.
-        [Fact]
-        public void ClientSalesListTheCustomersSoldFirearms()
-        {
-            Sql("INSERT INTO Customer (CustomerNumber, CustomerName) VALUES ({0}, {1})", "C1", "Smith");
-            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV1", "C1", new DateTime(2024, 2, 1));
-            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV2", "C1", new DateTime(2024, 4, 1));
-            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ({0}, {1}, {2})", "INV3", "C2", new DateTime(2024, 5, 1));
-            foreach (string serial in new[] { "S1", "S2", "S3" })
-                Sql("INSERT INTO FIREARMSALL (REG, SERNUM, CALIBRE, FACalibreCode, OnAuction) VALUES ({0}, {1}, {2}, 0, 0)", "R" + serial, serial, "9MM");
-            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 1)", "INV1", "S1");
-            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 2)", "INV2", "S2");
-            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ({0}, {1}, 3)", "INV3", "S3");
-
-            frmViewClientSales f = Open(new frmViewClientSales { InvoiceNumber = "INV1", SerialNumber = "S1", Calibre = "9MM", FARegID = 1 });
-            GridView sales = Grid(f, "gcSales");
-
-            Assert.Equal(new object[] { "S2", "S1" }, Enumerable.Range(0, sales.DataRowCount).Select(i => sales.GetRowCellValue(i, "SerialNumber")).ToArray());
-            Assert.Equal(1, sales.FocusedRowHandle);
-            Assert.Contains("Smith", Find<Control>(f, "lblCustomer").Text);
-            f.Close();
-        }
-
-        // As the job card verification shows a serial's history: its transactions, oldest first.
-        [Fact]
-        public void SerialHistoryListsTheFirearmsTransactions()
-        {
-            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "ABC123", "JC", "JC42", new DateTime(2024, 3, 1));
-            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "ABC123", "GRV", "GRV1", new DateTime(2024, 1, 5));
-            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ({0}, {1}, {2}, {3})", "OTHER", "GRV", "GRV2", new DateTime(2024, 1, 6));
-
-            frmJCSernumHistory f = Open(new frmJCSernumHistory { SerialNumber = "ABC123" });
-            GridView history = Grid(f, "gcHistory");
-
-            Assert.Equal(new object[] { "GRV1", "JC42" }, Enumerable.Range(0, history.DataRowCount).Select(i => history.GetRowCellValue(i, "TransactionNumber")).ToArray());
-            f.Close();
-        }
     }
 }

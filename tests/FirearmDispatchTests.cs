@@ -86,6 +86,35 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
+        // The customer button picks another buyer: the one found by the search goes on the note.
+        [Fact]
+        public void TheBuyerPickedGoesOnTheNote()
+        {
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                db.ExecuteCommand("INSERT INTO Customer (CustomerNumber, Title, Initial, CustomerName, IdCoNo, Address1) VALUES ({0}, {1}, {2}, {3}, {4}, {5})", "C200", "Mr", "P", "BOTHA", "7001015009080", "4 Elm Rd");
+            var f = new frmFirearmDispatchN { FaRegId = id };
+            f.Show();
+            Application.DoEvents();
+            Assert.Equal("VAN WYK", OnScreen.Find<Control>(f, "txtCustName").Text);
+            using (var pick = new Timer { Interval = 50 })
+            {
+                pick.Tick += (s, e) =>
+                {
+                    var picker = Application.OpenForms.OfType<MelvinixCore.frmMaintain>().SingleOrDefault(x => x.Visible);
+                    if (picker == null) return;
+                    pick.Stop();
+                    OnScreen.Type(picker, "txtSearch", "botha");
+                    OnScreen.Click(picker, "btnSelect");
+                };
+                pick.Start();
+                Click(f, "btnSearchCust");
+            }
+
+            Assert.Equal(new[] { "Mr P BOTHA", "4 Elm Rd", "7001015009080" },
+                         new[] { "txtCustName", "txtAdd1", "textEdit8" }.Select(x => OnScreen.Find<Control>(f, x).Text));
+            f.Close();
+        }
+
         // J9 from the register: the SAPS 350A of one firearm, printed (up to the printer): one form page
         // and its back, the firearm on the first row, the dealer and the received date in the boxes.
         [Fact]

@@ -111,6 +111,28 @@ namespace LanmeVio.Tests
             Assert.All(History("AB12").Skip(1), x => Assert.Equal(new object[] { "MAIN", "FA-G17", melvinix.PubClass.PUserName }, new object[] { x.Warehouse, x.PartNumber, x.User }));
         }
 
+        // New Task opens the task form on the firearm; the task saved is tied to it.
+        [Fact]
+        public void ANewTaskIsSavedAgainstTheFirearm()
+        {
+            int id = Firearm("R1", "AB12");
+            using (frmFirearmRegisterN form = Open(id))
+            {
+                Find<Button>(form, "btnNewTask").PerformClick();
+                var task = Application.OpenForms.OfType<MelvinixTasks.frmTask>().Single();
+                Application.DoEvents();
+                OnScreen.Type(task, "meDescription", "Send for repair");
+                Find<Button>(task, "btnSave").PerformClick();
+                Assert.True(task.IsDisposed);
+            }
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                MelvinixTasks.UserTask saved = db.GetTable<MelvinixTasks.UserTask>().Single();
+                Assert.Equal(new[] { "FA REGISTER", id.ToString(), "AB12", "Send for repair" }, new[] { saved.TransactionType, saved.TransactionNumber, saved.Name, saved.Description });
+            }
+        }
+
         [Fact]
         public void PickingAnotherCalibreIsLoggedAsACalibreChange()
         {

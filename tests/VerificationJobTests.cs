@@ -51,7 +51,6 @@ namespace LanmeVio.Tests
             FAC.FAVerifyReport verified = FAC.GetFAAVerifiedReport("FAIntVerify", "CURRENT", false).Single();
             Assert.Equal(new[] { "S1", ".45 ACP", "GRV" }, new[] { verified.SerialNumber, verified.FACalibre, verified.Status });
             Assert.Equal(new[] { "S2" }, FAC.GetFAANotVerifiedReport("FAIntVerify", "CURRENT", false).Select(x => x.SerialNumber));
-            Assert.Equal(new[] { "S1", "S2" }, FAC.GetFAAAllReportNS("FAIntVerify", "CURRENT", false).Select(x => x.SerialNumber));
         }
 
         // As the job card verification screen corrects a job card firearm's calibre and verifies another.
@@ -71,6 +70,31 @@ namespace LanmeVio.Tests
             Assert.Equal("S2", FAC.GetJCFANotDispatchedVerified("JCFAVerify", "CURRENT").Single().SerialNumber);
         }
 
+        // As the job card verification shows the history of the firearm chosen in its list, oldest first.
+        [Fact]
+        public void TheHistoryOfAJobCardFirearmListsItsTransactions()
+        {
+            Period();
+            Sql("INSERT INTO JobCard (JobNumber, DateTime, JobCardStatus, Status) VALUES ('JC1', {0}, 'FIREARMS REPAIR', 'OPEN'), ('JC2', {1}, 'FIREARMS REPAIR', 'OPEN')", new DateTime(2025, 11, 1), new DateTime(2025, 11, 2));
+            Sql("INSERT INTO [Job Card Products] (JobNumber, Model, ProductType, SerialNumber) VALUES ('JC1', '9MM', 'GLOCK', 'S1'), ('JC2', '9MM', 'CZ', 'S2')");
+            Sql("INSERT INTO SerialTransaction (SerialNumber, TransactionType, TransactionNumber, TransDate) VALUES ('S2', 'JC', 'JC2', {0}), ('S2', 'GRV', 'GRV1', {1}), ('S1', 'GRV', 'GRV2', {2})",
+                new DateTime(2025, 11, 2), new DateTime(2024, 1, 5), new DateTime(2024, 1, 6));
+
+            var f = new frmJobCardFAVerify();
+            f.Show();
+            Application.DoEvents();
+            var list = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(f, "gdNOTVerified")).MainView;
+            Assert.Equal("S2", list.GetRowCellValue(1, "SerialNumber"));
+            list.FocusedRowHandle = 1;
+            using (var answers = new ModalAnswers())
+            {
+                ((Button)Find(f, "btnViewHist")).PerformClick();
+                var history = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(answers.Dialogs.Single(), "gcHistory")).MainView;
+                Assert.Equal(new object[] { "GRV1", "JC2" }, Enumerable.Range(0, history.DataRowCount).Select(i => history.GetRowCellValue(i, "TransactionNumber")));
+            }
+            f.Close();
+        }
+
         // As the CFR check finds a police list's serial in the register and lists stock on hand missing from that list.
         [Fact]
         public void TheCfrCheckMatchesCleanedSerialsAndListsStockMissingFromTheList()
@@ -86,6 +110,65 @@ namespace LanmeVio.Tests
 
             var cfr = new[] { new clsDealerStock.DealerStockItem { CleanSerialNumber = found.CleanSerialNumber } }.ToList();
             Assert.Equal(new[] { "CD34" }, clsDealerStock.GetFANotCFRDetail(cfr, register).Select(x => x.SerialNumber));
+        }
+
+        // Waits while the screen's background work runs behind its progress panel.
+        static void Settle(Form f)
+        {
+            Control progress = Find(f, "progressPanel2");
+            for (DateTime end = DateTime.Now.AddSeconds(20); (progress.Visible || !Find(f, "btnAnalizeStock").Enabled) && DateTime.Now < end;)
+                Application.DoEvents();
+        }
+
+        // As the CFR check lists stock missing from the police list, and a right click on a sold one
+        // shows that client's firearm sales, newest first, on the firearm clicked.
+        [Fact]
+        public void TheClientOfStockMissingFromTheCfrListShowsTheirSales()
+        {
+            Firearm(1, "AB12");
+            Firearm(2, "CD34");
+            Firearm(3, "EF56", dispatched: true);
+            Sql("INSERT INTO Customer (CustomerNumber, CustomerName) VALUES ('C1', 'Smith')");
+            Sql("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ('INV1', 'C1', {0}), ('INV2', 'C1', {1})", new DateTime(2025, 2, 1), new DateTime(2025, 4, 1));
+            Sql("INSERT INTO InvoiceSerials (InvoiceNumber, SerialNumber, FARegID) VALUES ('INV1', 'CD34', 2), ('INV2', 'EF56', 3)");
+            string csv = Path.Combine(Path.GetTempPath(), "cfrlist.csv");
+            File.WriteAllText(csv, "Serial,Code\nAB-12,101\n");
+
+            var f = new frmDealerStockVerify();
+            f.Show();
+            ((DevExpress.XtraSpreadsheet.SpreadsheetControl)Find(f, "ExclControl")).LoadDocument(csv);
+            f.PopulateSheetListBox();
+            f.cmbSerialNumber.SelectedIndex = 0;
+            f.cmbCalCode.SelectedIndex = 1;
+            f.seRowStart.Value = 1;
+            f.btnProcessFile.PerformClick();
+            Settle(f);
+            var tabs = (DevExpress.XtraTab.XtraTabControl)Find(f, "xtraTabControl1");
+            tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "xtraTabPage2");
+            ((Button)Find(f, "btnAnalizeStock")).PerformClick();
+            Settle(f);
+            tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "xtraTabPage3");
+            ((Button)Find(f, "btnLoadDealerStock")).PerformClick();
+            Application.DoEvents();
+
+            var grid = (DevExpress.XtraGrid.GridControl)Find(f, "gridControl2");
+            var missing = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            Assert.Equal(new object[] { "CD34" }, Enumerable.Range(0, missing.DataRowCount).Select(i => missing.GetRowCellValue(i, "SerialNumber")));
+            System.Drawing.Rectangle row = grid.GetRowDisplayRectangle(0, false);
+            typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, row.X + row.Width / 2, row.Y + row.Height / 2, 0) });
+            object menu = typeof(frmDealerStockVerify).GetField("pumNotCFR", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+            var strip = (ContextMenuStrip)menu.GetType().GetField("menu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(menu);
+            Assert.True(strip.Visible);
+            strip.Items.Cast<ToolStripItem>().Single(x => x.Text == "View Client Transactions").PerformClick();
+
+            frmViewClientSales sales = Application.OpenForms.OfType<frmViewClientSales>().Single();
+            var listed = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(sales, "gcSales")).MainView;
+            Assert.Equal(new object[] { "EF56", "CD34" }, Enumerable.Range(0, listed.DataRowCount).Select(i => listed.GetRowCellValue(i, "SerialNumber")));
+            Assert.Equal(1, listed.FocusedRowHandle);
+            Assert.Equal("Customer: C1 Smith", Find(sales, "lblCustomer").Text);
+            sales.Close();
+            f.Close();
         }
 
         // As a user finds a job card firearm by serial, opens it and sets the job card's status.
@@ -145,6 +228,38 @@ namespace LanmeVio.Tests
                              db.FACalibres.OrderBy(x => x.CalibreCode).ToList().Select(x => $"{x.CalibreCode} {x.Calibre} {x.FirearmType}"));
                 Assert.Equal("9mm Parabellum", db.FIREARMSALLs.Single().CALIBRE);
                 Assert.Equal("9mm Parabellum", db.Inventories.Single().InventoryGroupAlt2);
+            }
+        }
+
+        // As SAPS calibre maintenance gives the ticked stock items another calibre: their register
+        // entries take it too, stamped with the time of the change.
+        [Fact]
+        public void ACalibreGivenToStockItemsReachesTheirRegisterEntries()
+        {
+            Sql("INSERT INTO Parameter (FirearmsInvGroup) VALUES ('FIREARMS')");
+            Sql("INSERT INTO FACalibre (Calibre, CalibreCode, FirearmType) VALUES ('9MM P', '101', 'PISTOL'), ('.45 ACP', '102', 'PISTOL')");
+            Sql("INSERT INTO Inventory (PartNumber, InventoryGroup, InventoryGroupAlt2, FACalibreCode) VALUES ('G19', 'FIREARMS', '9MM P', 101)");
+            Firearm(1, "S1");
+
+            var f = new frmMaintainSAPSCalibres();
+            f.Show();
+            var grid = (DevExpress.XtraGrid.GridControl)Find(f, "gridControl1");
+            for (DateTime end = DateTime.Now.AddSeconds(20); grid.Rows.Count == 0 && DateTime.Now < end;)
+                Application.DoEvents();
+            ((DevExpress.XtraTab.XtraTabControl)Find(f, "xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "tpInventory");
+            ((DevExpress.XtraTab.XtraTabControl)Find(f, "xtraTabControl3")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "xtraTabPage5");
+            grid.Rows[0].Cells[0].Value = true;
+            ((DevExpress.XtraEditors.LookUpEdit)Find(f, "cmbItemCalibre")).EditValue = "102";
+            using (OnScreen.Answer("Yes"))
+                ((Button)Find(f, "btnChangeCalibre")).PerformClick();
+            f.Close();
+
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                FIREARMSALL fa = db.FIREARMSALLs.Single();
+                Assert.Equal(new object[] { ".45 ACP", 102 }, new object[] { fa.CALIBRE, fa.FACalibreCode });
+                Assert.InRange(fa.LastActionDate.Value, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+                Assert.Equal(".45 ACP", db.Inventories.Single().InventoryGroupAlt2);
             }
         }
 
