@@ -95,23 +95,6 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
-        // As the CFR check finds a police list's serial in the register and lists stock on hand missing from that list.
-        [Fact]
-        public void TheCfrCheckMatchesCleanedSerialsAndListsStockMissingFromTheList()
-        {
-            Firearm(1, "AB-12");
-            Firearm(2, "CD34");
-            Firearm(3, "EF56", dispatched: true);
-            var register = clsDealerStock.GetAllFA();
-
-            string cleaned = clsDealerStock.RemoveSpecialCharacters("ab 12/".Replace(" ", string.Empty).ToUpper());
-            clsDealerStock.FAItem found = clsDealerStock.GetFADetail(cleaned, register).Single();
-            Assert.Equal("R1", found.RegNumber);
-
-            var cfr = new[] { new clsDealerStock.DealerStockItem { CleanSerialNumber = found.CleanSerialNumber } }.ToList();
-            Assert.Equal(new[] { "CD34" }, clsDealerStock.GetFANotCFRDetail(cfr, register).Select(x => x.SerialNumber));
-        }
-
         // Waits while the screen's background work runs behind its progress panel.
         static void Settle(Form f)
         {
@@ -125,7 +108,7 @@ namespace LanmeVio.Tests
         [Fact]
         public void TheClientOfStockMissingFromTheCfrListShowsTheirSales()
         {
-            Firearm(1, "AB12");
+            Firearm(1, "AB 12/");
             Firearm(2, "CD34");
             Firearm(3, "EF56", dispatched: true);
             Sql("INSERT INTO Customer (CustomerNumber, CustomerName) VALUES ('C1', 'Smith')");
