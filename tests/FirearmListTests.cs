@@ -32,13 +32,9 @@ namespace LanmeVio.Tests
             }
         }
 
-        static IEnumerable<ToolStripItem> Items(Control c) =>
-            (c is ToolStrip s ? s.Items.Cast<ToolStripItem>() : Enumerable.Empty<ToolStripItem>())
-                .Concat(c.Controls.Cast<Control>().SelectMany(Items));
-
         static void Press(Form main, string item)
         {
-            Items(main).Single(i => i is ToolStripButton && i.Text == item).PerformClick();
+            MainWindowTests.Items(main).Single(i => i is ToolStripButton && i.Text == item).PerformClick();
             Application.DoEvents();
         }
 

@@ -28,7 +28,7 @@ namespace LanmeVio.Tests
             }
         }
 
-        static IEnumerable<ToolStripItem> Items(Control c) =>
+        internal static IEnumerable<ToolStripItem> Items(Control c) =>
             (c is ToolStrip s ? s.Items.Cast<ToolStripItem>() : Enumerable.Empty<ToolStripItem>())
                 .Concat(c.Controls.Cast<Control>().SelectMany(Items));
 
