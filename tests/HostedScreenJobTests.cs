@@ -71,6 +71,7 @@ namespace LanmeVio.Tests
                     box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK")?.PerformClick();
             };
             answer.Start();
+            Find<Button>(f, button).Focus();
             Find<Button>(f, button).PerformClick();
             Settle(f);
             answer.Stop();
@@ -214,7 +215,7 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
-        // Captured while the list shows a firearm already in stock, whose stock serial stays as it was.
+        // Two captured one after the other while the list shows a firearm already in stock, whose stock serial stays as it was.
         [Fact]
         public void AFirearmCapturedByHandGoesIntoTheRegisterAndStock()
         {
@@ -222,21 +223,23 @@ namespace LanmeVio.Tests
                 "INSERT INTO InventorySerialNumber (FARegID, SerialNumber, AlternateSerialNumber) VALUES (1, 'TIK308', 'R102')",
                 "INSERT INTO FirearmRetFirearms (FARegID, RegNumber, SerNumber) VALUES (1, 'R102', 'TIK308')");
             Form f = Open("frmFacCaptureN");
-            Click(f, "btnAddNew");
-            var fa = (FIREARMSALL)((BindingSource)Get(f.Controls[0], "bsFireamRegister")).Current;
-            fa.NAME = "Arms Wholesale";
-            foreach (var typed in new[] { Tuple.Create("txtRegisterNumber", "R500"), Tuple.Create("txtSerialNumber", "BER500") })
+            foreach (string n in new[] { "500", "501" })
             {
-                Find<TextEdit>(f, typed.Item1).Focus();
-                Find<TextEdit>(f, typed.Item1).Text = typed.Item2;
+                Click(f, "btnAddNew");
+                ((FIREARMSALL)((BindingSource)Get(f.Controls[0], "bsFireamRegister")).Current).NAME = "Arms Wholesale";
+                foreach (var typed in new[] { Tuple.Create("txtRegisterNumber", "R" + n), Tuple.Create("txtSerialNumber", "BER" + n) })
+                {
+                    Find<TextEdit>(f, typed.Item1).Focus();
+                    Find<TextEdit>(f, typed.Item1).Text = typed.Item2;
+                }
+                Click(f, "btnSave");
             }
-            Click(f, "btnSave");
 
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 FIREARMSALL reg = db.FIREARMSALLs.Single(x => x.REG == "R500");
                 Assert.Equal(new object[] { "Arms Wholesale", true, false }, new object[] { reg.NAME, reg.OnHand, reg.Dispatched });
-                Assert.Equal(new[] { "1 TIK308 R102 ", reg.ID + " BER500 R500 GRV" },
+                Assert.Equal(new[] { "1 TIK308 R102 ", reg.ID + " BER500 R500 GRV", reg.ID + 1 + " BER501 R501 GRV" },
                              db.InventorySerialNumbers.OrderBy(x => x.FARegID).ToList().Select(x => x.FARegID + " " + x.SerialNumber + " " + x.AlternateSerialNumber + " " + x.Objecttype).ToArray());
             }
             Click(f, "btnClose");

@@ -133,7 +133,11 @@ namespace LanmeVio.Tests
                 db.SubmitChanges();
             }
             frmFacUsedValuationN form = OnScreen.Show(new frmFacUsedValuationN());
-            OnScreen.Type(form, "CostSpinEdit", "2150");
+            Control cost = OnScreen.Find<Control>(form, "CostSpinEdit").Controls[0], update = OnScreen.Find<Button>(form, "btnUpdate");
+            cost.Focus();
+            cost.Text = "2150";
+            update.Focus();
+            Assert.True(update.Focused);
             using (OnScreen.Answer("Yes", "No"))
                 OnScreen.Click(form, "btnUpdate");
             OnScreen.Click(form, "btnClose");

@@ -135,6 +135,11 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonTextBox : TextBox
     {
+        protected override void OnBindingContextChanged(System.EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            DevExpress.XtraEditors.RowChanges.Follow(this);
+        }
     }
 
     public class KryptonComboBox : ComboBox, ISupportInitialize

@@ -57,14 +57,19 @@ namespace DevExpress.XtraEditors
                 // Mono's Binding drops the formattingEnabled it is made with (the designers pass true); as on .NET, an exception
                 // raised while a binding sets the value (in an EditValueChanged handler) then goes to BindingComplete, and the push goes on
                 b.FormattingEnabled = true;
-                b.BindingComplete += (s2, e2) => RowChanges.Watch(b.BindingManagerBase as CurrencyManager);
-                // an empty editor leaves null in a field of a class or nullable type, as on .NET (Mono's Binding puts DBNull,
-                // which such a field refuses, and then keeps the focus in the editor)
+                // an empty editor leaves null in a field of a class or nullable type, and a number goes into a nullable field of
+                // another number type (a spin's decimal into a double?), as on .NET; Mono's Binding puts DBNull, which such a field
+                // refuses, and can't convert the number, and either failure keeps the focus in the editor
                 b.Parse += (s2, e2) =>
                 {
-                    if (e2.Value is DBNull && (!e2.DesiredType.IsValueType || Nullable.GetUnderlyingType(e2.DesiredType) != null) && !(b.BindingManagerBase?.Current is System.Data.DataRowView))
+                    Type number = Nullable.GetUnderlyingType(e2.DesiredType);
+                    if (e2.Value is DBNull && (!e2.DesiredType.IsValueType || number != null) && !(b.BindingManagerBase?.Current is System.Data.DataRowView))
                         e2.Value = null;
+                    else if (number != null && (number.IsPrimitive || number == typeof(decimal)) && e2.Value is IConvertible && !(e2.Value is string))
+                        e2.Value = Convert.ChangeType(e2.Value, number, CultureInfo.InvariantCulture);
                 };
+                // the list is known here when the control is already in its form, else when it is put there (OnBindingContextChanged)
+                RowChanges.Watch(b.BindingManagerBase as CurrencyManager);
             };
         }
 
@@ -138,19 +143,7 @@ namespace DevExpress.XtraEditors
             if (!userChanged) return;
             userChanged = false;
             foreach (Binding b in DataBindings)
-            {
-                if ((b.PropertyName == "EditValue" || b.PropertyName == "Text") && b.IsBinding)
-                {
-                    // WinForms under Mono can't put a number into a nullable field of another number type (a spin's decimal into a double?)
-                    Type field = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
-                    object typed = editValue;
-                    field = field == null ? null : Nullable.GetUnderlyingType(field);
-                    if (field != null && (field.IsPrimitive || field == typeof(decimal)) && editValue is IConvertible && !(editValue is string) && editValue.GetType() != field)
-                        editValue = Convert.ChangeType(editValue, field, CultureInfo.InvariantCulture);
-                    try { b.WriteValue(); }
-                    finally { editValue = typed; }
-                }
-            }
+                if ((b.PropertyName == "EditValue" || b.PropertyName == "Text") && b.IsBinding) b.WriteValue();
         }
 
         /// <summary>the editor the container's focus is in, if any, writes the value the user left in it to its fields</summary>
@@ -165,6 +158,12 @@ namespace DevExpress.XtraEditors
 
         public new bool Focus() => Inner.Focus();
 
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            RowChanges.Follow(this);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -176,16 +175,24 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// .NET's BindingSource listens to its current row and, when the row tells of a change, raises ItemChanged and pushes the
-    /// row to its bindings, so that editors show what code sets on an entity; Mono's does not: this does it for a row's editors
+    /// row to its bindings, so that editors show what code sets on an entity; and a control bound to a list with no rows shows
+    /// nothing. Mono's does neither (it leaves what the control showed): this does both for a row's controls
     /// </summary>
     internal static class RowChanges
     {
         const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
         static readonly ConditionalWeakTable<CurrencyManager, object> watched = new ConditionalWeakTable<CurrencyManager, object>();
 
+        /// <summary>watches the lists the control is bound to (once its bindings have them)</summary>
+        internal static void Follow(Control control)
+        {
+            foreach (Binding b in control.DataBindings) Watch(b.BindingManagerBase as CurrencyManager);
+        }
+
         internal static void Watch(CurrencyManager manager)
         {
-            if (manager == null || watched.TryGetValue(manager, out _)) return;
+            if (manager == null) return;
+            if (watched.TryGetValue(manager, out _)) { ShowEmpty(manager); return; }
             watched.Add(manager, null);
             INotifyPropertyChanged row = null;
             PropertyChangedEventHandler changed = (s, e) =>
@@ -196,13 +203,27 @@ namespace DevExpress.XtraEditors
             EventHandler follow = (s, e) =>
             {
                 if (row != null) row.PropertyChanged -= changed;
-                row = manager.Position < 0 ? null : manager.Current as INotifyPropertyChanged;
+                // Mono's CurrencyManager keeps position 0 on an empty list
+                row = manager.Position < 0 || manager.Position >= manager.Count ? null : manager.Current as INotifyPropertyChanged;
                 if (row != null) row.PropertyChanged += changed;
+                ShowEmpty(manager);
             };
             manager.CurrentChanged += follow;
             manager.PositionChanged += follow;
             manager.ListChanged += (s, e) => follow(s, e);
             follow(manager, EventArgs.Empty);
+        }
+
+        static void ShowEmpty(CurrencyManager manager)
+        {
+            if (manager.Count > 0) return;
+            foreach (Binding b in manager.Bindings)
+            {
+                PropertyDescriptor shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
+                // as on .NET, where a binding's push ends in its BindingComplete, a handler failing on the empty value stops only itself
+                try { if (shown != null && !shown.PropertyType.IsValueType) shown.SetValue(b.Control, null); }
+                catch (Exception) { }
+            }
         }
     }
 
