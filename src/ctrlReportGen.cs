@@ -81,7 +81,8 @@ namespace LanmeVio
                             {
                                 strSQL4 = BuildTypeString(txtVal4.Text, cmbField4.Text, cmbEq4.Text);
                                 strSQL4 = " " + cmbAO3.Text + " " + strSQL4;
-                                if (cmbAO3.Text == "OR") strSQL4 += ")";
+                                // closes the paren field 3 opened; after an OR as the second connector field 3 opened none
+                                if (cmbAO3.Text == "OR" && cmbAO2.Text != "OR") strSQL4 += ")";
                             }
                     }
                 }

@@ -305,27 +305,32 @@ namespace LanmeVio.Tests
             Assert.True(f.IsDisposed);
         }
 
-        // Three conditions joined with OR as the second connector: "A AND (B OR C)" and "(A OR B) OR C".
+        // Three conditions joined with OR as the second connector: "A AND (B OR C)" and "(A OR B) OR C"; a fourth joined
+        // with OR after those: "A AND (B OR C) OR D" and "(A OR B) OR C OR D".
         [Fact]
         public void TheReportGeneratorJoinsAThirdConditionWithOr()
         {
             Sql("INSERT INTO FIREARMSALL (REG, TYPE, Location) VALUES ('R1', 'PISTOL', 'SAFE'), ('R2', 'RIFLE', 'SAFE'), ('R3', 'RIFLE', 'SHOP'), ('R4', 'SHOTGUN', 'SHOP')");
             Form f = Open("frmFacReportGenN");
-            string[] Rows(string first, string second, string type, string location)
+            string[] Rows(string first, string second, string third, string type, string location, string fourth = "")
             {
                 foreach (var (editor, text) in new[] { ("cmbField1", "TYPE"), ("cmbEq1", type), ("cmbAO1", first), ("cmbField2", "Location"), ("cmbEq2", "="),
-                                                       ("cmbAO2", second), ("cmbField3", "REG"), ("cmbEq3", "="), ("cmbOB", "REG") })
+                                                       ("cmbAO2", second), ("cmbField3", "REG"), ("cmbEq3", "="), ("cmbAO3", third), ("cmbField4", "REG"),
+                                                       ("cmbEq4", "="), ("cmbOB", "REG") })
                     Find<ComboBoxEdit>(f, editor).Text = text;
                 Find<TextEdit>(f, "txtVal1").Text = "PISTOL";
                 Find<TextEdit>(f, "txtVal2").Text = location;
                 Find<TextEdit>(f, "txtVal3").Text = "R4";
+                Find<TextEdit>(f, "txtVal4").Text = fourth;
                 Click(f, "cmdVerify");
                 Click(f, "btnCreate");
                 return ((DataTable)Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["REG"]).ToArray();
             }
 
-            Assert.Equal(new[] { "R2", "R4" }, Rows("AND", "OR", "<>", "SAFE"));
-            Assert.Equal(new[] { "R1", "R3", "R4" }, Rows("OR", "OR", "=", "SHOP"));
+            Assert.Equal(new[] { "R2", "R4" }, Rows("AND", "OR", "*", "<>", "SAFE"));
+            Assert.Equal(new[] { "R1", "R3", "R4" }, Rows("OR", "OR", "*", "=", "SHOP"));
+            Assert.Equal(new[] { "R1", "R3", "R4" }, Rows("AND", "OR", "OR", "<>", "SHOP", "R1"));
+            Assert.Equal(new[] { "R1", "R2", "R3", "R4" }, Rows("OR", "OR", "OR", "=", "SAFE", "R3"));
             f.Close();
         }
 
