@@ -391,8 +391,7 @@ namespace LanmeVio
 
         /// <summary>
         /// Builds one predicate from the enabled filters and always ANDs the transaction type. If a
-        /// query fails, the exception is swallowed and an empty list is returned, so callers cannot
-        /// tell "no rows" from "error".
+        /// query fails, the exception is passed on to the caller.
         /// </summary>
         public static List<AmmoRegister> GetAmmoRegister(DateTime DateFrom, DateTime DateTo, bool ByDate, string Cal, bool ByCal, string ID, bool ByID, TransType TType, AmmoRegType ART, bool ByBranch, string[] SelectedBranches)
         {
@@ -401,12 +400,13 @@ namespace LanmeVio
             {
                 using (MelvinixDataContext db = new MelvinixDataContext())
                 {
-                    // The seed is True, so when a branch has several warehouses, Or gives True OR
-                    // w1 OR w2. That matches every row, and the branch filter then has no effect.
-                    // A branch with a single warehouse is ANDed and does narrow the result.
+                    // The warehouses of all selected branches are ORed into one condition, which is
+                    // then ANDed onto the other filters.
                     var T = PredicateBuilder.True<AmmoRegister>();
                     if (ByBranch)
                     {
+                        var B = PredicateBuilder.True<AmmoRegister>();
+                        bool AnyWare = false;
                         foreach (string item in SelectedBranches)
                         {
                             var Ware = new List<MelvinixCore.Classes.LookupLists.BranchDivision>();
@@ -415,19 +415,24 @@ namespace LanmeVio
                             foreach (MelvinixCore.Classes.LookupLists.BranchDivision items in Ware)
                             {
                                 string EsatWare = items.Warehouse.ToUpper().Trim();
-                                if (Ware.Count > 1)
+                                if (AnyWare)
                                 {
                                     // The comparison uses the untrimmed, original-case Warehouse
                                     // value, not EsatWare. Notes must therefore hold the warehouse
                                     // exactly as BranchDivision returns it, apart from surrounding
                                     // spaces on the Notes side.
-                                    T = T.Or(I => I.Notes.Trim() == items.Warehouse.ToString());
+                                    B = B.Or(I => I.Notes.Trim() == items.Warehouse.ToString());
                                 }
                                 else
                                 {
-                                    T = T.And(I => I.Notes.Trim() == items.Warehouse.ToString());
+                                    B = B.And(I => I.Notes.Trim() == items.Warehouse.ToString());
                                 }
+                                AnyWare = true;
                             }
+                        }
+                        if (AnyWare)
+                        {
+                            T = T.And(B);
                         }
                     }
                     if (ByDate)
@@ -483,7 +488,7 @@ namespace LanmeVio
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return List;
         }
@@ -523,11 +528,11 @@ namespace LanmeVio
                     {
                         try
                         {
-                            // The WHERE clause is on CustNo alone, so rows of any TransType with
+                            // The WHERE clause is on CustNo and TransType, so only SOLD rows with
                             // that number are updated. The values go in as parameters, so the text
                             // cannot change the SQL.
-                            string q = "UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1}, Names = {2} WHERE CustNo = {3}";
-                            db.ExecuteCommand(q, DetailsSource.IdCoNo ?? "", PhysicalAddress, Names, item.Trim());
+                            string q = "UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1}, Names = {2} WHERE CustNo = {3} AND TransType = {4}";
+                            db.ExecuteCommand(q, DetailsSource.IdCoNo ?? "", PhysicalAddress, Names, item.Trim(), T.ToString());
                         }
                         catch (Exception e)
                         {
@@ -687,10 +692,10 @@ namespace LanmeVio
                     {
                         try
                         {
-                            // The WHERE clause does not filter on TransType. A RECEIVED row whose
-                            // GRV number equals this invoice number would be overwritten too.
-                            string q = "UPDATE AmmoRegister set CustNo = {0},IDOrReg = {1}, PhysicalAddress = {2}, Names = {3} WHERE TransactionNumber = {4}";
-                            db.ExecuteCommand(q, DetailsSource.CustomerNumber ?? "", DetailsSource.IdCoNo ?? "", PhysicalAddress, Names, item.Trim());
+                            // The WHERE clause also filters on TransType, so only SOLD rows with
+                            // this invoice number are overwritten.
+                            string q = "UPDATE AmmoRegister set CustNo = {0},IDOrReg = {1}, PhysicalAddress = {2}, Names = {3} WHERE TransactionNumber = {4} AND TransType = {5}";
+                            db.ExecuteCommand(q, DetailsSource.CustomerNumber ?? "", DetailsSource.IdCoNo ?? "", PhysicalAddress, Names, item.Trim(), T.ToString());
                         }
                         catch (Exception e)
                         {
