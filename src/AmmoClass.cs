@@ -392,7 +392,7 @@ namespace LanmeVio
         }
         /// <summary>
         /// Gives the distinct IDOrReg values for one transaction kind, sorted. Any exception is
-        /// swallowed, so a failed query yields an empty list.
+        /// shown to the user, and a failed query yields an empty list.
         /// </summary>
         public static List<AmmoRegIDList> GetAmmoRegIDList(TransType TType)
         {
@@ -411,13 +411,14 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
             return Reg;
         }
         /// <summary>
         /// Builds a predicate one filter at a time. Each Or/And call combines a new condition into
         /// the expression the database will run. Any exception, including a null SelectedBranches
-        /// when ByBranch is set, is caught and returns an empty list.
+        /// when ByBranch is set, is passed on to the caller.
         /// </summary>
         public static List<AmmoRegister> GetAmmoRegister(DateTime DateFrom, DateTime DateTo, bool ByDate, string Cal, bool ByCal, string ID, bool ByID, TransType TType, AmmoRegType ART, bool ByBranch, string[] SelectedBranches)
         {
@@ -506,6 +507,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
+                throw;
             }
             return Reg;
         }
@@ -526,7 +528,7 @@ namespace LanmeVio
         }
         /// <summary>
         /// Copies each sold customer's ID, address and name onto register rows. The UPDATE matches
-        /// only on CustNo, so every row with that number changes, whatever its transaction kind.
+        /// on CustNo and the transaction kind, so only sold rows with that number change.
         /// </summary>
         public static void UpDateCustInfo()
         {
@@ -534,6 +536,10 @@ namespace LanmeVio
             List<string> CustSuppNo = GetCustSuppList(TType);
             foreach (var item in CustSuppNo)
             {
+                if (item == null)
+                {
+                    continue;
+                }
                 Customer Cust = new Customer();
                 Cust = GetCustomerDetails(item.Trim());
                 if (Cust != null)
@@ -548,7 +554,7 @@ namespace LanmeVio
                     {
                         try
                         {
-                            db.ExecuteCommand("UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1}, Names = {2} WHERE CustNo = {3}", Cust.IdCoNo ?? "", Addr, Name, item.Trim());
+                            db.ExecuteCommand("UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1}, Names = {2} WHERE CustNo = {3} AND TransType = {4}", Cust.IdCoNo ?? "", Addr, Name, item.Trim(), TType.ToString());
                         }
                         catch (Exception ex)
                         {
@@ -581,7 +587,7 @@ namespace LanmeVio
                 {
                     try
                     {
-                        db.ExecuteCommand("UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1} WHERE CustNo = {2}", Supp.FARLicense ?? "", Addr, item ?? "");
+                        db.ExecuteCommand("UPDATE AmmoRegister set IDOrReg = {0}, PhysicalAddress = {1} WHERE CustNo = {2} AND TransType = {3}", Supp.FARLicense ?? "", Addr, item ?? "", TType.ToString());
                     }
                     catch (Exception EX)
                     {
@@ -670,7 +676,7 @@ namespace LanmeVio
         /// <summary>
         /// Repairs sold rows with no customer. For each invoice from GetInvoiceList it reads the
         /// customer number from the invoice header, loads that customer and rewrites CustNo, ID,
-        /// address and name on every row carrying that transaction number. Invoices whose customer
+        /// address and name on every sold row carrying that transaction number. Invoices whose customer
         /// can't be found are skipped.
         /// </summary>
         public static void UpDateCustSuppNo()
@@ -690,7 +696,7 @@ namespace LanmeVio
                     {
                         try
                         {
-                            db.ExecuteCommand("UPDATE AmmoRegister set CustNo = {0},IDOrReg = {1}, PhysicalAddress = {2}, Names = {3} WHERE TransactionNumber = {4}", Cust.CustomerNumber ?? "", Cust.IdCoNo ?? "", Addr, Name, item.Trim());
+                            db.ExecuteCommand("UPDATE AmmoRegister set CustNo = {0},IDOrReg = {1}, PhysicalAddress = {2}, Names = {3} WHERE TransactionNumber = {4} AND TransType = {5}", Cust.CustomerNumber ?? "", Cust.IdCoNo ?? "", Addr, Name, item.Trim(), TType.ToString());
                         }
                         catch (Exception ex)
                         {
