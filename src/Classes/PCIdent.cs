@@ -20,15 +20,18 @@ namespace LanmeVio.Classes
         {
             string strProcessorId = String.Empty;
 
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT ProcessorId FROM Win32_Processor");
-            foreach (ManagementObject queryObj in searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT ProcessorId FROM Win32_Processor"))
+            using (ManagementObjectCollection results = searcher.Get())
             {
-                strProcessorId = (string)queryObj["ProcessorId"];
-                string volumeId = VolumeSerialNumber();
-                strProcessorId = strProcessorId + volumeId;
-                if (strProcessorId.Length > 50)
+                foreach (ManagementObject queryObj in results)
                 {
-                    strProcessorId = strProcessorId.Substring(0, 49);
+                    strProcessorId = (string)queryObj["ProcessorId"];
+                    string volumeId = VolumeSerialNumber();
+                    strProcessorId = strProcessorId + volumeId;
+                    if (strProcessorId.Length > 50)
+                    {
+                        strProcessorId = strProcessorId.Substring(0, 49);
+                    }
                 }
             }
             return strProcessorId;
