@@ -237,7 +237,7 @@ namespace LanmeVio.Classes
             {
                 string FALcodes = c.FACalibre;
 
-                if (FALcodes.Contains(FACalCode))
+                if (FACalCode != null && FACalCode != "NA" && FALcodes.Contains(FACalCode))
                 {
                     A1 = c.Id;
                     LicFound = true;
@@ -380,8 +380,8 @@ namespace LanmeVio.Classes
             List<CustFALicenseW> EvreVexList = new List<CustFALicenseW>();
 
             using (TelvoZoDataContext wmg = new TelvoZoDataContext(ConnStr))
+            using (MelvinixDataContext dc = new MelvinixDataContext())
             {
-                MelvinixDataContext dc = new MelvinixDataContext();
 
                 EvreVexList = wmg.CustFALicenseWs.Where
                     (x => x.IDNumber == IDNumber).ToList();
