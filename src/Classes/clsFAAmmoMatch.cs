@@ -165,7 +165,7 @@ namespace LanmeVio.Classes
 
             foreach (CustFALicense l in Licenses)
             {
-                if (l.FACalibre.Contains(FACals))
+                if (FACals != null && FACals != "NA" && l.FACalibre.Contains(FACals))
                 {
                     Id = l.Id;
                     LicFound = true;
@@ -290,8 +290,8 @@ namespace LanmeVio.Classes
             string Connectionstr = MelvinixCore.clsDashBoard.GetConnection(out Conn);
             List<MelvinixInvMan.CustFALicenseW> Licenses = new List<MelvinixInvMan.CustFALicenseW>();
             using (MelvinixInvMan.WMGroupDataContext fc = new MelvinixInvMan.WMGroupDataContext(Connectionstr))
+            using (MelvinixDataContext fd = new MelvinixDataContext())
             {
-                MelvinixDataContext fd = new MelvinixDataContext();
                 Licenses = fc.CustFALicenseWs.Where(x => x.IDNumber == IDNumber).ToList();
                 foreach (var item in Licenses)
                 {
