@@ -95,6 +95,11 @@ namespace LanmeVio.Classes
 
                 //Send out email
                 bool Success = await SendBackgroundEMail(SmtpC, MailFrom, "Congratulations on your new firearm from Northgate Outfitters!", MailTo, "", m_arAttachment, "Trigger-" + CustNumber.Trim() + ".html");
+                if (!Success)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("The trigger mail could not be sent.", "Trigger Mail",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
             }
             catch(Exception EX)
