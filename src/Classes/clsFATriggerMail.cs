@@ -47,8 +47,10 @@ namespace LanmeVio.Classes
             {
                 List<MelvinixDataLib.UserEmail> lstUserMail = new List<MelvinixDataLib.UserEmail>();
                 // The sender is the first address in the current user's profile. An empty list
-                // throws, and the catch below then shows the profile message box.
+                // stops here with the profile message.
                 lstUserMail = MelvinixCore.Classes.LookupLists.GetUserEMails(melvinix.PubClass.PUserID);
+                if (lstUserMail.Count == 0)
+                    throw new InvalidOperationException("Your email address in your user profile is not configured! Please contact your system administrator to configure your email address. ");
                 MailFrom = lstUserMail[0].UserEmail1;
 
                 List<MelvinixCore.Classes.LookupLists.CustEMails> lstCustMail = new List<MelvinixCore.Classes.LookupLists.CustEMails>();
@@ -93,18 +95,23 @@ namespace LanmeVio.Classes
                 // the body from an HTML file in the same Temp folder.
                 wordServer.LoadDocument(sFileName + "Trigger-" + CustNumber.Trim() + ".mht", DevExpress.XtraRichEdit.DocumentFormat.Mht);
                 wordServer.SaveDocument(sFileName + "Trigger-" + CustNumber.Trim() + ".html", DevExpress.XtraRichEdit.DocumentFormat.Html);
+                wordServer.Dispose();
+                x.Dispose();
                 SmtpClient oSmtp = new SmtpClient();
                 ArrayList mArAttchment = new ArrayList();
                 // Sent with no CC and an empty attachment list. The MailLogInfo ties the log entry
                 // to this customer account.
-                await SendBackgroundEMail(oSmtp, MailFrom, "Congratulations on your new firearm from Talbetec!", MailTo, "", mArAttchment, "Trigger-" + CustNumber.Trim() + ".html",
-                      new MelvinixCore.Classes.MailLogInfo { Source = "FAGuardian", LinkType = "C", AccountNumber = CustNumber.Trim() });
+                if (!await SendBackgroundEMail(oSmtp, MailFrom, "Congratulations on your new firearm from Talbetec!", MailTo, "", mArAttchment, "Trigger-" + CustNumber.Trim() + ".html",
+                      new MelvinixCore.Classes.MailLogInfo { Source = "FAGuardian", LinkType = "C", AccountNumber = CustNumber.Trim() }))
+                {
+                    XtraMessageBox.Show("The trigger mail could not be sent.", "Trigger Mail", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception from the lookups, the export or the send ends here and shows this
-                // same message.
-                XtraMessageBox.Show("Your email address in your user profile is not configured! Please contact your system administrator to configure your email address. ", "Trigger Mail", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Any exception from the lookups, the export or the send ends here and shows its
+                // message.
+                XtraMessageBox.Show("The trigger mail could not be sent: " + ex.Message, "Trigger Mail", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -8,7 +8,7 @@ namespace DevExpress.XtraRichEdit
 {
     public enum DocumentFormat { Undefined, PlainText, Html, Mht }
 
-    public class RichEditDocumentServer
+    public class RichEditDocumentServer : IDisposable
     {
         // The loaded document, as HTML.
         private string html = "";
@@ -38,6 +38,12 @@ namespace DevExpress.XtraRichEdit
             if (format != DocumentFormat.Html)
                 throw new NotSupportedException(format.ToString());
             File.WriteAllText(fileName, html, new UTF8Encoding(false));
+        }
+
+        /// <summary>Lets go of the loaded document.</summary>
+        public void Dispose()
+        {
+            html = "";
         }
     }
 }
