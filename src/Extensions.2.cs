@@ -14,15 +14,17 @@ namespace LanmeVio
         public static DateTime? ToDate(this string dateTimeStr, params string[] dateFmt)
         {
             // A null or empty format list falls back to every current-culture pattern.
+            IFormatProvider provider = CultureInfo.InvariantCulture;
             if (dateFmt == null || dateFmt.Length == 0)
             {
                 var dateFormat = Thread.CurrentThread.CurrentCulture.DateTimeFormat;
                 dateFmt = dateFormat.GetAllDateTimePatterns();
+                provider = dateFormat;
             }
-            // Patterns come from the current culture but are parsed with InvariantCulture, so
-            // month names and the "/" and ":" separators match invariant forms. Null or unmatched
-            // text returns null.
-            if (DateTime.TryParseExact(dateTimeStr, dateFmt, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out DateTime tod))
+            // Explicit patterns are parsed with InvariantCulture, so month names and the "/" and
+            // ":" separators match invariant forms; fallback patterns use the current culture.
+            // Null or unmatched text returns null.
+            if (DateTime.TryParseExact(dateTimeStr, dateFmt, provider, DateTimeStyles.AllowWhiteSpaces, out DateTime tod))
                 return tod;
             else
                 return null;
