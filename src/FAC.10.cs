@@ -24,14 +24,14 @@ namespace LanmeVio
         /// <param name="Dispatched">If dispatched true else false</param>
         public static List<FAVerifyReport> GetFAANotVerifiedReport(string VerifyType, string VerifyPeriod, bool Dispatched)
         {
-            // Stays empty unless the query completes; the catch below swallows every exception, so
-            // a failure and a round with nothing unverified both return an empty list.
+            // Stays empty unless the query completes; the catch below rethrows every exception, so
+            // an empty list returned here means nothing is unverified.
             List<FAVerifyReport> FAANotVerified = new List<FAVerifyReport>();
             try
             {
                 // Everything runs as one LINQ to SQL query at ToList, inside this using; if no
-                // period matches, Period is null and reading DateTo throws, which the catch turns
-                // into an empty list.
+                // period matches, Period is null and reading DateTo throws, which the catch passes
+                // on to the caller.
                 using (MelvinixDataContext DB = new MelvinixDataContext())
                 {
                     FAVerifyPeriod Period = new FAVerifyPeriod();
@@ -68,11 +68,12 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
 
 
             }
 
-            // A null or absent period and a database failure end here the same way.
+            // Reached only when the query completed.
             return (FAANotVerified);
         }
     }
