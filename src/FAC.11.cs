@@ -65,6 +65,7 @@ namespace LanmeVio
             }
             catch
             {
+                throw;
 
 
             }
@@ -87,7 +88,7 @@ namespace LanmeVio
 
 
 
-            // Stays empty and is returned as is if the query throws.
+            // Filled by the query; an exception from the query is passed on to the caller.
             var FAReport = new List<FAVerifyReport>();
             try
             {
@@ -124,6 +125,7 @@ namespace LanmeVio
             }
             catch(Exception ex)
             {
+                throw;
 
 
             }
