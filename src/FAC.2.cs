@@ -32,10 +32,10 @@ namespace LanmeVio
 
         /// <summary>
         /// Renames a serial across the serial, register, return, transaction and invoice records,
-        /// then logs the change. Each step runs in its own try block, so when one step fails the
-        /// later steps still run. A failed serial or register step is swallowed silently. A failure
-        /// in the return step is rethrown and ends the method before the transaction, invoice and
-        /// log steps.
+        /// then logs the change. Each step runs in its own try block. A step whose row is missing
+        /// is skipped. A failure in the serial, register, return or transaction step is rethrown
+        /// and ends the method before the later steps. A failure in the log step is swallowed
+        /// silently.
         /// </summary>
         public static void ChangeSerNumbers(int FARegID, string OrgSerNumber, string NewSerNumber, string warehouse, string ItemCode)
         {
@@ -43,31 +43,37 @@ namespace LanmeVio
             {
                 try // Serial Numbers
                 {
-                    // A lookup miss leaves item null, so the assignment throws and the empty catch
-                    // drops it. The serial row then keeps its old number while the later steps go
-                    // ahead.
+                    // A firearm with no serial row is skipped; a database failure is rethrown
+                    // before the later steps run.
                     InventorySerialNumber item = fdc.InventorySerialNumbers.Where(x => x.FARegID == FARegID && x.SerialNumber.ToUpper() == OrgSerNumber.ToUpper()).FirstOrDefault();
-                    item.SerialNumber = NewSerNumber;
-                    fdc.SubmitChanges();
+                    if (item != null)
+                    {
+                        item.SerialNumber = NewSerNumber;
+                        fdc.SubmitChanges();
+                    }
                 }
                 catch (Exception ex)
                 {
-
+                    throw;
                 }
 
                 try // FIREARMSALL
                 {
                     // Only this step also stamps LastActionDate. The match ignores case, so a
                     // serial stored in different case is still found and replaced with
-                    // NewSerNumber exactly as given.
+                    // NewSerNumber exactly as given. The register screen saves the new SERNUM
+                    // before calling, so there the lookup misses and the step is skipped.
                     FIREARMSALL item = fdc.FIREARMSALLs.Where(x => x.ID == FARegID && x.SERNUM.ToUpper() == OrgSerNumber.ToUpper()).FirstOrDefault();
-                    item.SERNUM = NewSerNumber;
-                    item.LastActionDate = DateTime.Now;
-                    fdc.SubmitChanges();
+                    if (item != null)
+                    {
+                        item.SERNUM = NewSerNumber;
+                        item.LastActionDate = DateTime.Now;
+                        fdc.SubmitChanges();
+                    }
                 }
                 catch (Exception ex)
                 {
-
+                    throw;
                 }
                 try
                 {
@@ -109,15 +115,15 @@ namespace LanmeVio
                 }
                 catch (Exception ex)
                 {
-
+                    throw;
                 }
 
                 // Serial Transactions
                 try
                 {
                     // The log row is written against the new serial, with the old one recorded in
-                    // the text "FROM -" plus OrgSerNumber. It is written even when some earlier
-                    // step failed.
+                    // the text "FROM -" plus OrgSerNumber. It is written only when the earlier
+                    // steps succeeded.
                     InventoryDL.SerialTransactionInsert(warehouse, NewSerNumber, "CHANGE SERNUM", ItemCode, "FROM -" + OrgSerNumber, melvinix.PubClass.PUserName);
                 }
                 catch (Exception ex)
@@ -171,8 +177,8 @@ namespace LanmeVio
             {
                 using (MelvinixDataContext fdc = new MelvinixDataContext())
                 {
-                    // The casts throw if any period has a null DateFrom or DateTo. The empty catch
-                    // then returns an empty list instead of a partial one.
+                    // The casts throw if any period has a null DateFrom or DateTo. The catch
+                    // then rethrows to the caller.
                     Recs = fdc.FAVerifyPeriods.OrderBy(VP => VP.DateFrom)
                                               .Select(VP => new VerifyPeriod()
                                               {
@@ -184,7 +190,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return Recs;
         }
@@ -193,7 +199,7 @@ namespace LanmeVio
         /// Lists firearm job-card products whose job is neither a non-firearm repair nor
         /// dispatched. It returns one record per product row, so a job with several products
         /// appears several times. Any failure, including a null job date in the cast below or an
-        /// error in CleanupJC, gives an empty list.
+        /// error in CleanupJC, is rethrown to the caller.
         /// </summary>
         public static List<JobcardFARecord> GetJCFANotDispatched()
         {
@@ -239,7 +245,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return Recs;
         }
