@@ -39,7 +39,7 @@ namespace LanmeVio
                             CreateUser = y.JC.CreateUser,
                             CustomerNumber = y.JC.CustomerNumber,
                             InvoiceNumber = y.JC.InvoiceNumber,
-                            JDateTime = (DateTime)y.JC.DateTime,
+                            JDateTime = DateOrDefault(y.JC.DateTime),
                             JobCardStatus = y.JC.JobCardStatus,
                             JobNumber = y.JC.JobNumber,
                             Location = y.JC.Location,
@@ -51,11 +51,17 @@ namespace LanmeVio
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                XtraMessageBox.Show("Could not load the firearms awaiting verification: " + ex.Message,
+                    "Verification", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return list;
+        }
+
+        private static DateTime DateOrDefault(DateTime? value)
+        {
+            return value ?? default(DateTime);
         }
     }
 }
