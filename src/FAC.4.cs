@@ -39,7 +39,7 @@ namespace LanmeVio
                                               CreateUser = JC.CreateUser,                                  
                                               CustomerNumber = JC.CustomerNumber,        
                                               InvoiceNumber = JC.InvoiceNumber,
-                                              JDateTime = (DateTime)JC.DateTime,
+                                              JDateTime = DateOrDefault(JC.DateTime),
                                               JobCardStatus = JC.JobCardStatus,
                                               JobNumber = JC.JobNumber,
                                               Location = JC.Location,
