@@ -21,7 +21,7 @@ namespace LanmeVio
                                  select x).OrderBy(x => x.TransDate).ToList();                  
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             return TransList;
         }
