@@ -116,6 +116,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             } 
 
             return rt;
@@ -165,6 +166,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             return rt;
