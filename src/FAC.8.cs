@@ -34,8 +34,8 @@ namespace LanmeVio
                 using (MelvinixDataContext ctx = new MelvinixDataContext())
                 {
                     // When no invoice matches, FirstOrDefault replaces the empty record with null.
-                    // A null InvoiceDate, ClosedDate or Inclusive makes its cast throw, so the
-                    // catch leaves the empty record in place. Only the first joined row is kept.
+                    // A null date becomes the default date and a null total 0. Only the first
+                    // joined row is kept.
                     m = ctx.InvoiceHeaders.Where(x => x.InvoiceNumber == InvoiceNumber).Join(ctx.Customers, INVH => INVH.CustomerNumber, Cust => Cust.CustomerNumber, (INVH, Cust) => new FAVerifyCustomerInfo
                     {
                         CellNumber = Cust.TelCellNumber,
@@ -47,10 +47,10 @@ namespace LanmeVio
                         Days60 = Cust.Ageing03,
                         Days90 = Cust.Ageing04,
                         Days120 = Cust.Ageing05,
-                        InvoiceDate = (DateTime)INVH.InvoiceDate,
-                        ClosedDate = (DateTime)INVH.ClosedDate,
+                        InvoiceDate = DateOrDefault(INVH.InvoiceDate),
+                        ClosedDate = DateOrDefault(INVH.ClosedDate),
                         InvoiceNumber = INVH.InvoiceNumber,
-                        InvoiceTotal = (double)INVH.Inclusive,
+                        InvoiceTotal = INVH.Inclusive ?? 0,
                     }).FirstOrDefault();
 
 
