@@ -61,6 +61,8 @@ namespace LanmeVio
                 // The round name is matched ignoring case and surrounding spaces, and the first
                 // matching round is used.
                 Period = DB.FAVerifyPeriods.Where(x => x.FAVerifyPeriod1.ToUpper().Trim() == FAVer.VerifyPeriod.ToUpper().Trim()).FirstOrDefault();
+                if (Period == null)
+                    throw new ArgumentException("No audit period matches the given round name.", "VerifyPeriod");
                 // The inner join keeps only firearms that have an inventory serial record, which
                 // supplies the stock status. A firearm received on the round's end date itself is
                 // included. Only firearms in the check history with both the check type and the
@@ -77,6 +79,10 @@ namespace LanmeVio
 
 
             }
+            }
+            catch(ArgumentException)
+            {
+                throw;
             }
             catch(Exception Err)
             {
