@@ -28,7 +28,7 @@ namespace LanmeVio
                                CreateUser = JC.CreateUser,
                                CustomerNumber = JC.CustomerNumber,
                                InvoiceNumber = JC.InvoiceNumber,
-                               JDateTime = (DateTime)JC.DateTime,
+                               JDateTime = DateOrDefault(JC.DateTime),
                                JobCardStatus = JC.JobCardStatus,
                                JobNumber = JC.JobNumber,
                                Location = JC.Location,
@@ -41,6 +41,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return ret;
         }
