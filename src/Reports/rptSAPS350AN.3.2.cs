@@ -582,7 +582,11 @@ namespace LanmeVio.Reports
                     // The whole array is written, from offset 0 for its full length, so the stream
                     // holds exactly the stored image bytes and nothing else.
                     ms.Write(theBytes, 0, theBytes.Length);
-                    xrPictureBox3.Image = System.Drawing.Image.FromStream(ms);
+                    ms.Position = 0;
+                    using (var img = System.Drawing.Image.FromStream(ms))
+                    {
+                        xrPictureBox3.Image = new Bitmap(img);
+                    }
                     // ZoomImage scales the signature to fit the box while keeping its aspect
                     // ratio. A wide or tall scan is letterboxed rather than stretched or cropped.
                     xrPictureBox3.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
@@ -624,6 +628,7 @@ namespace LanmeVio.Reports
                 dlg.InvoiceNumber = "";
                 // ShowDialog is modal, so the preview waits until the register dialog is closed.
                 dlg.ShowDialog();
+                dlg.Dispose();
             }
         }
 
