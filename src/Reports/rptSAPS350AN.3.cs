@@ -168,9 +168,12 @@ namespace LanmeVio.Reports {
                 // make FromStream throw ArgumentException, which stops the print.
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream()) {
                     ms.Write(c, 0, c.Length);
+                    ms.Position = 0;
                     // Assigning Image replaces any image left from an earlier record, so each
                     // record that stores a signature prints its own.
-                    xrPictureBox3.Image = Image.FromStream(ms);
+                    using (Image decoded = Image.FromStream(ms)) {
+                        xrPictureBox3.Image = new Bitmap(decoded);
+                    }
                     // ZoomImage scales the image to fit the box and keeps its aspect ratio. For
                     // example, a 400 by 100 pixel signature in a square box is drawn at full width
                     // and a quarter of the box height.
@@ -211,7 +214,9 @@ namespace LanmeVio.Reports {
             };
             // ShowDialog is modal, so the report preview is blocked and takes no further
             // double-clicks until the register form is closed.
-            f.ShowDialog();
+            using (f) {
+                f.ShowDialog();
+            }
         }
         /// <summary>
         /// Type1 maps to index 0 and Type24 to index 23. The mapping is by position, so the Nth
