@@ -306,8 +306,14 @@ namespace LanmeVio.Reports
             // a 10-point label that fits at 8.5 takes 15 passes. The loop stops at the first size
             // whose measured width is no greater than the label width. If the text still does not
             // fit when the size reaches zero, the Font constructor throws.
+            var originalFont = control.Font;
             while (MeasureTextWidthPixels(((XtraReport)((XRControl)control.Report).Report).ReportUnit, control.Text, control.Font) > width)
-                control.Font = new Font(control.Font.FontFamily, control.Font.Size - 0.1f, control.Font.Style);
+            {
+                var previousFont = control.Font;
+                control.Font = new Font(previousFont.FontFamily, previousFont.Size - 0.1f, previousFont.Style);
+                if (!ReferenceEquals(previousFont, originalFont))
+                    previousFont.Dispose();
+            }
         }
 
         public static float MeasureTextWidthPixels(ReportUnit unit, string text, Font font)
