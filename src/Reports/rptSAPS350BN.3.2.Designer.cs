@@ -489,7 +489,11 @@ namespace LanmeVio.Reports
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
                 {
                     ms.Write(Signature, 0, Signature.Length);
-                    this.xrPictureBox3.Image = System.Drawing.Image.FromStream(ms);
+                    ms.Position = 0;
+                    using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                    {
+                        this.xrPictureBox3.Image = new System.Drawing.Bitmap(img);
+                    }
                     this.xrPictureBox3.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     this.xrPictureBox3.BackColor = System.Drawing.Color.Transparent;
                 }
