@@ -472,7 +472,11 @@ namespace LanmeVio.Reports
                 using (System.IO.MemoryStream bytestreem = new System.IO.MemoryStream())
                 {
                     bytestreem.Write(imageBytes, 0, imageBytes.Length);
-                    this.xrPictureBox3.Image = System.Drawing.Image.FromStream(bytestreem);
+                    bytestreem.Position = 0;
+                    using (System.Drawing.Image streamImage = System.Drawing.Image.FromStream(bytestreem))
+                    {
+                        this.xrPictureBox3.Image = new Bitmap(streamImage);
+                    }
                     this.xrPictureBox3.Sizing = ImageSizeMode.ZoomImage;
                     this.xrPictureBox3.BackColor = Color.Transparent;
                 }
