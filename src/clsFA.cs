@@ -949,7 +949,8 @@ namespace LanmeVio
         {
             try
             {
-                MelvinixDataContext dtx = new MelvinixDataContext();
+                using (MelvinixDataContext dtx = new MelvinixDataContext())
+                {
                 // Stays empty unless one of the switch branches below assigns it.
                 List<string> ReturnList = new List<string>();
 
@@ -1328,6 +1329,7 @@ namespace LanmeVio
                 // entries sort first.
                 ReturnList.Sort();
                 return ReturnList;
+                }
             }
             catch (Exception)
             {
@@ -1347,7 +1349,8 @@ namespace LanmeVio
         {
             try
             {
-                MelvinixDataContext dtx = new MelvinixDataContext();
+                using (MelvinixDataContext dtx = new MelvinixDataContext())
+                {
                 // Stays empty when secondaryIndex is outside 0 to 3.
                 var query = new List<FIREARMSALL>();
 
@@ -1395,6 +1398,7 @@ namespace LanmeVio
                 }
 
                 return query;
+                }
             }
             catch (Exception)
             {
@@ -1411,12 +1415,14 @@ namespace LanmeVio
         {
             try
             {
-                MelvinixDataContext dtx = new MelvinixDataContext();
+                using (MelvinixDataContext dtx = new MelvinixDataContext())
+                {
                 FIREARMSALL ReturnList = new FIREARMSALL();
 
                 ReturnList = dtx.FIREARMSALLs.Where(faReg => faReg.ID == FARegID).FirstOrDefault();
 
                 return ReturnList;
+                }
             }
             catch (Exception)
             {
@@ -1622,7 +1628,7 @@ namespace LanmeVio
         /// Writes one FirearmDispatch row for a customer dispatch from the details
         /// GetDispatchCustomerInfo and GetDispatchFirearmsListFAID return. All accessory flags
         /// start false and accessory texts empty. Exceptions, including a null CustList or
-        /// FirearmInfo, are swallowed, so the caller gets no sign of whether the row was saved.
+        /// FirearmInfo, are passed on, so the caller learns when the row was not saved.
         /// </summary>
         public static void InsertFADispatch(DispatchCustomerInfo CustList, DateTime InvoiceDate, string InvoiceNumber, DateTime LExpiryDate, DateTime LIssueDate, DispatchFirearmsList FirearmInfo)
         {
@@ -1682,7 +1688,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
-                // ignore
+                throw;
             }
            
         }
@@ -1691,7 +1697,7 @@ namespace LanmeVio
         /// Supplier version of InsertFADispatch writing the same FirearmDispatch columns: CCVNumber
         /// and CCVDate go into the invoice number and date, the supplier's FARLicense value into
         /// CustomerID and OwnerFALicenseNo, and the supplier number and name into the customer
-        /// columns. Failures are swallowed the same way.
+        /// columns. Failures are passed on to the caller the same way.
         /// </summary>
         public static void InsertCCVFADispatch(DispatchSupplierInfo SupplierList, DateTime CCVDate, string CCVNumber, DateTime LExpiryDate,DateTime LIssueDate, DispatchFirearmsList FirearmInfo)
         {
@@ -1729,8 +1735,8 @@ namespace LanmeVio
                     FA.Scope = false;
                     FA.ScopeSerialNumber = "";
                     FA.ScopeType = "";
-                    // Upper-cased before storing; a null serial ends the method in the catch with
-                    // nothing inserted.
+                    // Upper-cased before storing; a null serial throws here with nothing
+                    // inserted.
                     FA.SerialNumber = FirearmInfo.SerialNumber.ToUpper();
                     FA.Signature = null;
                     FA.Silencer = false;
@@ -1744,7 +1750,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
-                // ignore
+                throw;
             }
 
         }
@@ -2488,11 +2494,11 @@ namespace LanmeVio
                             break;
                     }
 
-                    // A row must have a ReceivedDate on or after DateFrom and a DispatchDate on or
-                    // before DateTo to be returned.
+                    // A row must have a ReceivedDate on or after DateFrom and either no DispatchDate
+                    // or one on or before DateTo to be returned.
                     var OutData = from FA in db.FIREARMSALLs.Where(FAFilter)
                                   join UFA in db.FirearmRETFirearms.Where(UFAFilter) on FA.ID equals UFA.FARegID
-                                  where FA.ReceivedDate >= DateFrom && FA.DispatchDate <= DateTo
+                                  where FA.ReceivedDate >= DateFrom && (FA.DispatchDate == null || FA.DispatchDate <= DateTo)
                                       select new UFAFirearmReceived()
                                       {
                                           // The three MelvinixDataLib.Customers calls cannot become
