@@ -86,7 +86,7 @@ namespace LanmeVio
         /// <summary>
         /// Builds one report row from a register entry. A missing entry gives an empty row with
         /// default dates, and for 350B so does a missing dispatch record. Any exception is
-        /// swallowed and returns the row filled so far.
+        /// passed on to the caller.
         /// </summary>
         public static clsSAP350.SAP350 Get350FirearmDetail(int FARegID, clsSAP350.SAPReportType RT)
         {
@@ -131,7 +131,7 @@ namespace LanmeVio
                                 SAP350FA.Branch = FA.Field11;
                                 SAP350FA.Calibre = FA.CALIBRE;
                                 // DispatchDate.Value throws if the entry has no dispatch date. The
-                                // catch below turns that into a partly filled row.
+                                // exception is passed on to the caller.
                                 SAP350FA.DateReceived = FA.DispatchDate.Value;
                                 SAP350FA.Identification = FA.RecIDNo;
                                 SAP350FA.LicenseNo = FD.OwnerFALicenseNo;
@@ -151,6 +151,7 @@ namespace LanmeVio
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
             return SAP350FA;
@@ -391,11 +392,10 @@ namespace LanmeVio
                     }
                     else
                     {
-                        // A branch filter built from True. With one branch it is ANDed, so only
-                        // that branch matches. With several branches they are ORed onto True, and
-                        // True OR anything lets every row through, so a multi-branch selection
-                        // does not narrow the results here.
-                        var predicate = PredicateBuilder.True<FIREARMSALL>();
+                        // A branch filter. With one branch it is ANDed onto True, so only that
+                        // branch matches. With several branches they are ORed onto False, so a row
+                        // matches when it belongs to any selected branch.
+                        var predicate = SelectedBranches.Length > 1 ? PredicateBuilder.False<FIREARMSALL>() : PredicateBuilder.True<FIREARMSALL>();
                         foreach (string SelectedBranchV in SelectedBranches)
                         {
                             if (SelectedBranches.Length > 1)
@@ -733,7 +733,8 @@ namespace LanmeVio
             StockReceivedList behaviourNeedsFixing = new StockReceivedList();
             behaviourNeedsFixing.ReturnEntry = RE;
 
-            XmlTextWriter writer = new XmlTextWriter(SelectedPath, Encoding.UTF8);
+            using (XmlTextWriter writer = new XmlTextWriter(SelectedPath, Encoding.UTF8))
+            {
             writer.Formatting = Formatting.Indented;
             writer.WriteStartDocument();
 
@@ -781,6 +782,7 @@ namespace LanmeVio
             writer.WriteEndDocument();
             writer.Flush();
             writer.Close();
+            }
         }
 
         /// <summary>
