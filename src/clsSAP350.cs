@@ -318,8 +318,8 @@ namespace LanmeVio
         /// <summary>
         /// Builds one SAP350 row for a register ID. When the register row is missing, or for
         /// SAP350B when no dispatch row exists, it returns an object with default values: null
-        /// strings, DateTime.MinValue and FARegID 0. Any exception is caught, and the object is
-        /// returned as far as it was filled.
+        /// strings, DateTime.MinValue and FARegID 0. Any exception is caught, and the same default
+        /// object is returned.
         /// </summary>
         public static SAP350 Get350FirearmDetail(Int32 FARegID, SAPReportType RT)
         {
@@ -384,7 +384,7 @@ namespace LanmeVio
             }
             catch(Exception x)
             {
-
+                SF = new SAP350();
             }
             return SF;
         }
@@ -406,15 +406,17 @@ namespace LanmeVio
                 FAConfig FA = dx.FAConfigs.Select(x => x).FirstOrDefault();
                 if(FAC.IsSignaturePadEnabled() && melvinix.PubClass.SignaturePadEnabled)
                 {
-                    MelvinixCore.GeneralUI.frmSignatureCapture SigForm = new MelvinixCore.GeneralUI.frmSignatureCapture();
-                    // Modal dialog: the build waits here until the user closes it.
-                    SigForm.ShowDialog();
-                    if (SigForm.DialogResult == DialogResult.OK)
+                    using (MelvinixCore.GeneralUI.frmSignatureCapture SigForm = new MelvinixCore.GeneralUI.frmSignatureCapture())
                     {
-                        Signature = SigForm.Signature;
-                        FA.Signature = FAC.ImageToByte(Signature);
-                        dx.SubmitChanges();
-                        return;
+                        // Modal dialog: the build waits here until the user closes it.
+                        SigForm.ShowDialog();
+                        if (SigForm.DialogResult == DialogResult.OK)
+                        {
+                            Signature = SigForm.Signature;
+                            FA.Signature = FAC.ImageToByte(Signature);
+                            dx.SubmitChanges();
+                            return;
+                        }
                     }
                 }
                 else
@@ -572,8 +574,8 @@ namespace LanmeVio
         /// Chooses register IDs by the first true flag in this order: ByDate (optionally narrowed
         /// by ByBranch), ByCCV, ByGRV, IsIBT, ByInvoice, ByFARegID, FARegIDList. It sorts the IDs
         /// and fills pages of 24 (SAP350A) or 23 (SAP350B) rows. When every flag is false, it
-        /// returns one page with the header and no rows. It returns null when an exception is
-        /// caught.
+        /// returns one page with the header and no rows. Any exception is passed on to the
+        /// caller.
         /// </summary>
         public static List<SAP350Report> GetSAP350Report(bool ByDate, DateTime FromDate, DateTime ToDate,
                                                          bool ByBranch, String[] SelectedBranches,
@@ -859,7 +861,7 @@ namespace LanmeVio
             }
             catch(Exception x)
             {
-
+                throw;
             }
             return null;
         }
@@ -1001,58 +1003,69 @@ namespace LanmeVio
             StatementOfFunds.ReturnEntry = RE;
             // Create and release XmlTextWrite Object
             XmlTextWriter writer = new XmlTextWriter(SelectedPath, Encoding.UTF8);
-            writer.Formatting = Formatting.Indented;
-            // Start Writing XML document
-            writer.WriteStartDocument();
-            // Write the root element
-            writer.WriteStartElement(@"ns1:FrsReturnForm");
-            // The prefix is declared as a plain xmlns attribute because the element name was
-            // written as the literal text "ns1:FrsReturnForm".
-            writer.WriteAttributeString("xmlns:ns1", "http://saps.gov.za/XML/FormData/FrsReturn");
-            writer.WriteAttributeString("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
-            writer.WriteStartElement("businessData");
-            writer.WriteStartElement("FrsCaReturn");
-            writer.WriteStartElement("StockReceivedList");
-            foreach(ReturnEntry r in StatementOfFunds.ReturnEntry)
+            bool Completed = false;
+            try
             {
-                writer.WriteStartElement("ReturnEntry");
-                // Date only, in ISO year-month-day order. The time part is dropped.
-                writer.WriteElementString("EntryDate", r.EntryDate.ToString("yyyy-MM-dd"));
-                writer.WriteStartElement("Firearm");
-                writer.WriteElementString("SerialNumber", r.Firearm.SerialNumber);
-                writer.WriteStartElement("Type");
-                writer.WriteElementString("Code", r.Firearm .Type.Code.ToUpper().Trim());
+                writer.Formatting = Formatting.Indented;
+                // Start Writing XML document
+                writer.WriteStartDocument();
+                // Write the root element
+                writer.WriteStartElement(@"ns1:FrsReturnForm");
+                // The prefix is declared as a plain xmlns attribute because the element name was
+                // written as the literal text "ns1:FrsReturnForm".
+                writer.WriteAttributeString("xmlns:ns1", "http://saps.gov.za/XML/FormData/FrsReturn");
+                writer.WriteAttributeString("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
+                writer.WriteStartElement("businessData");
+                writer.WriteStartElement("FrsCaReturn");
+                writer.WriteStartElement("StockReceivedList");
+                foreach(ReturnEntry r in StatementOfFunds.ReturnEntry)
+                {
+                    writer.WriteStartElement("ReturnEntry");
+                    // Date only, in ISO year-month-day order. The time part is dropped.
+                    writer.WriteElementString("EntryDate", r.EntryDate.ToString("yyyy-MM-dd"));
+                    writer.WriteStartElement("Firearm");
+                    writer.WriteElementString("SerialNumber", r.Firearm.SerialNumber);
+                    writer.WriteStartElement("Type");
+                    writer.WriteElementString("Code", r.Firearm .Type.Code.ToUpper().Trim());
+                    writer.WriteEndElement();
+                    writer.WriteStartElement("Calibre");
+                    writer.WriteElementString("Code", r.Firearm.Calibre.Code.ToUpper().Trim());
+                    writer.WriteEndElement();
+                    writer.WriteStartElement("Make");
+                    writer.WriteElementString("Code", r.Firearm.Make.Code.ToUpper().Trim());
+                    writer.WriteEndElement();
+                    // Closes Firearm. The next WriteEndElement closes ReturnEntry after InvolvedParty.
+                    writer.WriteEndElement();
+                    writer.WriteStartElement("InvolvedParty");
+                    writer.WriteElementString("Name", r.InvolvedParty.Name);
+                    writer.WriteElementString("Identifier", r.InvolvedParty.Identifier);
+                    writer.WriteEndElement();
+                    writer.WriteEndElement();
+                }
+                // These four calls close StockReceivedList, FrsCaReturn, businessData and the root, in
+                // that order.
                 writer.WriteEndElement();
-                writer.WriteStartElement("Calibre");
-                writer.WriteElementString("Code", r.Firearm.Calibre.Code.ToUpper().Trim());
-                writer.WriteEndElement();
-                writer.WriteStartElement("Make");
-                writer.WriteElementString("Code", r.Firearm.Make.Code.ToUpper().Trim());
-                writer.WriteEndElement();
-                // Closes Firearm. The next WriteEndElement closes ReturnEntry after InvolvedParty.
-                writer.WriteEndElement();
-                writer.WriteStartElement("InvolvedParty");
-                writer.WriteElementString("Name", r.InvolvedParty.Name);
-                writer.WriteElementString("Identifier", r.InvolvedParty.Identifier);
                 writer.WriteEndElement();
                 writer.WriteEndElement();
+                writer.WriteEndElement();
+                writer.WriteEndDocument();
+                writer.Flush();
+                Completed = true;
             }
-            // These four calls close StockReceivedList, FrsCaReturn, businessData and the root, in
-            // that order.
-            writer.WriteEndElement();
-            writer.WriteEndElement();
-            writer.WriteEndElement();
-            writer.WriteEndElement();
-            writer.WriteEndDocument();
-            writer.Flush();
-            writer.Close();
+            finally
+            {
+                writer.Close();
+                if (!Completed)
+                {
+                    File.Delete(SelectedPath);
+                }
+            }
         }
 
         /// <summary>
         /// Flattens all pages into one list in page and row order. EntryDate comes from
         /// DateReceived, which holds the dispatch date for SAP350B rows. The party comes from RName
-        /// and Identification. Blank rows from missing register IDs give DateTime.MinValue and null
-        /// codes.
+        /// and Identification. Blank rows from missing register IDs (FARegID 0) are left out.
         /// </summary>
         public static List<ReturnEntry> GetReturnEntriesXML(List<SAP350Report> SAP350Reports)
         {
@@ -1061,6 +1074,10 @@ namespace LanmeVio
             {
                 foreach(SAP350 f in s.SAPFirearm)
                 {
+                    if (f.FARegID == 0)
+                    {
+                        continue;
+                    }
                     ReturnEntry RE = new ReturnEntry();
                     RE.EntryDate = f.DateReceived;
                     Firearm FA = new Firearm();

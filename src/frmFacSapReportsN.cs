@@ -103,7 +103,7 @@ namespace LanmeVio
             }
             catch (NullReferenceException)
             {
-                // GetSignature needs the FAConfig row, and GetSAP350Report gives no pages when the
+                // GetSignature needs the FAConfig row, and GetSAP350Report throws it when the
                 // dealer's names are not filled in.
                 XtraMessageBox.Show("The report could not be made: check the dealer info and the FAC system configuration.", "SAP reports", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return null;
