@@ -458,6 +458,7 @@ namespace LanmeVio
                         FDC.SubmitChanges();
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -552,7 +553,7 @@ namespace LanmeVio
         /// Exports the combined 350A and 271 pages to a PDF in the Temp folder next to the
         /// executable and opens a new customer mail with that PDF attached. The file name contains
         /// the customer number, so a later export for the same customer overwrites it. Any failure
-        /// is silently ignored.
+        /// is shown to the user.
         /// </summary>
         public static void EMailSAPSDocuments(string InvoiceNumber, string CustNumber)
         {
@@ -623,8 +624,9 @@ namespace LanmeVio
                     frmNewMail.Show();
                 }
             }
-            catch (Exception)
+            catch (Exception Ex)
             {
+                XtraMessageBox.Show(Ex.ToString(), "SAPS271", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -633,7 +635,7 @@ namespace LanmeVio
         /// Builds one 271 per invoice serial. The invoice number match ignores case and surrounding
         /// spaces. In print mode each form is printed straight away, and the returned report stays
         /// empty. In preview mode the first form renders into the returned report and later forms
-        /// have their pages appended to it. Errors are swallowed and whatever has been built so far
+        /// have their pages appended to it. Errors are shown to the user and whatever has been built so far
         /// is returned.
         /// </summary>
         public static rptSAPS271 CreateSAPS271Report(string InvoiceNumber, bool Preview)
@@ -698,8 +700,9 @@ namespace LanmeVio
                     }
                 }
             }
-            catch(Exception)
+            catch(Exception Ex)
             {
+                XtraMessageBox.Show(Ex.ToString(), "SAPS271", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return RepSet;
@@ -851,8 +854,9 @@ namespace LanmeVio
                     }
                 }
             }
-            catch(Exception)
+            catch(Exception Ex)
             {
+                XtraMessageBox.Show(Ex.ToString(), "SAPS271", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return RepSet;
