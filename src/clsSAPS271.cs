@@ -508,6 +508,7 @@ namespace LanmeVio
                         dc.SubmitChanges();
                     }
                 }
+                frmD.Dispose();
             }
         }
 
@@ -576,7 +577,8 @@ namespace LanmeVio
                     rptSAPS350AN.Print(MelvinixDataLib.UserInfo.GetUserA4Printer(melvinix.PubClass.PUserName));
                     rptSAPS350AN.Dispose();
                     rptFACInvoice = CreateSAPS271Report(InvoiceNumber, false);
-                    rptFACInvoice.Print(MelvinixDataLib.UserInfo.GetUserA4Printer(melvinix.PubClass.PUserName));
+                    if (rptFACInvoice.Pages.Count > 0)
+                        rptFACInvoice.Print(MelvinixDataLib.UserInfo.GetUserA4Printer(melvinix.PubClass.PUserName));
                     rptFACInvoice.Dispose();
                 }
                 GC.Collect();
@@ -587,7 +589,7 @@ namespace LanmeVio
         /// to Temp\SAPSDocuments plus the trimmed customer number plus ".pdf" next to the
         /// executable. It then opens a non-modal send-mail form with that PDF attached. The file
         /// name depends only on the customer number, so a later export for the same customer
-        /// overwrites the file. Any exception is swallowed without a message, and no mail form
+        /// overwrites the file. Any exception is shown in a message box, and no mail form
         /// opens.
         /// </summary>
         public static void EMailSAPSDocuments(string InvoiceNumber, string CustNumber)
@@ -651,8 +653,9 @@ namespace LanmeVio
                     
                 }
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                XtraMessageBox.Show(error.ToString(), "SAPS271", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -660,7 +663,7 @@ namespace LanmeVio
         /// trimming and upper-casing both sides. With Preview, all firearms end up as pages of the
         /// returned report, in row order. Without Preview, each form is printed to the user's A4
         /// printer as soon as it is built, and the returned report is never generated. An invoice
-        /// with no serials, or any exception, returns the report as it stood at that point.
+        /// with no serials returns the report as it stood, and any exception is passed to the caller.
         /// </summary>
         public static rptSAPS271 CreateSAPS271Report(string InvoiceNumber, bool Preview)
         {
@@ -735,6 +738,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return Report;
         }
@@ -824,7 +828,7 @@ namespace LanmeVio
         /// <summary>
         /// Uses the same page-joining scheme as the preview path of CreateSAPS271Report, but over
         /// the given list, so the forms appear in list order. Only FARegID is read from each item.
-        /// An empty list, or any exception, returns the report with whatever pages it had so far.
+        /// An empty list returns the report without pages, and any exception is passed to the caller.
         /// </summary>
         public static rptSAPS271 CreateSelectedSAPS271Report(List<SerialNumberItem> FAList)
         {
@@ -870,6 +874,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return Report;
         }
