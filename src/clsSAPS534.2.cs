@@ -36,7 +36,7 @@ namespace LanmeVio
                     Results.TypeDealerBusinessAddress2 = RepParam.Address4.ToUpper();
                     // The postal code is split into single characters, one per form box, and only
                     // the first four are used. A code shorter than four characters throws here.
-                    // The catch below then returns Results with only the business address filled.
+                    // The exception is then passed to the caller.
                     var PCode = RepParam.AddressCode.ToUpper().Select(x => x.ToString()).ToArray();
                     Results.TypeDealerPostalCode1 = PCode[0];
                     Results.TypeDealerPostalCode2 = PCode[1];
@@ -56,8 +56,7 @@ namespace LanmeVio
                     {
                         string Branch = FeroxDataLib.InventoryDLLINQ.GetWarehouseBranchCode(ferox.PubClass.PMyDefaultWH);
                         // The branch row is matched on branch code. If no row matches, B is null,
-                        // the next line throws, and the caught exception leaves the dealer fields
-                        // empty.
+                        // the next line throws, and the exception is passed to the caller.
                         B = CTX.FABranchInfos.Where(x => x.BranchCode == Branch).FirstOrDefault();
                         // The buffer has at least ten slots, so the ten licence boxes can always
                         // be read. A licence such as "AB123" fills L[0] to L[4] with one character
@@ -101,7 +100,7 @@ namespace LanmeVio
                     else
                     {
                         // Only the first dealer record is used. If the table is empty, D is null
-                        // and the caught exception leaves the dealer fields empty.
+                        // and the exception is passed to the caller.
                         D = CTX.FADealerInfos.FirstOrDefault();
 
                         Results.TypeDealerRegCompanyName = D.DealerRegisteredName.ToUpper();
@@ -138,9 +137,9 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
-            // Any exception above is swallowed. The caller receives whatever fields were set
-            // before the failure, and the rest stay null.
+            // Any exception above is passed on to the caller.
             return Results;
         }
 
@@ -212,7 +211,7 @@ namespace LanmeVio
                         // The first three characters are taken as the dialling code and the rest
                         // as the number. "0115551234" gives "011" and "5551234". An empty value
                         // gives two empty strings. A value of one or two characters throws, and
-                        // the catch leaves every later field unset.
+                        // the exception is passed to the caller.
                         Results.CurrentOwnerTelHomeCode = CO.CurrentOwnerTelHome.Length == 0 ? "" : CO.CurrentOwnerTelHome.Substring(0,3);
                         Results.CurrentOwnerTelHome = CO.CurrentOwnerTelHome.Length == 0 ? "" : CO.CurrentOwnerTelHome.Substring(3, CO.CurrentOwnerTelHome.Length-3);
                         Results.CurrentOwnerTelWorkCode = CO.CurrentOwnerTelWork.Length == 0 ? "" : CO.CurrentOwnerTelWork.Substring(0, 3);
@@ -226,6 +225,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             // If no legal owner has this ID, an empty owner block is returned and the owner
             // section prints blank.
@@ -294,9 +294,10 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
-            // When no row matches or a read fails, the caller still receives a non-null object
-            // whose fields are partly or wholly unset.
+            // When no row matches, the caller still receives a non-null object whose fields are
+            // unset. A failed read is passed to the caller.
             return Results;
         }
 
@@ -365,7 +366,8 @@ namespace LanmeVio
                 // Each form takes at most four firearms. The last form takes only what is left, so
                 // Index never runs past the end of FARegIDs. Index carries over between pages so
                 // that no ID is printed twice.
-                for (int FA = 0; FA < Math.Min(4, FARegIDs.Length - Index); FA++)
+                int PageFirearms = Math.Min(4, FARegIDs.Length - Index);
+                for (int FA = 0; FA < PageFirearms; FA++)
                 {
                     SAP534Firearm FRM = new SAP534Firearm();
                     FRM = GetFirearmDetail(FARegIDs[Index]);
