@@ -31,14 +31,18 @@ namespace LanmeVio
         private void aceFACodeMaint_Click(object sender, EventArgs e)
         {
             // Each click builds a new dialog, and ShowDialog blocks until the user closes it.
-            frmMaintainLookups frm = new frmMaintainLookups();
-            frm.ShowDialog();
+            using (frmMaintainLookups frm = new frmMaintainLookups())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void aceLocations_Click(object sender, EventArgs e)
         {
-            frmLocations frm = new frmLocations();
-            frm.ShowDialog();
+            using (frmLocations frm = new frmLocations())
+            {
+                frm.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)
