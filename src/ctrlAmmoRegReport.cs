@@ -181,7 +181,7 @@ namespace LanmeVio
                 catch (Exception)
                 {
                     // Any exception is rethrown, so the BackgroundWorker stores it in
-                    // RunWorkerCompleted's Error and the grid is rebound to the previous list.
+                    // RunWorkerCompleted's Error, where it is shown and the grid is left as it was.
                     throw;
                 }
             }
@@ -193,6 +193,11 @@ namespace LanmeVio
         {
             // Binding happens here, on the UI thread, because the grid cannot be touched from
             // DoWork.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsAmmoRegister.DataSource = AmmoReg;
         }
 
@@ -200,7 +205,7 @@ namespace LanmeVio
         {
             // The value is read when the lookup closes; if nothing was chosen, EditValue may be
             // null.
-            Calibre = leFACalibre.EditValue.ToString();
+            Calibre = Convert.ToString(leFACalibre.EditValue);
         }
 
         private void chkCalibre_CheckedChanged(object sender, EventArgs e)
@@ -218,7 +223,8 @@ namespace LanmeVio
         private void leLOID_Closed(object sender, ClosedEventArgs e)
         {
             // The designer sets NullText to "0", matching the field's starting value.
-            ID = leLOID.EditValue.ToString();
+            if (leLOID.EditValue != null)
+                ID = leLOID.EditValue.ToString();
         }
 
         private void chkByID_CheckedChanged(object sender, EventArgs e)
@@ -271,7 +277,7 @@ namespace LanmeVio
             // The casing is folded before an ordinal compare, so "9mm" and "9MM" count as equal
             // and trigger no update. A calibre change rewrites LicensedCalibre on every register
             // row with this item code, not only the selected row, then reloads the grid.
-            if (string.Compare(CalFrmAmmo.ToUpper(), CalFrmInv.ToUpper(), StringComparison.Ordinal) != 0)
+            if (CalFrmInv != null && string.Compare(CalFrmAmmo.ToUpper(), CalFrmInv.ToUpper(), StringComparison.Ordinal) != 0)
             {
                 var myCalDB = new MelvinixDataContext();
 
