@@ -69,7 +69,7 @@ namespace LanmeVio
 
             if (IsByDate == true)
             {
-                for (int i = 0; i < pnlDTP.Controls.Count; i++)
+                for (int i = pnlDTP.Controls.Count - 1; i >= 0; i--)
                 {
                     pnlDTP.Controls.RemoveAt(i);
                 }
@@ -147,8 +147,8 @@ namespace LanmeVio
 
         private void gvFaDisp_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
-            // Row clicks and cell clicks both record the row handle, and the two view buttons read
-            // their row from it.
+            // Row clicks and cell clicks both record the row handle. The view buttons read the
+            // focused row instead, since the grid focuses the row whose button is pressed.
             SelectedRow = e.RowHandle;
         }
 
@@ -161,20 +161,21 @@ namespace LanmeVio
         {
             // Field names here must match the FieldName values set on the grid columns in the
             // designer.
-            object CustNumber = gvFaDisp.GetRowCellValue(SelectedRow, "CustomerNumber");
+            object CustNumber = gvFaDisp.GetRowCellValue(gvFaDisp.FocusedRowHandle, "CustomerNumber");
             MelvinixCore.clsFormView.ViewCustomer(CustNumber.ToString());
         }
 
         private void bbtnViewFA_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // FARegID is unboxed directly to int, so the column value must be an int.
-            int FARegID = (int)gvFaDisp.GetRowCellValue(SelectedRow, "FARegID");
+            int FARegID = (int)gvFaDisp.GetRowCellValue(gvFaDisp.FocusedRowHandle, "FARegID");
             LanmeVio.frmFirearmRegisterN frm = new LanmeVio.frmFirearmRegisterN();
             frm.ViewRegisterOnly = true;
             frm.FARegID = FARegID;
             frm.IsFromInvoice = false;
             frm.InvoiceNumber = "";
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 
