@@ -39,7 +39,7 @@ namespace LanmeVio
            
             }
 
-            for (int i = 0; i < pnlDTP.Controls.Count; i++)
+            for (int i = pnlDTP.Controls.Count - 1; i >= 0; i--)
             {
                 pnlDTP.Controls.RemoveAt(i);
             }
@@ -158,6 +158,12 @@ namespace LanmeVio
         {
             pgLoadingReport.Visible = false;
 
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
+
             // The grid is bound here, on the UI thread, after the worker has replaced FAList. The
             // worker thread never touches the binding source.
             bsUFAFirearmReceived.DataSource = FAList;
@@ -255,12 +261,14 @@ namespace LanmeVio
             // The cast needs FARegID to be a non-null int in the row. The form opens modally in
             // view-only mode, with no invoice context.
             int FARegID = (int)gcFAReceived.GetRowCellValue(SelectedRow, "FARegID");
-            frmFirearmRegisterN frm = new frmFirearmRegisterN();
-            frm.ViewRegisterOnly = true;
-            frm.FARegID = FARegID;
-            frm.IsFromInvoice = false;
-            frm.InvoiceNumber = "";
-            frm.ShowDialog();
+            using (frmFirearmRegisterN frm = new frmFirearmRegisterN())
+            {
+                frm.ViewRegisterOnly = true;
+                frm.FARegID = FARegID;
+                frm.IsFromInvoice = false;
+                frm.InvoiceNumber = "";
+                frm.ShowDialog();
+            }
         }
 
 
