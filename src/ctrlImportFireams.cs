@@ -236,6 +236,8 @@ namespace LanmeVio
             this.pgbExcel.Properties.Maximum = this.CurRange.RowCount;
             this.pgbExcel.EditValue = 0;
             this.btnProcessFile.Enabled = false;
+            this.btnImportFA.Enabled = false;
+            this.lstExcelIndex.Enabled = false;
             this.bgwLoadExcel.RunWorkerAsync(this.CurRange.RowCount);
         }
 
@@ -417,6 +419,7 @@ namespace LanmeVio
                 }
                 catch (Exception)
                 {
+                    throw;
                    
                 }
             }
@@ -432,7 +435,13 @@ namespace LanmeVio
         private void bgwLoadExcel_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.btnProcessFile.Enabled = true;
+            this.btnImportFA.Enabled = true;
+            this.lstExcelIndex.Enabled = true;
             this.progressPanel2.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The sheet could not be read completely: " + e.Error.Message);
+            }
             // The list is bound to the grid only once the worker has finished, so the grid is
             // never bound to a list the worker is still filling.
             bsFirearmImport.DataSource = ImpList;
@@ -455,6 +464,11 @@ namespace LanmeVio
             {
                 // A division must be chosen before importing. Its branch code fills Field11 on
                 // every new register row.
+                if (this.WarehouseLookUpEdit.EditValue == null)
+                {
+                    XtraMessageBox.Show("Select a division before importing.");
+                    return;
+                }
                 this.Division = this.WarehouseLookUpEdit.EditValue.ToString();
                 this.Branch = InventoryDLLINQ.GetWarehouseBranchCode(this.Division);
                 // A new data context is used for each import run, so entities tracked by an
@@ -464,6 +478,7 @@ namespace LanmeVio
                 this.pgbFAI.Properties.Maximum = ImpList.Count;
                 this.pgbFAI.EditValue = 0;
                 this.btnImportFA.Enabled = false;
+                this.btnProcessFile.Enabled = false;
                 // The item count is passed to the worker but is not read there. ImportFA walks
                 // ImpList directly.
                 this.bgwImport.RunWorkerAsync(this.ImpList.Count);
@@ -569,9 +584,9 @@ namespace LanmeVio
 
                         isFromDispatchedFA = fad.Dispatched.Value;
 
-                        // The new register ID is taken as the highest ID in the table. This relies
-                        // on the row just inserted having the highest ID.
-                        var faID = this.FDB.FIREARMSALLs.Max(x => x.ID);
+                        // The new register ID is read from the row just inserted, which the submit
+                        // fills in.
+                        var faID = fad.ID;
 
                         // Stock serials are matched on the register number, stored as
                         // AlternateSerialNumber, together with the serial number, so the same
@@ -701,9 +716,9 @@ namespace LanmeVio
 
                                 FDB.FirearmRETLegalOwners.InsertOnSubmit(flo);
                                 FDB.SubmitChanges();
-                                // As with the register, the new owner's ID is taken as the table's
-                                // highest ID.
-                                lorid = FDB.FirearmRETLegalOwners.Max(x => x.ID);
+                                // As with the register, the new owner's ID is read from the row just
+                                // inserted.
+                                lorid = flo.ID;
                             }
                             else
                             {
@@ -793,7 +808,7 @@ namespace LanmeVio
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
             return count;
@@ -811,6 +826,10 @@ namespace LanmeVio
         private void bgwImport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.progressPanelFAI.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The import stopped before all rows were written: " + e.Error.Message);
+            }
             // Both buttons are enabled again whether the import finished or stopped early.
             this.btnProcessFile.Enabled = true;
             this.btnImportFA.Enabled = true;
