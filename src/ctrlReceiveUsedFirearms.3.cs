@@ -73,9 +73,10 @@ namespace LanmeVio
             frmFASAP.IsByFARegID = true;
             frmFASAP.IsByDate = false;
             frmFASAP.SAPTYPE = clsSAP350.SAPReportType.SAP350A;
-            // The dispatch date comes from the firearm loaded by the receive-note print, so
-            // DateReceived must have a value by now.
-            frmFASAP.DispatchDate =  FANew.DateReceived.Value;
+            // The dispatch date comes from the loaded firearm's received date; without one the
+            // form's default (today) stays, and the user may change it there.
+            if (FANew != null && FANew.DateReceived.HasValue)
+                frmFASAP.DispatchDate =  FANew.DateReceived.Value;
             frmFASAP.IsUsedFA = false;
             frmFASAP.Show();
         }
@@ -99,7 +100,7 @@ namespace LanmeVio
 
         void LoadModels()
         {
-            string Make = leMake.EditValue.ToString();
+            string Make = Convert.ToString(leMake.EditValue);
 
             lstModels = new List<FAModel>();
             // Make names match ignoring case and surrounding spaces. Models are sorted by name.
@@ -162,10 +163,12 @@ namespace LanmeVio
 
         private void btnEditMakes_Click(object sender, EventArgs e)
         {
-            frmMaintainLookups MaintainLookup = new frmMaintainLookups();
             // The dialog is modal, so makes are reloaded only after the user finishes editing
             // them.
-            MaintainLookup.ShowDialog();
+            using (frmMaintainLookups MaintainLookup = new frmMaintainLookups())
+            {
+                MaintainLookup.ShowDialog();
+            }
 
             // "NA" is an unsaved entry kept at the top of the make list.
             var mk = new FAMake();
