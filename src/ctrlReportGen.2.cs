@@ -64,8 +64,7 @@ namespace LanmeVio
                             sqlStringC = BuildTypeString(txtVal3.Text, cmbField3.Text, cmbEq3.Text);
                             if (cmbAO2.Text == "OR")
                             {
-                                sqlStringB = "(" + sqlStringB;
-                                sqlStringC += ")";
+                                sqlStringC = " " + cmbAO2.Text + " " + sqlStringC + (cmbAO1.Text == "OR" ? "" : ")");
                             }
                             else
                             {
@@ -88,7 +87,7 @@ namespace LanmeVio
                                 if (cmbAO3.Text == "OR")
                                 {
                                     sqlStringD = " " + cmbAO3.Text + " " + sqlStringD;
-                                    sqlStringD += ")";
+                                    if (cmbAO2.Text != "OR") sqlStringD += ")";
                                 }
                                 else
                                 {
@@ -135,7 +134,7 @@ namespace LanmeVio
 
                 if (cmbField1.Text != "None")
                 {
-                    sqlStringO1 = " AND OnHand = " + OnlyItem;
+                    sqlStringO1 = " " + cmbAO4.Text + " OnHand = " + OnlyItem;
                 }
                 else
                 {
@@ -364,8 +363,9 @@ namespace LanmeVio
                     MyConnection.Close();
                 }
             }
-            catch (SqlException)
+            catch (SqlException ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
