@@ -349,6 +349,10 @@ namespace LanmeVio
                 }
                 catch (Exception ex)
                 {
+                    this.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        XtraMessageBox.Show("Error reading spreadsheet, import is incomplete: " + ex.Message);
+                    }));
                 }
             }
             return Result;
@@ -419,8 +423,8 @@ namespace LanmeVio
                 try
                 {
                     StartRow = 1;
-                    // Only Filter.All does any matching; the other filter values leave every item
-                    // untouched. The filtered views come from FilterAnalyzedStock instead.
+                    // Every filter value runs the same matching as Filter.All. The filtered views
+                    // come from FilterAnalyzedStock instead.
                     switch (AnalysisFilter)
                     {
                         case Filter.All:
@@ -498,13 +502,13 @@ namespace LanmeVio
 
                             break;
                         case Filter.Dispatched:
-                            break;
+                            goto case Filter.All;
                         case Filter.Calibre:
-                            break;
+                            goto case Filter.All;
                         case Filter.NotFound:
-                            break;
+                            goto case Filter.All;
                         case Filter.FoundOnly:
-                            break;
+                            goto case Filter.All;
                     }
                 }
                 catch (Exception ex)
@@ -527,8 +531,8 @@ namespace LanmeVio
             btnAnalizeStock.Enabled = true;
 
             // Whatever filter is active, the grid is rebound to the list that matches it.
-            // FilteredDealerStockList is not rebuilt here, so it holds the items as they were when
-            // the filter was last chosen.
+            // FilteredDealerStockList is rebuilt here first, so it reflects the analysed items.
+            FilterAnalyzedStock();
             if (AnalysisFilter == Filter.All)
             {
                 bsDealerStockItem.DataSource = DealerStockList;
@@ -661,6 +665,7 @@ namespace LanmeVio
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             return Result;
@@ -670,7 +675,9 @@ namespace LanmeVio
         {
             progressPanel2.Visible = false;
             btnProcessFile.Enabled = true;
-            btnAnalizeStock.Enabled = true;
+            btnAnalizeStock.Enabled = e.Error == null;
+            if (e.Error != null)
+                XtraMessageBox.Show("Error Loading Firearm Register: " + e.Error.Message, "Firearm Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 
