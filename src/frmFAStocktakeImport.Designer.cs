@@ -219,8 +219,12 @@ namespace LanmeVio
                         }));
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        XtraMessageBox.Show("Error reading spreadsheet, import is incomplete: " + ex.Message);
+                    }));
                 }
             }
 
@@ -262,6 +266,7 @@ namespace LanmeVio
 
             RowToStart = seRowStart.Value;
             FACounted.Clear();
+            List<string> failedItems = new List<string>();
 
             if (worker.CancellationPending == true)
             {
@@ -301,7 +306,15 @@ namespace LanmeVio
                         }
                         catch (Exception)
                         {
+                            failedItems.Add(item.Ser);
                         }
+                    }
+                    if (failedItems.Count > 0)
+                    {
+                        this.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            XtraMessageBox.Show("Could not process " + failedItems.Count + " item(s): " + string.Join(", ", failedItems));
+                        }));
                     }
                 }
                 catch (Exception)
