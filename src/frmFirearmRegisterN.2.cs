@@ -19,6 +19,8 @@ namespace LanmeVio
     {
         private void lstSecondary_Click(object sender, EventArgs e)
         {
+            if (lstSecondary.SelectedItem == null)
+                return;
             var lbsSelected = lstSecondary.SelectedItem.ToString();
             db = new MelvinixDataContext();
             SelectedFirearm = new FIREARMSALL();
@@ -26,11 +28,14 @@ namespace LanmeVio
            
 
 
-            // The predicate starts as True. A single selected branch is ANDed on, so only rows
+            // The predicate starts as True, or as False when several branches are ORed on. A
+            // single selected branch is ANDed on, so only rows
             // whose Field11 equals that branch remain.
             var pred = PredicateBuilder.True<FIREARMSALL>();
             if (ByBranch)
             {
+                if (SelectedBranches.Length > 1)
+                    pred = PredicateBuilder.False<FIREARMSALL>();
                 foreach (var itemBranch in SelectedBranches)
                 {
                     if (SelectedBranches.Length > 1)
@@ -138,7 +143,8 @@ namespace LanmeVio
                         // put back on hand, and both flags are cleared and saved.
                         SelectedFirearm.OnHand = true;
                         SelectedFirearm.Dispatched = false;
-                        INVSER.Dispatched = false;
+                        if (INVSER != null)
+                            INVSER.Dispatched = false;
                         db.SubmitChanges();
                     }
                 }
@@ -176,7 +182,7 @@ namespace LanmeVio
                     // object type is GRV, ETR or NONE, and TransStore is false. It also needs the
                     // flag checked above.
                     if ((bool)SelectedFirearm.OnHand)
-                        if (INVSER.Objecttype == "GRV" || INVSER.Objecttype == "ETR" || INVSER.Objecttype == "NONE")
+                        if (INVSER != null && (INVSER.Objecttype == "GRV" || INVSER.Objecttype == "ETR" || INVSER.Objecttype == "NONE"))
                             if (INVSER.TransStore == false)
                             {
                                 btnAddToAuction.Visible = true;
@@ -240,8 +246,9 @@ namespace LanmeVio
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
             // This block runs even if the load above failed, and stops at the first null it
             // dereferences.
@@ -293,7 +300,8 @@ namespace LanmeVio
                     {
                         SelectedFirearm.OnHand = true;
                         SelectedFirearm.Dispatched = false;
-                        INVSER.Dispatched = false;
+                        if (INVSER != null)
+                            INVSER.Dispatched = false;
                         db.SubmitChanges();
                     }
                 }
@@ -495,7 +503,7 @@ namespace LanmeVio
             // The format needs two-digit day and month, so "3/25/2021" becomes "25/3/2021" and
             // still fails to parse.
             return DateTime.ParseExact(input, "dd/MM/yyyy",
-             System.Globalization.DateTimeFormatInfo.CurrentInfo);
+             System.Globalization.CultureInfo.InvariantCulture);
         }
         
         private void btnNewTask_Click(object sender, EventArgs e)
@@ -544,8 +552,9 @@ namespace LanmeVio
                     MelvinixLabel.FALabels.PrintSerialLabel(faItemID, parameters.LogoLabels.ToArray(), Convert.ToInt32(parameters.Label1Width), Convert.ToInt32(parameters.Label1Height), true, false);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
                 
             }
         }
