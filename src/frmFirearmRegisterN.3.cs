@@ -40,9 +40,9 @@ namespace LanmeVio
 
                         if (Financed == true)
                         {
-                            // Release permission is read from the first contract row for this
-                            // invoice number.
-                            AllowContinue = db.PFFinances.Where(x => x.InvoiceNumber == InvNumber).Select(x => x.AllowItemRelease).First();
+                            // Release permission is read from the first non-cancelled contract row
+                            // for this invoice number.
+                            AllowContinue = db.PFFinances.Where(x => x.InvoiceNumber == InvNumber && x.ContractCancelled == false).Select(x => x.AllowItemRelease).First();
                             if (AllowContinue == true)
                             {
                                 Cont = true;
@@ -236,8 +236,9 @@ namespace LanmeVio
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
        
@@ -503,10 +504,13 @@ namespace LanmeVio
             if (OriginalRegNumber != CurrentReg)
             {
 
-                MelvinixDataContext db = new MelvinixDataContext();
-                // Uniqueness is checked against every firearm, ignoring case and surrounding
-                // spaces.
-                Boolean Exist = db.FIREARMSALLs.Any(x => x.REG.ToUpper().Trim() == CurrentReg.ToUpper().Trim());
+                Boolean Exist;
+                using (MelvinixDataContext db = new MelvinixDataContext())
+                {
+                    // Uniqueness is checked against every firearm, ignoring case and surrounding
+                    // spaces.
+                    Exist = db.FIREARMSALLs.Any(x => x.REG.ToUpper().Trim() == CurrentReg.ToUpper().Trim());
+                }
                 if (Exist == false)
                 {
                     picRegChanged.Visible = true;
@@ -544,9 +548,12 @@ namespace LanmeVio
 
             if (OriginalSerNumber != CurrentSer)
             {
-                MelvinixDataContext db = new MelvinixDataContext();
-                // Serials are checked for uniqueness ignoring case and surrounding spaces.
-                Boolean Exist = db.FIREARMSALLs.Any(x => x.SERNUM.ToUpper().Trim() == CurrentSer.ToUpper().Trim());
+                Boolean Exist;
+                using (MelvinixDataContext db = new MelvinixDataContext())
+                {
+                    // Serials are checked for uniqueness ignoring case and surrounding spaces.
+                    Exist = db.FIREARMSALLs.Any(x => x.SERNUM.ToUpper().Trim() == CurrentSer.ToUpper().Trim());
+                }
                 if (Exist == false)
                 {
                     picSERChanged.Visible = true;
