@@ -22,6 +22,7 @@ namespace LanmeVio
 		/// Holds the running list loader while it runs; GetListCompleted sets it back to null.
 		/// </summary>
 		private BackgroundWorkerExtended.BackgroundWorkerTask bgw = null;
+		private bool reloadPending = false;
 
 		private int grpPrimaryIndex = 0;
 		/// <summary>
@@ -431,13 +432,19 @@ namespace LanmeVio
 
 		/// <summary>
 		/// Loads the registration-number list on a background worker. It always fetches
-		/// registration numbers, whatever field rgMain currently shows.
+		/// registration numbers, whatever field rgMain currently shows; GetListCompleted binds them
+		/// only while rgMain shows registration numbers.
 		/// </summary>
 		private void LoadRegister()
 		{
+			if (bgw != null)
+			{
+				reloadPending = true;
+				return;
+			}
 			progressPanel1.Hide();
 			// GetListStart runs off the UI thread and GetListCompleted runs when it finishes. A
-			// new worker object is made on every call.
+			// new worker object is made for each load that starts.
 			bgw = new BackgroundWorkerExtended.BackgroundWorkerTask(GetListStart, GetListCompleted, "", 0);
 			bgw.Run();
 		}
@@ -454,9 +461,9 @@ namespace LanmeVio
 		{
 			// Invoke keeps the binding-source update on the UI thread. A list control bound to it
 			// cannot be changed from the worker.
-			Invoke((Action)(() => bsFARegFilterList.DataSource = (list)));
+			Invoke((Action)(() => { if (!reloadPending && rgMain.SelectedIndex <= 0) bsFARegFilterList.DataSource = (list); }));
 			progressPanel1.ThreadSafe_CallMethod("Hide");
-			bgw = null;
+			Invoke((Action)(() => { bgw = null; if (reloadPending) { reloadPending = false; LoadRegister(); } }));
 		}
 		#region Lookup Criteria
 
@@ -545,7 +552,10 @@ namespace LanmeVio
 			}
 			// Reloads on every close of the dropdown, even when the checked branches did not
 			// change.
-			LoadRegister();
+			if (rgMain.SelectedIndex > 0)
+				rgMain_SelectedIndexChanged(rgMain, EventArgs.Empty);
+			else
+				LoadRegister();
 		}
 
 		/// <summary>
