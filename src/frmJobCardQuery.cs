@@ -33,10 +33,14 @@ namespace LanmeVio
                 {
                     this.taJobCardQuery.FillByJobNumber(this.dsFirearms.JobCardQuery, sSearch);
                 }
+                else
+                {
+                    this.dsFirearms.JobCardQuery.Clear();
+                }
                 
 
-                // If the search type matches neither option, no Fill runs and the rows from the
-                // previous search are listed again.
+                // If the search type matches neither option, no Fill runs and the table is emptied,
+                // so nothing is listed.
                 foreach (DataRow i in this.dsFirearms.JobCardQuery.Rows)
                 {
 
