@@ -169,7 +169,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             RepGen.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(RepGen);
@@ -195,7 +197,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             SAPSN.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(SAPSN);
@@ -217,7 +221,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             FASNDisp.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(FASNDisp);
@@ -230,7 +236,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             FADispatched.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(FADispatched);
@@ -244,7 +252,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             FAReceived.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(FAReceived);
@@ -286,7 +296,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             AmmoReport.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(AmmoReport);
@@ -314,7 +326,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             UFAStockValue.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(UFAStockValue);
@@ -337,7 +351,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             FAMaintenance.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(FAMaintenance);
@@ -361,7 +377,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             RUFA.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(RUFA);
@@ -375,7 +393,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             // Unlike the other work panels, this one docks Left, so it keeps its designed width
             // instead of filling pnlControls.
@@ -411,7 +431,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             CFA.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(CFA);
@@ -424,7 +446,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             FAST.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(FAST);
@@ -455,7 +479,9 @@ namespace LanmeVio
 
             for (int I = 0; I < pnlControls.Controls.Count; I++)
             {
+                var old = pnlControls.Controls[I];
                 pnlControls.Controls.RemoveAt(I);
+                old.Dispose();
             }
             IMPFA.Dock = DockStyle.Fill;
             pnlControls.Controls.Add(IMPFA);
