@@ -378,16 +378,15 @@ namespace LanmeVio
         private void rgSR_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            // The registration ID is always taken from the not-verified list, even when the
-            // Verified tab is active, so on that tab the reselection after sorting only finds the
-            // item if the same ID exists there. A missing selection is ignored by the empty catch
+            // The registration ID is taken from the list of the active tab, so the reselection
+            // after sorting finds the same item there. A missing selection is ignored by the empty catch
             // and the previous FARegID is kept.
             DevExpress.XtraEditors.RadioGroup Rg = sender as DevExpress.XtraEditors.RadioGroup;
             if (Rg != null)
             {
                 try
                 {
-                    FARegID = Convert.ToInt32(lstNotVerified.SelectedValue.ToString());
+                    FARegID = Convert.ToInt32((Selectedpage == "Verified" ? lstVerified : lstNotVerified).SelectedValue.ToString());
                 }
                 catch (Exception)
                 {
@@ -491,12 +490,11 @@ namespace LanmeVio
                 {
                     bsFAVerifyCustomerInfo.Clear();
                 }
+                // Calibres are loaded only when GetVerifyItemInfo returned register info.
+                LoadCalibres(FAASerial.FAType);
 
             }
             btnVerifyFA.Enabled = true;
-            // FAASerial is read even when GetVerifyItemInfo returned null, so an item without
-            // register info throws here after the panels update.
-            LoadCalibres(FAASerial.FAType);
 
         }
 
@@ -541,8 +539,7 @@ namespace LanmeVio
         /// The check writes three records in sequence: a history entry for this period, the
         /// verifier on the register row, and a VERIFIED serial transaction at the item's warehouse.
         /// They are separate calls, so a failure part way leaves the earlier writes in place. The
-        /// list is not refreshed, so the firearm stays in the not-verified list until the data is
-        /// reloaded.
+        /// list is then reloaded, so the firearm leaves the not-verified list.
         /// </summary>
         private void btnVerifyFA_Click(object sender, EventArgs e)
         {
@@ -560,6 +557,7 @@ namespace LanmeVio
             // Disabling the button prevents a second history entry for the same click, until
             // another item is clicked.
             btnVerifyFA.Enabled = false;
+            GetData();
 
         }
 
