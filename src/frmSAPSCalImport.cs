@@ -183,7 +183,7 @@ namespace LanmeVio
         private Int64 LoadExcelData(BackgroundWorker worker, DoWorkEventArgs e)
         {
             Int64 LoadResult = 0;
-            RowToStart = seRowStart.Value;
+            seRowStart.Invoke(new MethodInvoker(() => { RowToStart = seRowStart.Value; }));
             CalibreList.Clear();
 
             if (worker.CancellationPending == true)
@@ -293,8 +293,9 @@ namespace LanmeVio
                                 FDB.ExecuteCommand("UPDATE FIREARMSALL SET Calibre = {0} WHERE FACalibreCode = {1}", item.Calibre, item.CalibreCode);
                                 FDB.ExecuteCommand("UPDATE Inventory SET InventoryGroupAlt2 = {0} WHERE FACalibreCode = {1}", item.Calibre, item.CalibreCode);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                this.Invoke(new MethodInvoker(() => { XtraMessageBox.Show($"Error updating calibre {item.CalibreCode}: {ex.Message}"); }));
                                 // If one update fails, the loop moves on to the next calibre. Idx
                                 // is not advanced for the failed item.
                                 continue;
@@ -313,6 +314,7 @@ namespace LanmeVio
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
 
@@ -322,6 +324,11 @@ namespace LanmeVio
         private void bgwLoadExcel_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel2.Visible = false;
+            btnProcessFile.Enabled = true;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show($"Error processing file: {e.Error.Message}");
+            }
         }
 
         private void bgwLoadExcel_ProgressChanged(object sender, ProgressChangedEventArgs e)
