@@ -14,16 +14,20 @@ namespace LanmeVio {
     {
         public static DateTime? ToDate(this string dateTimeStr, params string[] dateFmt)
         {
-            // With no formats given, every pattern of the thread's culture is tried.
+            // With no formats given, every pattern of the thread's culture is tried, in that culture.
+            IFormatProvider provider = CultureInfo.InvariantCulture;
             if (dateFmt == null || dateFmt.Length == 0)
+            {
                 dateFmt = System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns();
+                provider = CultureInfo.CurrentCulture;
+            }
 
             DateTime result;
             // Extra white space is ignored, and null or unmatched text returns false.
             bool success = DateTime.TryParseExact(
                 dateTimeStr,
                 dateFmt,
-                CultureInfo.InvariantCulture,
+                provider,
                 DateTimeStyles.AllowWhiteSpaces,
                 out result);
 
