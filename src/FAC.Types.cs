@@ -198,6 +198,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return FAReport;
         }
@@ -216,6 +217,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return FAReport;
         }
