@@ -5,7 +5,8 @@
  * firearm IDs, and binds the filled SAP534 object to the report. Each lookup opens its own data
  * context, reads one row and copies it into the nested form classes, splitting IDs, postal codes
  * and phone numbers into one string per box. Only the running firearm index inside PrintSAPS534
- * carries over between forms, and a failed lookup yields a partly or wholly empty object.
+ * carries over between forms, and a failed dealer, owner or responsible-person lookup is passed on
+ * to the caller.
  */
 using System;
 using System.Collections.Generic;
@@ -36,8 +37,7 @@ namespace LanmeVio
 
             SAP534 myInfo = new SAP534();
 
-            // Any exception inside is caught and discarded, so the caller gets whatever fields
-            // were set before the failure, and the rest stay null.
+            // Any exception inside is passed on to the caller.
             try
             {
                 using (MelvinixDataContext WIdb = new MelvinixDataContext())
@@ -57,8 +57,8 @@ namespace LanmeVio
                     string[] DealerPostalCode = new string[4];
                     // The postal code is split into one-character strings, one per form box, and
                     // this result replaces the four-slot array above. The code needs at least four
-                    // characters, otherwise the indexing below throws and the catch returns what
-                    // was set so far. Characters after the fourth are dropped.
+                    // characters, otherwise the indexing below throws and the exception is passed
+                    // to the caller. Characters after the fourth are dropped.
                     DealerPostalCode = myParameters.AddressCode.ToUpper().Select(x => x.ToString()).ToArray();
 
                     myInfo.TypeDealerPostalCode1 = DealerPostalCode[0];
@@ -84,8 +84,8 @@ namespace LanmeVio
                     {
                         string Branch = InventoryDLLINQ.GetWarehouseBranchCode(melvinix.PubClass.PMyDefaultWH);
                         // FirstOrDefault gives null when no branch row has this code, and the
-                        // member access below then throws into the catch, leaving the names and
-                        // licence fields unset.
+                        // member access below then throws, and the exception is passed to the
+                        // caller.
                         myBranchInfo = (from u in WIdb.FABranchInfos where u.BranchCode == Branch select u).FirstOrDefault();
 
                         string[] DealerFARNumb = new string[myBranchInfo.DealersLicense.Length];
@@ -130,7 +130,7 @@ namespace LanmeVio
 
                         // No filter or ordering is applied, so the first row the query returns is
                         // used and the table is expected to hold one record. An empty table gives
-                        // null, and the catch then leaves these fields unset.
+                        // null, and the exception is then passed to the caller.
                         myDealerInfo = (from u in WIdb.FADealerInfos select u).FirstOrDefault();
 
                         myInfo.TypeDealerRegCompanyName = myDealerInfo.DealerRegisteredName.ToUpper();
@@ -171,6 +171,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             // Never null: even after a failure, the object created at the start is returned.
@@ -187,7 +188,7 @@ namespace LanmeVio
         {
             SAP534CurrentOwner myInfo = new SAP534CurrentOwner();
 
-            // A failure part-way through is swallowed, so the fields set before it are kept.
+            // A failure part-way through is passed on to the caller.
             try
             {
                 using (MelvinixDataContext WIdb = new MelvinixDataContext())
@@ -266,8 +267,8 @@ namespace LanmeVio
                         // Numbers are split by position: the first three characters become the
                         // dialling code and the rest the number. For "0123456789" the code is
                         // "012" and the number "3456789". An empty value gives two empty strings;
-                        // a non-empty value shorter than three characters throws, and the catch
-                        // keeps the fields set so far.
+                        // a non-empty value shorter than three characters throws, and the exception
+                        // is passed to the caller.
                         myInfo.CurrentOwnerTelHomeCode = (myOwner.CurrentOwnerTelHome.Length == 0) ? "" : myOwner.CurrentOwnerTelHome.Substring(0, 3);
                         myInfo.CurrentOwnerTelHome = (myOwner.CurrentOwnerTelHome.Length == 0) ? "" : myOwner.CurrentOwnerTelHome.Substring(3, (myOwner.CurrentOwnerTelHome.Length - 3));
 
@@ -285,6 +286,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             return myInfo;
@@ -300,7 +302,7 @@ namespace LanmeVio
         {
             SAP534ResponsiblePerson myInfo = new SAP534ResponsiblePerson();
 
-            // Exceptions are discarded here as well, so a partly filled object can come back.
+            // Exceptions are passed on to the caller here as well.
             try
             {
                 using (MelvinixDataContext WIdb = new MelvinixDataContext())
@@ -368,6 +370,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             return myInfo;
