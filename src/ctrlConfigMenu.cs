@@ -38,14 +38,18 @@ namespace LanmeVio
 
         private void aceLocations_Click(object sender, EventArgs e)
         {
-            frmLocations frm = new frmLocations();
-            frm.ShowDialog();
+            using (frmLocations frm = new frmLocations())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void aceCodeMaintenance_Click(object sender, EventArgs e)
         {
-            frmMaintainLookups frm = new frmMaintainLookups();
-            frm.ShowDialog();
+            using (frmMaintainLookups frm = new frmMaintainLookups())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void aceEditDealerInfo_Click(object sender, EventArgs e)

@@ -328,7 +328,7 @@ namespace LanmeVio
 		}
 		private void LoadModels()
 		{
-			string Make = leMake.EditValue.ToString();
+			string Make = Convert.ToString(leMake.EditValue);
 			lstModels = new List<FAModel>();
 			// Brand is compared trimmed and case-insensitively. For example, " beretta" matches
 			// "BERETTA".
@@ -337,8 +337,10 @@ namespace LanmeVio
 		}
 		private void btnEditMakes_Click(object sender, EventArgs e)
 		{
-			frmMaintainLookups MaintainLookups = new frmMaintainLookups();
-			MaintainLookups.ShowDialog();
+			using (frmMaintainLookups MaintainLookups = new frmMaintainLookups())
+			{
+				MaintainLookups.ShowDialog();
+			}
 			// Rebinds the makes after the maintenance dialog closes, so added or edited makes show
 			// in all three make lookups.
 			bsBrands.DataSource = FDB.FAMakes.OrderBy(x => x.Make).ToList();
