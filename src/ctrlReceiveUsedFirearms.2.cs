@@ -426,6 +426,7 @@ namespace LanmeVio
             frmRegView.IsFromInvoice = false;
             frmRegView.InvoiceNumber = "";
             frmRegView.ShowDialog();
+            frmRegView.Dispose();
         }
 
         private void btnPrintLabel_Click(object sender, EventArgs e)

@@ -182,6 +182,7 @@ namespace LanmeVio
             frm.IsFromInvoice = false;
             frm.InvoiceNumber = "";
             frm.ShowDialog();
+            frm.Dispose();
             
         }
 

@@ -792,6 +792,7 @@ namespace LanmeVio
             view.FARegID = vFARegID;
             view.IsFromInvoice = false;
             view.ShowDialog();
+            view.Dispose();
         }
 
         private void bbtnViewInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
