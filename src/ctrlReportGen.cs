@@ -110,7 +110,7 @@ namespace LanmeVio
                     intOH = 1;
 
                 if (cmbField1.Text != "None")
-                    strSQL1 = " AND OnHand = " + intOH;
+                    strSQL1 = " " + cmbAO4.Text + " OnHand = " + intOH;
                 else
                     strSQL1 = " OnHand = " + intOH;
             }
