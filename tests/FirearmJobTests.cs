@@ -70,12 +70,14 @@ namespace LanmeVio.Tests
             {
                 Assert.True(connected);
                 group.CustFALicenseWs.InsertOnSubmit(new CustFALicenseW { IDNumber = "8001", FACalibre = ".308 WIN", LicenseNumber = "L1", SerialNumber = "S1" });
+                group.CustFALicenseWs.InsertOnSubmit(new CustFALicenseW { IDNumber = "8002", FACalibre = "5.56 NATO", LicenseNumber = "L2", SerialNumber = "S2" });
                 group.SubmitChanges();
             }
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 db.FAAmmoCals.InsertOnSubmit(new FAAmmoCal { Itemcode = "AM308", Barcode = "B1", FACal = ".308" });
                 db.FAAmmoCals.InsertOnSubmit(new FAAmmoCal { Itemcode = "AM9", Barcode = "B2", FACal = "9MM" });
+                db.FAAmmoCals.InsertOnSubmit(new FAAmmoCal { Itemcode = "AMX", Barcode = "B3", FACal = "NA" });
                 db.SubmitChanges();
             }
 
@@ -87,6 +89,12 @@ namespace LanmeVio.Tests
             Assert.True(found);
             Assert.Equal("L1", clsFAAmmoMatch.GetLicenseNumber(id.ToString()));
             clsFAAmmoMatch.DoCustHaveLicense("8001", "AM9", "B2", out found);
+            Assert.False(found);
+            // an item not matched to a calibre yet, and one with no calibre row at all
+            clsFAAmmoMatch.CheckForLicenses("8002", "C2");
+            clsFAAmmoMatch.DoCustHaveLicense("8002", "AMX", "B3", out found);
+            Assert.False(found);
+            clsFAAmmoMatch.DoCustHaveLicense("8002", "AM556", "B4", out found);
             Assert.False(found);
         }
 

@@ -361,7 +361,9 @@ namespace LanmeVio.Tests
                 "INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate) VALUES ('INV11', 'C2', '2024-03-20 00:00:00')",
                 "INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Quantity, Warehouse) VALUES ('INV11', 'AM9', 3, 'MAIN')",
                 // an older sale registered without its customer
-                "INSERT INTO AmmoRegister (TransType, TransDate, CustNo, ItemCode, Quantity, NewQty, TransactionNumber, Notes) VALUES ('SOLD', '2024-03-10 11:00:00', NULL, 'AM9', 1, 50, 'INV10', 'MAIN')");
+                "INSERT INTO AmmoRegister (TransType, TransDate, CustNo, ItemCode, Quantity, NewQty, TransactionNumber, Notes) VALUES ('SOLD', '2024-03-10 11:00:00', NULL, 'AM9', 1, 50, 'INV10', 'MAIN')",
+                // a receipt whose supplier and GRV numbers are the customer's and the invoice's
+                "INSERT INTO AmmoRegister (TransType, TransDate, CustNo, IDOrReg, Names, ItemCode, Quantity, TransactionNumber, Notes) VALUES ('RECEIVED', '2024-03-09 11:00:00', 'C2', 'FAR1', 'AMMO CO', 'AM9', 5, 'INV10', 'MAIN')");
             Form f = Open("frmFacAmmoRegReportN");
             Period(f, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
             Find<RadioGroup>(f, "rgOptions").SelectedIndex = 1;
@@ -369,8 +371,8 @@ namespace LanmeVio.Tests
                 Click(f, repair);
 
             using (MelvinixDataContext db = new MelvinixDataContext())
-                Assert.Equal(new[] { "INV10|C2|JONES P|7505|20", "INV11|C2|JONES P|7505|60" },
-                             db.AmmoRegisters.OrderBy(x => x.TransactionNumber).ToList().Select(x => string.Join("|", x.TransactionNumber, x.CustNo, x.Names, x.IDOrReg, x.NewQty)).ToArray());
+                Assert.Equal(new[] { "INV10|C2|JONES P|7505|20", "INV11|C2|JONES P|7505|60", "INV10|C2|AMMO CO|FAR1|100" },
+                             db.AmmoRegisters.OrderBy(x => x.TransType != "SOLD").ThenBy(x => x.TransactionNumber).ToList().Select(x => string.Join("|", x.TransactionNumber, x.CustNo, x.Names, x.IDOrReg, x.NewQty)).ToArray());
             f.Close();
         }
 

@@ -60,13 +60,14 @@ namespace LanmeVio.Tests
             Period();
             foreach (string job in new[] { "JC1", "JC2" })
                 Sql("INSERT INTO JobCard (JobNumber, DateTime, JobCardStatus, Status) VALUES ({0}, {1}, 'FIREARMS REPAIR', 'OPEN')", job, new DateTime(2025, 11, 1));
-            Sql("INSERT INTO [Job Card Products] (JobNumber, Model, ProductType, SerialNumber) VALUES ('JC1', '9MM', 'GLOCK', 'S1'), ('JC2', '9MM', 'CZ', 'S2')");
+            // a job card booked without a date
+            Sql("INSERT INTO JobCard (JobNumber, JobCardStatus, Status) VALUES ('JC3', 'FIREARMS REPAIR', 'OPEN')");
+            Sql("INSERT INTO [Job Card Products] (JobNumber, Model, ProductType, SerialNumber) VALUES ('JC1', '9MM', 'GLOCK', 'S1'), ('JC2', '9MM', 'CZ', 'S2'), ('JC3', '9MM', 'CZ', 'S3')");
 
             FAC.UpdateJCFACalibre("S1", "JC1", ".45 ACP");
             FirearmsDL.FAVerifyHistoryInsert("S2", "JC2", DateTime.Now, "ADMIN", "JCFAVerify", "CURRENT", 0);
 
-            FAC.JobcardFARecord open = FAC.GetJCFANotDispatchedNotInV("JCFAVerify", "CURRENT").Single();
-            Assert.Equal(new[] { "S1", ".45 ACP" }, new[] { open.SerialNumber, open.Model });
+            Assert.Equal(new[] { "S1 .45 ACP", "S3 9MM" }, FAC.GetJCFANotDispatchedNotInV("JCFAVerify", "CURRENT").Select(x => x.SerialNumber + " " + x.Model).OrderBy(x => x));
             Assert.Equal("S2", FAC.GetJCFANotDispatchedVerified("JCFAVerify", "CURRENT").Single().SerialNumber);
         }
 
@@ -128,8 +129,12 @@ namespace LanmeVio.Tests
             Settle(f);
             var tabs = (DevExpress.XtraTab.XtraTabControl)Find(f, "xtraTabControl1");
             tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "xtraTabPage2");
+            // the Found Only view chosen before the analysis still shows the matched firearm
+            ((DevExpress.XtraEditors.RadioGroup)Find(f, "rgFilter")).SelectedIndex = 4;
             ((Button)Find(f, "btnAnalizeStock")).PerformClick();
             Settle(f);
+            var analysed = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(f, "gridControl1")).MainView;
+            Assert.Equal(new object[] { "R1" }, Enumerable.Range(0, analysed.DataRowCount).Select(i => analysed.GetRowCellValue(i, "RegNumber")));
             tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(f, "xtraTabPage3");
             ((Button)Find(f, "btnLoadDealerStock")).PerformClick();
             Application.DoEvents();
