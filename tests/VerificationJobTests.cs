@@ -53,6 +53,30 @@ namespace LanmeVio.Tests
             Assert.Equal(new[] { "S2" }, FAC.GetFAANotVerifiedReport("FAIntVerify", "CURRENT", false).Select(x => x.SerialNumber));
         }
 
+        // As a user verifies a stock firearm on the verification screen: it leaves the not-verified list at once.
+        [Fact]
+        public void AFirearmVerifiedOnTheScreenLeavesTheNotVerifiedList()
+        {
+            Period();
+            Firearm(1, "S1");
+            Firearm(2, "S2");
+            Sql("UPDATE FIREARMSALL SET TransferEstate = 0, StorageOnly = 0, DispatchDate = {0}, LastStockVerify = {0}", new DateTime(2025, 1, 1));
+            Sql("UPDATE InventorySerialNumber SET CostPrice = 0, SellingPrice = 0, Dispatched = 0, TransStore = 0");
+            var f = new frmNewFirearmsVerify();
+            f.Show();
+            Application.DoEvents();
+            var list = (DevExpress.XtraEditors.ListBoxControl)Find(f, "lstNotVerified");
+            list.SelectedIndex = 0;
+            typeof(frmNewFirearmsVerify).GetMethod("lstNotVerified_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { list, EventArgs.Empty });
+            using (new ModalAnswers(("SUCCESS", "OK")))
+                ((Button)Find(f, "btnVerifyFA")).PerformClick();
+
+            Assert.Equal(new object[] { "S2" }, list.Items.Cast<object>().Select(x => list.GetItemText(x)));
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                Assert.Equal(1, db.FAVerifyHistories.Single().FARegID);
+            f.Close();
+        }
+
         // As the job card verification screen corrects a job card firearm's calibre and verifies another.
         [Fact]
         public void JobCardFirearmsShowTheirCorrectionAndMoveWhenVerified()
