@@ -296,6 +296,11 @@ namespace LanmeVio.Tests
 
             Assert.Equal("Select * FROM FIREARMSALL  WHERE NAME LIKE '%' + 'o''b' + '%'  AND OnHand = 1 ORDER BY REG", Find<MemoEdit>(f, "txtQuery").Text);
             Assert.Equal(new[] { "R1" }, ((DataTable)Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["REG"]).ToArray());
+            // the on-hand flag joined with OR
+            Find<ComboBoxEdit>(f, "cmbAO4").Text = "OR";
+            Click(f, "cmdVerify");
+            Click(f, "btnCreate");
+            Assert.Equal(new[] { "R1", "R2", "R3" }, ((DataTable)Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["REG"]).ToArray());
 
             // a query the database refuses is reported and shows no rows
             Find<MemoEdit>(f, "txtQuery").Text = "Select * FROM FIREARMSALL WHERE NOPE = 1";
