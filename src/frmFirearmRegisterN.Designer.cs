@@ -1,881 +1,815 @@
 namespace LanmeVio
 {
-  partial class frmFirearmRegisterN
-  {
-     private void InitializeComponentPart2()
+    partial class frmFirearmRegisterN
     {
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFirearmRegisterN));
-      this.labelControl14.Location = new System.Drawing.Point(57, 28);
-      this.labelControl14.Name = "labelControl14";
-      this.labelControl14.Size = new System.Drawing.Size(31, 13);
-      this.labelControl14.TabIndex = 10;
-      this.labelControl14.Text = "Name:";
-      this.textEdit8.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "RecName", true));
-      this.textEdit8.Location = new System.Drawing.Point(95, 26);
-      this.textEdit8.Name = "textEdit8";
-      this.textEdit8.Size = new System.Drawing.Size(339, 20);
-      this.textEdit8.TabIndex = 11;
-      this.labelControl15.Location = new System.Drawing.Point(45, 54);
-      this.labelControl15.Name = "labelControl15";
-      this.labelControl15.Size = new System.Drawing.Size(43, 13);
-      this.labelControl15.TabIndex = 12;
-      this.labelControl15.Text = "Address:";
-      // 
-      // groupControl5
-      // 
-      this.groupControl5.Controls.Add(this.btnPrint350A);
-      this.groupControl5.Controls.Add(this.labelControl12);
-      this.groupControl5.Controls.Add(this.textEdit4);
-      this.groupControl5.Controls.Add(this.textEdit3);
-      this.groupControl5.Controls.Add(this.labelControl10);
-      this.groupControl5.Controls.Add(this.textEdit5);
-      this.groupControl5.Controls.Add(this.labelControl11);
-      this.groupControl5.Dock = System.Windows.Forms.DockStyle.Top;
-      this.groupControl5.Location = new System.Drawing.Point(0, 144);
-      this.groupControl5.Name = "groupControl5";
-      this.groupControl5.Size = new System.Drawing.Size(759, 79);
-      this.groupControl5.TabIndex = 1;
-      this.groupControl5.Text = "Received From";
-      // 
-      // btnPrint350A
-      // 
-      this.btnPrint350A.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint350A.Image")));
-      this.btnPrint350A.Location = new System.Drawing.Point(595, 25);
-      this.btnPrint350A.Name = "btnPrint350A";
-      this.btnPrint350A.Padding = new System.Windows.Forms.Padding(0, 10, 0, 10);
-      this.btnPrint350A.Size = new System.Drawing.Size(106, 22);
-      this.btnPrint350A.TabIndex = 40;
-      this.btnPrint350A.Text = "Print SAP350 A";
-      this.btnPrint350A.Click += new System.EventHandler(this.btnPrint350A_Click);
-      // 
-      // labelControl12
-      // 
-      this.labelControl12.Location = new System.Drawing.Point(441, 28);
-      this.labelControl12.Name = "labelControl12";
-      this.labelControl12.Size = new System.Drawing.Size(31, 13);
-      this.labelControl12.TabIndex = 15;
-      this.labelControl12.Text = "ID No:";
-      // 
-      // textEdit4
-      // 
-      this.textEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "ADDRESS", true));
-      this.textEdit4.Location = new System.Drawing.Point(95, 52);
-      this.textEdit4.Name = "textEdit4";
-      this.textEdit4.Size = new System.Drawing.Size(499, 20);
-      this.textEdit4.TabIndex = 14;
-      // 
-      // textEdit3
-      // 
-      this.textEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "IDNO", true));
-      this.textEdit3.Location = new System.Drawing.Point(477, 26);
-      this.textEdit3.Name = "textEdit3";
-      this.textEdit3.Size = new System.Drawing.Size(117, 20);
-      this.textEdit3.TabIndex = 13;
-      // 
-      // labelControl10
-      // 
-      this.labelControl10.Location = new System.Drawing.Point(57, 28);
-      this.labelControl10.Name = "labelControl10";
-      this.labelControl10.Size = new System.Drawing.Size(31, 13);
-      this.labelControl10.TabIndex = 10;
-      this.labelControl10.Text = "Name:";
-      // 
-      // textEdit5
-      // 
-      this.textEdit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "NAME", true));
-      this.textEdit5.Location = new System.Drawing.Point(95, 26);
-      this.textEdit5.Name = "textEdit5";
-      this.textEdit5.Size = new System.Drawing.Size(339, 20);
-      this.textEdit5.TabIndex = 11;
-      // 
-      // labelControl11
-      // 
-      this.labelControl11.Location = new System.Drawing.Point(45, 54);
-      this.labelControl11.Name = "labelControl11";
-      this.labelControl11.Size = new System.Drawing.Size(43, 13);
-      this.labelControl11.TabIndex = 12;
-      this.labelControl11.Text = "Address:";
-      // 
-      // groupControl3
-      // 
-      this.groupControl3.Controls.Add(this.btnNewModel2);
-      this.groupControl3.Controls.Add(this.btnAddToAuction);
-      this.groupControl3.Controls.Add(this.btnEditMakes);
-      this.groupControl3.Controls.Add(this.txtCalibre);
-      this.groupControl3.Controls.Add(this.labelControl44);
-      this.groupControl3.Controls.Add(this.lookUpEdit2);
-      this.groupControl3.Controls.Add(this.labelControl41);
-      this.groupControl3.Controls.Add(this.lookUpEdit1);
-      this.groupControl3.Controls.Add(this.FAModel);
-      this.groupControl3.Controls.Add(this.labelControl43);
-      this.groupControl3.Controls.Add(this.cmbItemAction);
-      this.groupControl3.Controls.Add(this.leFACalibre);
-      this.groupControl3.Controls.Add(this.leFAType);
-      this.groupControl3.Controls.Add(this.labelControl42);
-      this.groupControl3.Controls.Add(this.textEdit15);
-      this.groupControl3.Controls.Add(this.labelControl35);
-      this.groupControl3.Controls.Add(this.textEdit14);
-      this.groupControl3.Controls.Add(this.labelControl6);
-      this.groupControl3.Controls.Add(this.labelControl34);
-      this.groupControl3.Controls.Add(this.labelControl9);
-      this.groupControl3.Controls.Add(this.textEdit2);
-      this.groupControl3.Controls.Add(this.labelControl8);
-      this.groupControl3.Controls.Add(this.LocationTextEdit);
-      this.groupControl3.Controls.Add(this.labelControl5);
-      this.groupControl3.Controls.Add(this.labelControl4);
-      this.groupControl3.Controls.Add(this.labelControl2);
-      this.groupControl3.Controls.Add(this.textEdit1);
-      this.groupControl3.Controls.Add(this.txtSerialNumber);
-      this.groupControl3.Controls.Add(this.labelControl3);
-      this.groupControl3.Controls.Add(this.labelControl1);
-      this.groupControl3.Controls.Add(this.txtRegisterNumber);
-      this.groupControl3.Controls.Add(this.picRegOK);
-      this.groupControl3.Controls.Add(this.picRegChanged);
-      this.groupControl3.Controls.Add(this.picRegNOTOK);
-      this.groupControl3.Controls.Add(this.picSEROK);
-      this.groupControl3.Controls.Add(this.picSERNotOK);
-      this.groupControl3.Controls.Add(this.picSERChanged);
-      this.groupControl3.Controls.Add(this.leMake);
-      this.groupControl3.Controls.Add(this.peCalCodeRequired);
-      this.groupControl3.Dock = System.Windows.Forms.DockStyle.Top;
-      this.groupControl3.Location = new System.Drawing.Point(0, 0);
-      this.groupControl3.Name = "groupControl3";
-      this.groupControl3.Size = new System.Drawing.Size(759, 144);
-      this.groupControl3.TabIndex = 0;
-      this.groupControl3.Text = "Firearm Information";
-      // 
-      // btnNewModel2
-      // 
-      this.btnNewModel2.Image = ((System.Drawing.Image)(resources.GetObject("btnNewModel2.Image")));
-      this.btnNewModel2.Location = new System.Drawing.Point(684, 68);
-      this.btnNewModel2.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-      this.btnNewModel2.Name = "btnNewModel2";
-      this.btnNewModel2.Size = new System.Drawing.Size(56, 19);
-      this.btnNewModel2.TabIndex = 221;
-      this.btnNewModel2.Text = "New";
-      this.btnNewModel2.ToolTip = "Add a new Model";
-      this.btnNewModel2.Click += new System.EventHandler(this.btnNewModel2_Click);
-      // 
-      // btnAddToAuction
-      // 
-      this.btnAddToAuction.Image = ((System.Drawing.Image)(resources.GetObject("btnAddToAuction.Image")));
-      this.btnAddToAuction.Location = new System.Drawing.Point(684, 21);
-      this.btnAddToAuction.Name = "btnAddToAuction";
-      this.btnAddToAuction.Padding = new System.Windows.Forms.Padding(0, 10, 0, 10);
-      this.btnAddToAuction.Size = new System.Drawing.Size(106, 22);
-      this.btnAddToAuction.TabIndex = 229;
-      this.btnAddToAuction.Text = "Add to Auction";
-      this.btnAddToAuction.Visible = false;
-      this.btnAddToAuction.Click += new System.EventHandler(this.btnAddToAuction_Click);
-      // 
-      // btnEditMakes
-      // 
-      this.btnEditMakes.Image = ((System.Drawing.Image)(resources.GetObject("btnEditMakes.Image")));
-      this.btnEditMakes.Location = new System.Drawing.Point(684, 46);
-      this.btnEditMakes.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-      this.btnEditMakes.Name = "btnEditMakes";
-      this.btnEditMakes.Size = new System.Drawing.Size(56, 19);
-      this.btnEditMakes.TabIndex = 228;
-      this.btnEditMakes.Text = "Edit";
-      this.btnEditMakes.ToolTip = "Add a new Model";
-      this.btnEditMakes.Click += new System.EventHandler(this.btnEditMakes_Click);
-      // 
-      // txtCalibre
-      // 
-      this.txtCalibre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "CALIBRE", true));
-      this.txtCalibre.Location = new System.Drawing.Point(279, 48);
-      this.txtCalibre.Name = "txtCalibre";
-      this.txtCalibre.Size = new System.Drawing.Size(184, 20);
-      this.txtCalibre.TabIndex = 226;
-      // 
-      // labelControl44
-      // 
-      this.labelControl44.Location = new System.Drawing.Point(231, 98);
-      this.labelControl44.Name = "labelControl44";
-      this.labelControl44.Size = new System.Drawing.Size(74, 13);
-      this.labelControl44.TabIndex = 224;
-      this.labelControl44.Text = "Receiver Make:";
-      // 
-      // lookUpEdit2
-      // 
-      this.lookUpEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "ReceiverMake", true));
-      this.lookUpEdit2.Location = new System.Drawing.Point(311, 96);
-      this.lookUpEdit2.Name = "lookUpEdit2";
-      this.lookUpEdit2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.lookUpEdit2.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Make", "Receiver Make")});
-      this.lookUpEdit2.Properties.DataSource = this.bsBrands;
-      this.lookUpEdit2.Properties.DisplayMember = "Make";
-      this.lookUpEdit2.Properties.NullText = "";
-      this.lookUpEdit2.Properties.ValueMember = "Make";
-      this.lookUpEdit2.Size = new System.Drawing.Size(172, 20);
-      this.lookUpEdit2.TabIndex = 225;
-      // 
-      // bsBrands
-      // 
-      this.bsBrands.DataSource = typeof(MelvinixDataLib.FAMake);
-      // 
-      // labelControl41
-      // 
-      this.labelControl41.Location = new System.Drawing.Point(241, 73);
-      this.labelControl41.Name = "labelControl41";
-      this.labelControl41.Size = new System.Drawing.Size(62, 13);
-      this.labelControl41.TabIndex = 222;
-      this.labelControl41.Text = "Frame Make:";
-      // 
-      // lookUpEdit1
-      // 
-      this.lookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "FrameMakeFrame", true));
-      this.lookUpEdit1.Location = new System.Drawing.Point(311, 72);
-      this.lookUpEdit1.Name = "lookUpEdit1";
-      this.lookUpEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.lookUpEdit1.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Make", "Frame Make")});
-      this.lookUpEdit1.Properties.DataSource = this.bsBrands;
-      this.lookUpEdit1.Properties.DisplayMember = "Make";
-      this.lookUpEdit1.Properties.NullText = "";
-      this.lookUpEdit1.Properties.ValueMember = "Make";
-      this.lookUpEdit1.Size = new System.Drawing.Size(172, 20);
-      this.lookUpEdit1.TabIndex = 223;
-      // 
-      // FAModel
-      // 
-      this.FAModel.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "MODEL", true));
-      this.FAModel.EditValue = "...";
-      this.FAModel.Location = new System.Drawing.Point(545, 69);
-      this.FAModel.Name = "FAModel";
-      this.FAModel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.FAModel.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Model", "Model", 100, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.Ascending)});
-      this.FAModel.Properties.DataSource = this.bsFAModel;
-      this.FAModel.Properties.DisplayMember = "Model";
-      this.FAModel.Properties.ValueMember = "Model";
-      this.FAModel.Size = new System.Drawing.Size(134, 20);
-      this.FAModel.TabIndex = 215;
-      this.FAModel.EditValueChanged += new System.EventHandler(this.FAModel_EditValueChanged);
-      // 
-      // bsFAModel
-      // 
-      this.bsFAModel.DataSource = typeof(MelvinixDataLib.FAModel);
-      // 
-      // labelControl43
-      // 
-      this.labelControl43.Location = new System.Drawing.Point(15, 121);
-      this.labelControl43.Name = "labelControl43";
-      this.labelControl43.Size = new System.Drawing.Size(73, 13);
-      this.labelControl43.TabIndex = 211;
-      this.labelControl43.Text = "Firearm Action:";
-      // 
-      // cmbItemAction
-      // 
-      this.cmbItemAction.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "FAAction", true));
-      this.cmbItemAction.Location = new System.Drawing.Point(95, 120);
-      this.cmbItemAction.Name = "cmbItemAction";
-      this.cmbItemAction.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.cmbItemAction.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FAAction1", 100, "Action")});
-      this.cmbItemAction.Properties.DataSource = this.bsFAAction;
-      this.cmbItemAction.Properties.DisplayMember = "FAAction1";
-      this.cmbItemAction.Properties.NullText = "";
-      this.cmbItemAction.Properties.PopupSizeable = false;
-      this.cmbItemAction.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-      this.cmbItemAction.Properties.ValueMember = "FAAction1";
-      this.cmbItemAction.Size = new System.Drawing.Size(124, 20);
-      this.cmbItemAction.TabIndex = 159;
-      this.cmbItemAction.EditValueChanged += new System.EventHandler(this.cmbItemAction_EditValueChanged);
-      // 
-      // bsFAAction
-      // 
-      this.bsFAAction.DataSource = typeof(MelvinixDataLib.FAAction);
-      // 
-      // leFACalibre
-      // 
-      this.leFACalibre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "FACalibreCode", true));
-      this.leFACalibre.Location = new System.Drawing.Point(461, 48);
-      this.leFACalibre.Name = "leFACalibre";
-      this.leFACalibre.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.leFACalibre.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CalibreCode", "Code"),
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Calibre", "Calibre", 100, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.Ascending)});
-      this.leFACalibre.Properties.DataSource = this.bsFACalibreList;
-      this.leFACalibre.Properties.DisplayMember = "Calibre";
-      this.leFACalibre.Properties.NullText = "...";
-      this.leFACalibre.Properties.ValueMember = "CalibreCode";
-      this.leFACalibre.Size = new System.Drawing.Size(22, 20);
-      this.leFACalibre.TabIndex = 158;
-      this.leFACalibre.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.leFACalibre_Closed);
-      this.leFACalibre.EditValueChanged += new System.EventHandler(this.FACalibre_EditValueChanged);
-      // 
-      // bsFACalibreList
-      // 
-      this.bsFACalibreList.DataSource = typeof(MelvinixDataLib.FACalibre);
-      // 
-      // leFAType
-      // 
-      this.leFAType.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "TYPE", true));
-      this.leFAType.Location = new System.Drawing.Point(95, 47);
-      this.leFAType.Name = "leFAType";
-      this.leFAType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.leFAType.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FAType1", "Type")});
-      this.leFAType.Properties.DataSource = this.bsFAType;
-      this.leFAType.Properties.DisplayMember = "FAType1";
-      this.leFAType.Properties.NullText = "...";
-      this.leFAType.Properties.ValueMember = "FAType1";
-      this.leFAType.Size = new System.Drawing.Size(124, 20);
-      this.leFAType.TabIndex = 157;
-      this.leFAType.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.leFAType_Closed);
-      this.leFAType.EditValueChanged += new System.EventHandler(this.FAType_EditValueChanged);
-      // 
-      // bsFAType
-      // 
-      this.bsFAType.DataSource = typeof(MelvinixDataLib.FAType);
-      // 
-      // labelControl42
-      // 
-      this.labelControl42.Location = new System.Drawing.Point(510, 49);
-      this.labelControl42.Name = "labelControl42";
-      this.labelControl42.Size = new System.Drawing.Size(29, 13);
-      this.labelControl42.TabIndex = 155;
-      this.labelControl42.Text = "Make:";
-      // 
-      // textEdit15
-      // 
-      this.textEdit15.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "ReceiverSerialNumber", true));
-      this.textEdit15.Location = new System.Drawing.Point(95, 96);
-      this.textEdit15.Name = "textEdit15";
-      this.textEdit15.Size = new System.Drawing.Size(124, 20);
-      this.textEdit15.TabIndex = 152;
-      // 
-      // labelControl35
-      // 
-      this.labelControl35.Location = new System.Drawing.Point(3, 98);
-      this.labelControl35.Name = "labelControl35";
-      this.labelControl35.Size = new System.Drawing.Size(83, 13);
-      this.labelControl35.TabIndex = 151;
-      this.labelControl35.Text = "Receiver Serial#:";
-      // 
-      // textEdit14
-      // 
-      this.textEdit14.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "FrameSerialNumber", true));
-      this.textEdit14.Location = new System.Drawing.Point(95, 72);
-      this.textEdit14.Name = "textEdit14";
-      this.textEdit14.Size = new System.Drawing.Size(124, 20);
-      this.textEdit14.TabIndex = 150;
-      // 
-      // labelControl6
-      // 
-      this.labelControl6.Location = new System.Drawing.Point(236, 50);
-      this.labelControl6.Name = "labelControl6";
-      this.labelControl6.Size = new System.Drawing.Size(37, 13);
-      this.labelControl6.TabIndex = 15;
-      this.labelControl6.Text = "Calibre:";
-      // 
-      // labelControl34
-      // 
-      this.labelControl34.Location = new System.Drawing.Point(15, 73);
-      this.labelControl34.Name = "labelControl34";
-      this.labelControl34.Size = new System.Drawing.Size(71, 13);
-      this.labelControl34.TabIndex = 149;
-      this.labelControl34.Text = "Frame Serial#:";
-      // 
-      // labelControl9
-      // 
-      this.labelControl9.Location = new System.Drawing.Point(526, 102);
-      this.labelControl9.Name = "labelControl9";
-      this.labelControl9.Size = new System.Drawing.Size(54, 13);
-      this.labelControl9.TabIndex = 18;
-      this.labelControl9.Text = "PI Number:";
-      // 
-      // textEdit2
-      // 
-      this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "PINumber", true));
-      this.textEdit2.Location = new System.Drawing.Point(526, 117);
-      this.textEdit2.Name = "textEdit2";
-      this.textEdit2.Size = new System.Drawing.Size(153, 20);
-      this.textEdit2.TabIndex = 19;
-      // 
-      // labelControl8
-      // 
-      this.labelControl8.Location = new System.Drawing.Point(261, 121);
-      this.labelControl8.Name = "labelControl8";
-      this.labelControl8.Size = new System.Drawing.Size(44, 13);
-      this.labelControl8.TabIndex = 17;
-      this.labelControl8.Text = "Location:";
-      // 
-      // LocationTextEdit
-      // 
-      this.LocationTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "Location", true));
-      this.LocationTextEdit.EditValue = "NA";
-      this.LocationTextEdit.Location = new System.Drawing.Point(311, 119);
-      this.LocationTextEdit.Name = "LocationTextEdit";
-      this.LocationTextEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.LocationTextEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Location", "Location")});
-      this.LocationTextEdit.Properties.DataSource = this.bsFALocation;
-      this.LocationTextEdit.Properties.DisplayMember = "Location";
-      this.LocationTextEdit.Properties.ValueMember = "Location";
-      this.LocationTextEdit.Size = new System.Drawing.Size(172, 20);
-      this.LocationTextEdit.TabIndex = 16;
-      this.LocationTextEdit.EditValueChanged += new System.EventHandler(this.LocationTextEdit_EditValueChanged);
-      // 
-      // bsFALocation
-      // 
-      this.bsFALocation.DataSource = typeof(FAC.FALocation);
-      // 
-      // labelControl5
-      // 
-      this.labelControl5.Location = new System.Drawing.Point(507, 71);
-      this.labelControl5.Name = "labelControl5";
-      this.labelControl5.Size = new System.Drawing.Size(32, 13);
-      this.labelControl5.TabIndex = 13;
-      this.labelControl5.Text = "Model:";
-      // 
-      // labelControl4
-      // 
-      this.labelControl4.Location = new System.Drawing.Point(61, 50);
-      this.labelControl4.Name = "labelControl4";
-      this.labelControl4.Size = new System.Drawing.Size(28, 13);
-      this.labelControl4.TabIndex = 11;
-      this.labelControl4.Text = "Type:";
-      // 
-      // labelControl2
-      // 
-      this.labelControl2.Location = new System.Drawing.Point(519, 25);
-      this.labelControl2.Name = "labelControl2";
-      this.labelControl2.Size = new System.Drawing.Size(70, 13);
-      this.labelControl2.TabIndex = 8;
-      this.labelControl2.Text = "Register Date:";
-      // 
-      // textEdit1
-      // 
-      this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "DATE", true));
-      this.textEdit1.Location = new System.Drawing.Point(595, 23);
-      this.textEdit1.Name = "textEdit1";
-      this.textEdit1.Size = new System.Drawing.Size(84, 20);
-      this.textEdit1.TabIndex = 9;
-      // 
-      // txtSerialNumber
-      // 
-      this.txtSerialNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "SERNUM", true));
-      this.txtSerialNumber.Location = new System.Drawing.Point(329, 23);
-      this.txtSerialNumber.Name = "txtSerialNumber";
-      this.txtSerialNumber.Size = new System.Drawing.Size(154, 20);
-      this.txtSerialNumber.TabIndex = 7;
-      this.txtSerialNumber.EditValueChanged += new System.EventHandler(this.txtSerialNumber_EditValueChanged);
-      // 
-      // labelControl3
-      // 
-      this.labelControl3.Location = new System.Drawing.Point(253, 25);
-      this.labelControl3.Name = "labelControl3";
-      this.labelControl3.Size = new System.Drawing.Size(72, 13);
-      this.labelControl3.TabIndex = 6;
-      this.labelControl3.Text = "Barrel Serial #:";
-      // 
-      // labelControl1
-      // 
-      this.labelControl1.Location = new System.Drawing.Point(4, 25);
-      this.labelControl1.Name = "labelControl1";
-      this.labelControl1.Size = new System.Drawing.Size(84, 13);
-      this.labelControl1.TabIndex = 3;
-      this.labelControl1.Text = "Register Number:";
-      // 
-      // txtRegisterNumber
-      // 
-      this.txtRegisterNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "REG", true));
-      this.txtRegisterNumber.Location = new System.Drawing.Point(95, 23);
-      this.txtRegisterNumber.Name = "txtRegisterNumber";
-      this.txtRegisterNumber.Size = new System.Drawing.Size(124, 20);
-      this.txtRegisterNumber.TabIndex = 4;
-      this.txtRegisterNumber.EditValueChanged += new System.EventHandler(this.txtRegisterNumber_EditValueChanged);
-      // 
-      // picRegOK
-      // 
-      this.picRegOK.EditValue = ((object)(resources.GetObject("picRegOK.EditValue")));
-      this.picRegOK.Location = new System.Drawing.Point(225, 24);
-      this.picRegOK.Name = "picRegOK";
-      this.picRegOK.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picRegOK.Properties.Appearance.Options.UseBackColor = true;
-      this.picRegOK.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picRegOK.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picRegOK.Size = new System.Drawing.Size(23, 19);
-      this.picRegOK.TabIndex = 142;
-      this.picRegOK.ToolTip = "Register Number OK";
-      // 
-      // picRegChanged
-      // 
-      this.picRegChanged.EditValue = ((object)(resources.GetObject("picRegChanged.EditValue")));
-      this.picRegChanged.Location = new System.Drawing.Point(225, 24);
-      this.picRegChanged.Name = "picRegChanged";
-      this.picRegChanged.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picRegChanged.Properties.Appearance.Options.UseBackColor = true;
-      this.picRegChanged.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picRegChanged.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picRegChanged.Size = new System.Drawing.Size(23, 19);
-      this.picRegChanged.TabIndex = 144;
-      this.picRegChanged.ToolTip = "Register Number Changed";
-      this.picRegChanged.Visible = false;
-      // 
-      // picRegNOTOK
-      // 
-      this.picRegNOTOK.EditValue = ((object)(resources.GetObject("picRegNOTOK.EditValue")));
-      this.picRegNOTOK.Location = new System.Drawing.Point(225, 24);
-      this.picRegNOTOK.Name = "picRegNOTOK";
-      this.picRegNOTOK.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picRegNOTOK.Properties.Appearance.Options.UseBackColor = true;
-      this.picRegNOTOK.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picRegNOTOK.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picRegNOTOK.Size = new System.Drawing.Size(23, 19);
-      this.picRegNOTOK.TabIndex = 143;
-      this.picRegNOTOK.ToolTip = "Register Number already in use!";
-      this.picRegNOTOK.Visible = false;
-      // 
-      // picSEROK
-      // 
-      this.picSEROK.EditValue = ((object)(resources.GetObject("picSEROK.EditValue")));
-      this.picSEROK.Location = new System.Drawing.Point(489, 24);
-      this.picSEROK.Name = "picSEROK";
-      this.picSEROK.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picSEROK.Properties.Appearance.Options.UseBackColor = true;
-      this.picSEROK.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picSEROK.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picSEROK.Size = new System.Drawing.Size(23, 19);
-      this.picSEROK.TabIndex = 145;
-      this.picSEROK.ToolTip = "Serial Number OK";
-      // 
-      // picSERNotOK
-      // 
-      this.picSERNotOK.EditValue = ((object)(resources.GetObject("picSERNotOK.EditValue")));
-      this.picSERNotOK.Location = new System.Drawing.Point(489, 24);
-      this.picSERNotOK.Name = "picSERNotOK";
-      this.picSERNotOK.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picSERNotOK.Properties.Appearance.Options.UseBackColor = true;
-      this.picSERNotOK.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picSERNotOK.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picSERNotOK.Size = new System.Drawing.Size(23, 19);
-      this.picSERNotOK.TabIndex = 146;
-      this.picSERNotOK.ToolTip = "Register Number already in use!";
-      this.picSERNotOK.Visible = false;
-      // 
-      // picSERChanged
-      // 
-      this.picSERChanged.EditValue = ((object)(resources.GetObject("picSERChanged.EditValue")));
-      this.picSERChanged.Location = new System.Drawing.Point(489, 24);
-      this.picSERChanged.Name = "picSERChanged";
-      this.picSERChanged.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.picSERChanged.Properties.Appearance.Options.UseBackColor = true;
-      this.picSERChanged.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.picSERChanged.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.picSERChanged.Size = new System.Drawing.Size(23, 19);
-      this.picSERChanged.TabIndex = 148;
-      this.picSERChanged.ToolTip = "Serial Number Changed";
-      this.picSERChanged.Visible = false;
-      // 
-      // leMake
-      // 
-      this.leMake.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "FrameMake", true));
-      this.leMake.Location = new System.Drawing.Point(545, 47);
-      this.leMake.Name = "leMake";
-      this.leMake.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-      this.leMake.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Make", "Make")});
-      this.leMake.Properties.DataSource = this.bsBrands;
-      this.leMake.Properties.DisplayMember = "Make";
-      this.leMake.Properties.NullText = "";
-      this.leMake.Properties.ValueMember = "Make";
-      this.leMake.Size = new System.Drawing.Size(134, 20);
-      this.leMake.TabIndex = 156;
-      this.leMake.EditValueChanged += new System.EventHandler(this.leMake_EditValueChanged);
-      // 
-      // peCalCodeRequired
-      // 
-      this.peCalCodeRequired.EditValue = ((object)(resources.GetObject("peCalCodeRequired.EditValue")));
-      this.peCalCodeRequired.Location = new System.Drawing.Point(489, 47);
-      this.peCalCodeRequired.Name = "peCalCodeRequired";
-      this.peCalCodeRequired.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-      this.peCalCodeRequired.Properties.Appearance.Options.UseBackColor = true;
-      this.peCalCodeRequired.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-      this.peCalCodeRequired.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-      this.peCalCodeRequired.Size = new System.Drawing.Size(23, 19);
-      this.peCalCodeRequired.TabIndex = 227;
-      this.peCalCodeRequired.ToolTip = "Select a Calibre!";
-      this.peCalCodeRequired.Visible = false;
-      // 
-      // xtraTabPage2
-      // 
-      this.xtraTabPage2.Controls.Add(this.gridControl2);
-      this.xtraTabPage2.Name = "xtraTabPage2";
-      this.xtraTabPage2.Size = new System.Drawing.Size(759, 381);
-      this.xtraTabPage2.Text = "History";
-      // 
-      // gridControl2
-      // 
-      this.gridControl2.DataSource = this.bsSerialTransaction;
-      this.gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.gridControl2.Location = new System.Drawing.Point(0, 0);
-      this.gridControl2.MainView = this.gvHistory;
-      this.gridControl2.Name = "gridControl2";
-      this.gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.bbtnViewInventory,
-            this.bbtnViewTransaction});
-      this.gridControl2.Size = new System.Drawing.Size(759, 381);
-      this.gridControl2.TabIndex = 0;
-      this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvHistory});
-      // 
-      // bsSerialTransaction
-      // 
-      this.bsSerialTransaction.DataSource = typeof(MelvinixDataLib.SerialTransaction);
-      // 
-      // gvHistory
-      // 
-      this.gvHistory.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colPartNumber,
-            this.colWarehouse,
-            this.colSerialNumber,
-            this.colTransactionType,
-            this.colTransactionNumber,
-            this.colUser,
-            this.colTransDate});
-      this.gvHistory.GridControl = this.gridControl2;
-      this.gvHistory.Name = "gvHistory";
-      this.gvHistory.OptionsView.ShowGroupPanel = false;
-      this.gvHistory.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvHistory_RowClick);
-      this.gvHistory.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvHistory_RowCellClick);
-      this.gvHistory.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvHistory_FocusedRowChanged);
-      // 
-      // colPartNumber
-      // 
-      this.colPartNumber.Caption = "Itemcode";
-      this.colPartNumber.ColumnEdit = this.bbtnViewInventory;
-      this.colPartNumber.FieldName = "PartNumber";
-      this.colPartNumber.Name = "colPartNumber";
-      this.colPartNumber.OptionsColumn.AllowSize = false;
-      this.colPartNumber.OptionsColumn.FixedWidth = true;
-      this.colPartNumber.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
-      this.colPartNumber.Visible = true;
-      this.colPartNumber.VisibleIndex = 0;
-      this.colPartNumber.Width = 120;
-      // 
-      // bbtnViewInventory
-      // 
-      this.bbtnViewInventory.AutoHeight = false;
-      this.bbtnViewInventory.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()});
-      this.bbtnViewInventory.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-      this.bbtnViewInventory.Name = "bbtnViewInventory";
-      this.bbtnViewInventory.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bbtnViewInventory_ButtonClick);
-      // 
-      // colWarehouse
-      // 
-      this.colWarehouse.FieldName = "Warehouse";
-      this.colWarehouse.Name = "colWarehouse";
-      this.colWarehouse.Visible = true;
-      this.colWarehouse.VisibleIndex = 1;
-      this.colWarehouse.Width = 140;
-      // 
-      // colSerialNumber
-      // 
-      this.colSerialNumber.FieldName = "SerialNumber";
-      this.colSerialNumber.Name = "colSerialNumber";
-      // 
-      // colTransactionType
-      // 
-      this.colTransactionType.FieldName = "TransactionType";
-      this.colTransactionType.Name = "colTransactionType";
-      this.colTransactionType.Visible = true;
-      this.colTransactionType.VisibleIndex = 2;
-      this.colTransactionType.Width = 140;
-      // 
-      // colTransactionNumber
-      // 
-      this.colTransactionNumber.ColumnEdit = this.bbtnViewTransaction;
-      this.colTransactionNumber.FieldName = "TransactionNumber";
-      this.colTransactionNumber.Name = "colTransactionNumber";
-      this.colTransactionNumber.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
-      this.colTransactionNumber.Visible = true;
-      this.colTransactionNumber.VisibleIndex = 3;
-      this.colTransactionNumber.Width = 140;
-      // 
-      // bbtnViewTransaction
-      // 
-      this.bbtnViewTransaction.AutoHeight = false;
-      this.bbtnViewTransaction.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()});
-      this.bbtnViewTransaction.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-      this.bbtnViewTransaction.Name = "bbtnViewTransaction";
-      this.bbtnViewTransaction.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bbtnViewTransaction_ButtonClick);
-      // 
-      // colUser
-      // 
-      this.colUser.FieldName = "User";
-      this.colUser.Name = "colUser";
-      this.colUser.OptionsColumn.AllowEdit = false;
-      this.colUser.OptionsColumn.AllowFocus = false;
-      this.colUser.OptionsColumn.FixedWidth = true;
-      this.colUser.OptionsColumn.ReadOnly = true;
-      this.colUser.Visible = true;
-      this.colUser.VisibleIndex = 4;
-      this.colUser.Width = 80;
-      // 
-      // colTransDate
-      // 
-      this.colTransDate.Caption = "Date";
-      this.colTransDate.FieldName = "TransDate";
-      this.colTransDate.Name = "colTransDate";
-      this.colTransDate.OptionsColumn.AllowEdit = false;
-      this.colTransDate.OptionsColumn.AllowFocus = false;
-      this.colTransDate.OptionsColumn.FixedWidth = true;
-      this.colTransDate.OptionsColumn.ReadOnly = true;
-      this.colTransDate.Visible = true;
-      this.colTransDate.VisibleIndex = 5;
-      this.colTransDate.Width = 80;
-      // 
-      // xtraTabPage4
-      // 
-      this.xtraTabPage4.Controls.Add(this.groupControl8);
-      this.xtraTabPage4.Controls.Add(this.groupControl9);
-      this.xtraTabPage4.Controls.Add(this.grpLicenseInfo);
-      this.xtraTabPage4.Name = "xtraTabPage4";
-      this.xtraTabPage4.Size = new System.Drawing.Size(759, 381);
-      this.xtraTabPage4.Text = "Dispatch Information";
-      // 
-      // groupControl8
-      // 
-      this.groupControl8.Controls.Add(this.btnCancelDispatch);
-      this.groupControl8.Controls.Add(this.btnViewDispatchNote);
-      this.groupControl8.Controls.Add(this.textEdit17);
-      this.groupControl8.Controls.Add(this.labelControl39);
-      this.groupControl8.Controls.Add(this.txtAddCode);
-      this.groupControl8.Controls.Add(this.txtAdd4);
-      this.groupControl8.Controls.Add(this.txtAdd3);
-      this.groupControl8.Controls.Add(this.txtAdd2);
-      this.groupControl8.Controls.Add(this.txtAdd1);
-      this.groupControl8.Controls.Add(this.txtCustName);
-      this.groupControl8.Controls.Add(this.btnSearchCust);
-      this.groupControl8.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.groupControl8.Location = new System.Drawing.Point(449, 54);
-      this.groupControl8.Name = "groupControl8";
-      this.groupControl8.Size = new System.Drawing.Size(310, 327);
-      this.groupControl8.TabIndex = 35;
-      this.groupControl8.Text = "Client Information";
-      // 
-      // btnCancelDispatch
-      // 
-      this.btnCancelDispatch.Image = ((System.Drawing.Image)(resources.GetObject("btnCancelDispatch.Image")));
-      this.btnCancelDispatch.Location = new System.Drawing.Point(7, 259);
-      this.btnCancelDispatch.Name = "btnCancelDispatch";
-      this.btnCancelDispatch.Size = new System.Drawing.Size(140, 22);
-      this.btnCancelDispatch.TabIndex = 72;
-      this.btnCancelDispatch.Text = "Cancel Dispatch Note";
-      this.btnCancelDispatch.Click += new System.EventHandler(this.btnCancelDispatch_Click);
-      // 
-      // btnViewDispatchNote
-      // 
-      this.btnViewDispatchNote.Image = ((System.Drawing.Image)(resources.GetObject("btnViewDispatchNote.Image")));
-      this.btnViewDispatchNote.Location = new System.Drawing.Point(5, 217);
-      this.btnViewDispatchNote.Name = "btnViewDispatchNote";
-      this.btnViewDispatchNote.Size = new System.Drawing.Size(140, 22);
-      this.btnViewDispatchNote.TabIndex = 71;
-      this.btnViewDispatchNote.Text = "View Dispatch Note";
-      this.btnViewDispatchNote.Click += new System.EventHandler(this.btnViewDispatchNote_Click);
-      // 
-      // textEdit17
-      // 
-      this.textEdit17.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "CustomerID", true));
-      this.textEdit17.Location = new System.Drawing.Point(5, 177);
-      this.textEdit17.Name = "textEdit17";
-      this.textEdit17.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.textEdit17.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.textEdit17.Properties.ReadOnly = true;
-      this.textEdit17.Size = new System.Drawing.Size(201, 20);
-      this.textEdit17.TabIndex = 70;
-      // 
-      // bsFirearmDispatch
-      // 
-      this.bsFirearmDispatch.DataSource = typeof(MelvinixDataLib.FirearmDispatch);
-      // 
-      // labelControl39
-      // 
-      this.labelControl39.Location = new System.Drawing.Point(5, 157);
-      this.labelControl39.Name = "labelControl39";
-      this.labelControl39.Size = new System.Drawing.Size(55, 13);
-      this.labelControl39.TabIndex = 69;
-      this.labelControl39.Text = "ID Number:";
-      // 
-      // txtAddCode
-      // 
-      this.txtAddCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "AddressCode", true));
-      this.txtAddCode.Location = new System.Drawing.Point(7, 131);
-      this.txtAddCode.Name = "txtAddCode";
-      this.txtAddCode.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.txtAddCode.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.txtAddCode.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-      this.txtAddCode.Properties.ReadOnly = true;
-      this.txtAddCode.Size = new System.Drawing.Size(122, 20);
-      this.txtAddCode.TabIndex = 68;
-      // 
-      // txtAdd4
-      // 
-      this.txtAdd4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "Address4", true));
-      this.txtAdd4.Location = new System.Drawing.Point(7, 110);
-      this.txtAdd4.Name = "txtAdd4";
-      this.txtAdd4.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.txtAdd4.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.txtAdd4.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-      this.txtAdd4.Properties.ReadOnly = true;
-      this.txtAdd4.Size = new System.Drawing.Size(268, 20);
-      this.txtAdd4.TabIndex = 67;
-      // 
-      // txtAdd3
-      // 
-      this.txtAdd3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "Address3", true));
-      this.txtAdd3.Location = new System.Drawing.Point(7, 89);
-      this.txtAdd3.Name = "txtAdd3";
-      this.txtAdd3.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.txtAdd3.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.txtAdd3.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-      this.txtAdd3.Properties.ReadOnly = true;
-      this.txtAdd3.Size = new System.Drawing.Size(268, 20);
-      this.txtAdd3.TabIndex = 66;
-      // 
-      // txtAdd2
-      // 
-      this.txtAdd2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "Address2", true));
-      this.txtAdd2.Location = new System.Drawing.Point(7, 68);
-      this.txtAdd2.Name = "txtAdd2";
-      this.txtAdd2.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.txtAdd2.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.txtAdd2.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-      this.txtAdd2.Properties.ReadOnly = true;
-      this.txtAdd2.Size = new System.Drawing.Size(268, 20);
-      this.txtAdd2.TabIndex = 65;
-      // 
-      // txtAdd1
-      // 
-      this.txtAdd1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "Address1", true));
-      this.txtAdd1.Location = new System.Drawing.Point(7, 47);
-      this.txtAdd1.Name = "txtAdd1";
-      this.txtAdd1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-      this.txtAdd1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-      this.txtAdd1.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-      this.txtAdd1.Properties.ReadOnly = true;
-      this.txtAdd1.Size = new System.Drawing.Size(268, 20);
-      this.txtAdd1.TabIndex = 64;
-      // 
-      // txtCustName
-      // 
-      this.txtCustName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFirearmDispatch, "CustomerName", true));
-      this.txtCustName.Location = new System.Drawing.Point(7, 26);
-      this.txtCustName.Name = "txtCustName";
+        /// <summary>
+        /// Creates the controls and binding sources, lays out the browse lists (left) and the tabbed
+        /// detail (right), then runs the designer parts, which set the rest and end the init.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.scMain = new DevExpress.XtraEditors.SplitContainerControl();
+            this.bsFARegFilterList = new System.Windows.Forms.BindingSource(this.components);
+            this.bsFaRegFilterList2 = new System.Windows.Forms.BindingSource(this.components);
+            this.bsFireamRegister = new System.Windows.Forms.BindingSource(this.components);
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.btnDispatch = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.progressPanel1 = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.lstSecondary = new DevExpress.XtraEditors.ListBoxControl();
+            this.rgF2 = new DevExpress.XtraEditors.RadioGroup();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.lstPrimary = new DevExpress.XtraEditors.ListBoxControl();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.txtPrimarySearch = new DevExpress.XtraEditors.TextEdit();
+            this.grpPrimaryFilter = new DevExpress.XtraEditors.GroupControl();
+            this.rgMain = new DevExpress.XtraEditors.RadioGroup();
+            this.pnlBranch = new DevExpress.XtraEditors.PanelControl();
+            this.bsBranchCodes = new System.Windows.Forms.BindingSource(this.components);
+            this.lblBranch = new DevExpress.XtraEditors.LabelControl();
+            this.cmbBranch = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.bsBrands = new System.Windows.Forms.BindingSource(this.components);
+            this.bsFALocation = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlSerialList = new DevExpress.XtraEditors.PanelControl();
+            this.xtbFAreg = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit2 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.LocationTextEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
+            this.txtSerialNumber = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtRegisterNumber = new DevExpress.XtraEditors.TextEdit();
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.chkDispatched = new DevExpress.XtraEditors.CheckEdit();
+            this.chkDelivery = new DevExpress.XtraEditors.CheckEdit();
+            this.chkLisence = new DevExpress.XtraEditors.CheckEdit();
+            this.chkTransferEstate = new DevExpress.XtraEditors.CheckEdit();
+            this.chkStorage = new DevExpress.XtraEditors.CheckEdit();
+            this.chkVerified = new DevExpress.XtraEditors.CheckEdit();
+            this.chkOnHand = new DevExpress.XtraEditors.CheckEdit();
+            this.groupControl4 = new DevExpress.XtraEditors.GroupControl();
+            this.gcFAList = new DevExpress.XtraGrid.GridControl();
+            this.gvFAList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colREG = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSERNUM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDATE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNAME = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colADDRESS = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDNO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTYPE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMODEL = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCALIBRE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colETC = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colField11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.groupControl6 = new DevExpress.XtraEditors.GroupControl();
+            this.btnPrint350B = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit6 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit7 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit8 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.groupControl5 = new DevExpress.XtraEditors.GroupControl();
+            this.btnPrint350A = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit4 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit5 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.btnPrintLabel = new DevExpress.XtraEditors.SimpleButton();
+            this.groupControl7 = new DevExpress.XtraEditors.GroupControl();
+            this.btnInvoice = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.dateEdit2 = new DevExpress.XtraEditors.DateEdit();
+            this.dateEdit1 = new DevExpress.XtraEditors.DateEdit();
+            this.btnJobcard = new DevExpress.XtraEditors.SimpleButton();
+            this.txtJobNo = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.txtInvoiceNumber = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit10 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit9 = new DevExpress.XtraEditors.TextEdit();
+            this.gridControl2 = new DevExpress.XtraGrid.GridControl();
+            this.bsSerialTransaction = new System.Windows.Forms.BindingSource(this.components);
+            this.gvHistory = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colWarehouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSerialNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTransactionType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPartNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTransactionNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUser = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTransDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
+            this.btnNewTask = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.btnNewNote = new DevExpress.XtraEditors.SimpleButton();
+            this.meNewNote = new DevExpress.XtraEditors.MemoEdit();
+            this.meNotes = new DevExpress.XtraEditors.MemoEdit();
+            this.bsFANote = new System.Windows.Forms.BindingSource(this.components);
+            this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
+            this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
+            this.bsInventorySerialNumber = new System.Windows.Forms.BindingSource(this.components);
+            this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl30 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
+            this.PartNumberLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.WarehouseLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
+            this.SerialNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OrderNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.GRVNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ObjectnumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AlternateSerialNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.TransactionClosedCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.DispatchedCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.DispDateDateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.textEdit11 = new DevExpress.XtraEditors.TextEdit();
+            this.TransStoreCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.ObjecttypeComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.bsFAItemCodes = new System.Windows.Forms.BindingSource(this.components);
+            this.bsDivisionList = new System.Windows.Forms.BindingSource(this.components);
+            this.btnUpdateFAAL = new DevExpress.XtraEditors.SimpleButton();
+            this.grpLicenseInfo = new DevExpress.XtraEditors.GroupControl();
+            this.checkEdit14 = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit16 = new DevExpress.XtraEditors.TextEdit();
+            this.dtExpiryDate = new DevExpress.XtraEditors.DateEdit();
+            this.dtIssuedate = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
+            this.groupControl9 = new DevExpress.XtraEditors.GroupControl();
+            this.textEdit22 = new DevExpress.XtraEditors.TextEdit();
+            this.checkEdit5 = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl45 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
+            this.textEdit23 = new DevExpress.XtraEditors.TextEdit();
+            this.spinEdit1 = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl46 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEdit2 = new DevExpress.XtraEditors.CheckEdit();
+            this.textEdit24 = new DevExpress.XtraEditors.TextEdit();
+            this.checkEdit3 = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl47 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEdit4 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit6 = new DevExpress.XtraEditors.CheckEdit();
+            this.groupControl8 = new DevExpress.XtraEditors.GroupControl();
+            this.textEdit17 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl39 = new DevExpress.XtraEditors.LabelControl();
+            this.txtAddCode = new DevExpress.XtraEditors.TextEdit();
+            this.txtAdd4 = new DevExpress.XtraEditors.TextEdit();
+            this.txtAdd3 = new DevExpress.XtraEditors.TextEdit();
+            this.txtAdd2 = new DevExpress.XtraEditors.TextEdit();
+            this.txtAdd1 = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustName = new DevExpress.XtraEditors.TextEdit();
+            this.btnSearchCust = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
+            this.dtDispDate = new DevExpress.XtraEditors.DateEdit();
+            this.bsFirearmDispatch = new System.Windows.Forms.BindingSource(this.components);
+            this.txtUser = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
+            this.btnISViewPO = new DevExpress.XtraEditors.SimpleButton();
+            this.btnISViewGRV = new DevExpress.XtraEditors.SimpleButton();
+            this.btnISViewInvoice = new DevExpress.XtraEditors.SimpleButton();
+            this.textEdit13 = new DevExpress.XtraEditors.TextEdit();
+            this.txtCost = new DevExpress.XtraEditors.TextEdit();
+            this.bbtnViewInventory = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.bbtnViewTransaction = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit12 = new DevExpress.XtraEditors.TextEdit();
+            this.btnViewDispatchNote = new DevExpress.XtraEditors.SimpleButton();
+            this.picRegOK = new DevExpress.XtraEditors.PictureEdit();
+            this.picRegChanged = new DevExpress.XtraEditors.PictureEdit();
+            this.picRegNOTOK = new DevExpress.XtraEditors.PictureEdit();
+            this.picSEROK = new DevExpress.XtraEditors.PictureEdit();
+            this.picSERNotOK = new DevExpress.XtraEditors.PictureEdit();
+            this.picSERChanged = new DevExpress.XtraEditors.PictureEdit();
+            this.btnViewItemCode = new DevExpress.XtraEditors.SimpleButton();
+            this.textEdit14 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl42 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit15 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
+            this.bsFAType = new System.Windows.Forms.BindingSource(this.components);
+            this.leFAType = new DevExpress.XtraEditors.LookUpEdit();
+            this.bsFACalibreList = new System.Windows.Forms.BindingSource(this.components);
+            this.leFACalibre = new DevExpress.XtraEditors.LookUpEdit();
+            this.bsFAAction = new System.Windows.Forms.BindingSource(this.components);
+            this.cmbItemAction = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
+            this.bsFAModel = new System.Windows.Forms.BindingSource(this.components);
+            this.FAModel = new DevExpress.XtraEditors.LookUpEdit();
+            this.leMake = new DevExpress.XtraEditors.LookUpEdit();
+            this.btnNewModel2 = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl44 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEdit2 = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEdit1 = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtCalibre = new DevExpress.XtraEditors.TextEdit();
+            this.peCalCodeRequired = new DevExpress.XtraEditors.PictureEdit();
+            this.btnEditMakes = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancelDispatch = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddToAuction = new DevExpress.XtraEditors.SimpleButton();
+            this.picAuction = new DevExpress.XtraEditors.PictureEdit();
+            this.textEdit18 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl48 = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.scMain)).BeginInit();
+            this.scMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
+            this.groupControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lstSecondary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFaRegFilterList2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgF2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lstPrimary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFARegFilterList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            this.panelControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPrimarySearch.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grpPrimaryFilter)).BeginInit();
+            this.grpPrimaryFilter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.rgMain.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBranch)).BeginInit();
+            this.pnlBranch.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbBranch.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsBranchCodes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbFAreg)).BeginInit();
+            this.xtbFAreg.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl7)).BeginInit();
+            this.groupControl7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picAuction.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit12.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFireamRegister)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit2.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit1.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtJobNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl6)).BeginInit();
+            this.groupControl6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit8.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl5)).BeginInit();
+            this.groupControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl3)).BeginInit();
+            this.groupControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCalibre.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsBrands)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FAModel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFAModel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbItemAction.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFAAction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leFACalibre.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFACalibreList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leFAType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFAType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit15.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit14.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LocationTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFALocation)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSerialNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRegisterNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picRegOK.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picRegChanged.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picRegNOTOK.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picSEROK.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picSERNotOK.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picSERChanged.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leMake.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.peCalCodeRequired.Properties)).BeginInit();
+            this.xtraTabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsSerialTransaction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvHistory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bbtnViewInventory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bbtnViewTransaction)).BeginInit();
+            this.xtraTabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl8)).BeginInit();
+            this.groupControl8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit17.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFirearmDispatch)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAdd4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAdd3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAdd2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAdd1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl9)).BeginInit();
+            this.groupControl9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUser.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit22.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit23.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtDispDate.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtDispDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit24.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grpLicenseInfo)).BeginInit();
+            this.grpLicenseInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit14.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit16.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtExpiryDate.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtExpiryDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtIssuedate.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtIssuedate.Properties)).BeginInit();
+            this.xtraTabPage5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit18.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsInventorySerialNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit13.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCost.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PartNumberLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFAItemCodes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WarehouseLookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsDivisionList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OrderNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GRVNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ObjectnumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AlternateSerialNumberTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TransactionClosedCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DispatchedCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DispDateDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DispDateDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit11.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TransStoreCheckEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ObjecttypeComboBoxEdit.Properties)).BeginInit();
+            this.xtraTabPage3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.meNotes.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFANote)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl16)).BeginInit();
+            this.panelControl16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.meNewNote.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).BeginInit();
+            this.groupControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit10.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit9.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkDispatched.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkDelivery.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLisence.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkTransferEstate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkStorage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkVerified.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkOnHand.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlSerialList)).BeginInit();
+            this.pnlSerialList.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl4)).BeginInit();
+            this.groupControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcFAList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvFAList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            this.panelControl4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.btnClose);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl1.Location = new System.Drawing.Point(0, 582);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1115, 26);
+            this.panelControl1.TabIndex = 1;
+            // 
+            // btnClose
+            // 
+            this.btnClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnClose.Location = new System.Drawing.Point(1038, 2);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 22);
+            this.btnClose.TabIndex = 0;
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // scMain
+            // 
+            this.scMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.scMain.Horizontal = true;
+            this.scMain.Location = new System.Drawing.Point(0, 0);
+            this.scMain.Name = "scMain";
+            this.scMain.Panel1.Controls.Add(this.groupControl1);
+            this.scMain.Panel1.Controls.Add(this.panelControl2);
+            this.scMain.Panel1.Controls.Add(this.grpPrimaryFilter);
+            this.scMain.Panel1.Controls.Add(this.pnlBranch);
+            this.scMain.Panel1.Text = "Panel1";
+            this.scMain.Panel2.Controls.Add(this.xtbFAreg);
+            this.scMain.Panel2.Controls.Add(this.panelControl4);
+            this.scMain.Panel2.Controls.Add(this.groupControl2);
+            this.scMain.Panel2.Controls.Add(this.pnlSerialList);
+            this.scMain.Panel2.Text = "Panel2";
+            this.scMain.Size = new System.Drawing.Size(1115, 582);
+            this.scMain.SplitterPosition = 345;
+            this.scMain.TabIndex = 0;
+            // 
+            // groupControl1
+            // 
+            this.groupControl1.Controls.Add(this.lstSecondary);
+            this.groupControl1.Controls.Add(this.rgF2);
+            this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl1.Location = new System.Drawing.Point(170, 190);
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Size = new System.Drawing.Size(175, 392);
+            this.groupControl1.TabIndex = 3;
+            this.groupControl1.Text = "Narrow By";
+            // 
+            // lstSecondary
+            // 
+            this.lstSecondary.DataSource = this.bsFaRegFilterList2;
+            this.lstSecondary.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lstSecondary.Location = new System.Drawing.Point(2, 118);
+            this.lstSecondary.Name = "lstSecondary";
+            this.lstSecondary.Size = new System.Drawing.Size(171, 272);
+            this.lstSecondary.TabIndex = 1;
+            this.lstSecondary.Click += new System.EventHandler(this.lstSecondary_Click);
+            // 
+            // rgF2
+            // 
+            this.rgF2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rgF2.EditValue = 0;
+            this.rgF2.Location = new System.Drawing.Point(2, 20);
+            this.rgF2.Name = "rgF2";
+            this.rgF2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Register Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Serial Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "ID Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Name")});
+            this.rgF2.Size = new System.Drawing.Size(171, 98);
+            this.rgF2.TabIndex = 0;
+            this.rgF2.SelectedIndexChanged += new System.EventHandler(this.rgF2_SelectedIndexChanged);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Controls.Add(this.lstPrimary);
+            this.panelControl2.Controls.Add(this.progressPanel1);
+            this.panelControl2.Controls.Add(this.panelControl3);
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panelControl2.Location = new System.Drawing.Point(0, 190);
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Size = new System.Drawing.Size(170, 392);
+            this.panelControl2.TabIndex = 2;
+            // 
+            // lstPrimary
+            // 
+            this.lstPrimary.DataSource = this.bsFARegFilterList;
+            this.lstPrimary.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lstPrimary.Location = new System.Drawing.Point(2, 28);
+            this.lstPrimary.Name = "lstPrimary";
+            this.lstPrimary.Size = new System.Drawing.Size(166, 312);
+            this.lstPrimary.TabIndex = 1;
+            this.lstPrimary.Click += new System.EventHandler(this.lstPrimary_Click);
+            // 
+            // progressPanel1
+            // 
+            this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.progressPanel1.Location = new System.Drawing.Point(2, 340);
+            this.progressPanel1.Name = "progressPanel1";
+            this.progressPanel1.Size = new System.Drawing.Size(166, 50);
+            this.progressPanel1.TabIndex = 2;
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Controls.Add(this.txtPrimarySearch);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl3.Location = new System.Drawing.Point(2, 2);
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Padding = new System.Windows.Forms.Padding(2);
+            this.panelControl3.Size = new System.Drawing.Size(166, 26);
+            this.panelControl3.TabIndex = 0;
+            // 
+            // txtPrimarySearch
+            // 
+            this.txtPrimarySearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtPrimarySearch.Location = new System.Drawing.Point(4, 4);
+            this.txtPrimarySearch.Name = "txtPrimarySearch";
+            this.txtPrimarySearch.Size = new System.Drawing.Size(158, 20);
+            this.txtPrimarySearch.TabIndex = 0;
+            this.txtPrimarySearch.ToolTip = "Search the list";
+            this.txtPrimarySearch.TextChanged += new System.EventHandler(this.txtPrimarySearch_TextChanged);
+            // 
+            // grpPrimaryFilter
+            // 
+            this.grpPrimaryFilter.Controls.Add(this.rgMain);
+            this.grpPrimaryFilter.Dock = System.Windows.Forms.DockStyle.Top;
+            this.grpPrimaryFilter.Location = new System.Drawing.Point(0, 30);
+            this.grpPrimaryFilter.Name = "grpPrimaryFilter";
+            this.grpPrimaryFilter.Size = new System.Drawing.Size(345, 160);
+            this.grpPrimaryFilter.TabIndex = 1;
+            this.grpPrimaryFilter.Text = "Look Up By";
+            // 
+            // rgMain
+            // 
+            this.rgMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rgMain.EditValue = 0;
+            this.rgMain.Location = new System.Drawing.Point(2, 20);
+            this.rgMain.Name = "rgMain";
+            this.rgMain.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Register Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Serial Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Invoice Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Job Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(4, "From ID Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(5, "From Name"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(6, "To ID Number"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(7, "To Name"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(8, "Type"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(9, "Model"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(10, "Calibre"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(11, "PI Number")});
+            this.rgMain.Size = new System.Drawing.Size(341, 138);
+            this.rgMain.TabIndex = 0;
+            this.rgMain.SelectedIndexChanged += new System.EventHandler(this.rgMain_SelectedIndexChanged);
+            // 
+            // pnlBranch
+            // 
+            this.pnlBranch.Controls.Add(this.cmbBranch);
+            this.pnlBranch.Controls.Add(this.lblBranch);
+            this.pnlBranch.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlBranch.Location = new System.Drawing.Point(0, 0);
+            this.pnlBranch.Name = "pnlBranch";
+            this.pnlBranch.Size = new System.Drawing.Size(345, 30);
+            this.pnlBranch.TabIndex = 0;
+            // 
+            // cmbBranch
+            // 
+            this.cmbBranch.Location = new System.Drawing.Point(52, 5);
+            this.cmbBranch.Name = "cmbBranch";
+            this.cmbBranch.Properties.DataSource = this.bsBranchCodes;
+            this.cmbBranch.Properties.DisplayMember = "BranchCode";
+            this.cmbBranch.Properties.ValueMember = "BranchCode";
+            this.cmbBranch.Size = new System.Drawing.Size(285, 20);
+            this.cmbBranch.TabIndex = 1;
+            this.cmbBranch.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.cmbBranch_Closed);
+            // 
+            // bsBranchCodes
+            // 
+            this.bsBranchCodes.DataSource = typeof(MelvinixCore.Classes.LookupLists.BranchList);
+            // 
+            // lblBranch
+            // 
+            this.lblBranch.Location = new System.Drawing.Point(8, 8);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.Size = new System.Drawing.Size(38, 13);
+            this.lblBranch.TabIndex = 0;
+            this.lblBranch.Text = "Branch:";
+            // 
+            // xtbFAreg
+            // 
+            this.xtbFAreg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtbFAreg.Location = new System.Drawing.Point(0, 147);
+            this.xtbFAreg.Name = "xtbFAreg";
+            this.xtbFAreg.Size = new System.Drawing.Size(765, 409);
+            this.xtbFAreg.TabIndex = 5;
+            this.xtbFAreg.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage1,
+            this.xtraTabPage2,
+            this.xtraTabPage4,
+            this.xtraTabPage5,
+            this.xtraTabPage3});
+            this.xtbFAreg.SelectedTabPage = this.xtraTabPage1;
+            this.xtbFAreg.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.xtbFAreg_SelectedPageChanged);
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Controls.Add(this.groupControl7);
+            this.xtraTabPage1.Controls.Add(this.groupControl6);
+            this.xtraTabPage1.Controls.Add(this.groupControl5);
+            this.xtraTabPage1.Controls.Add(this.groupControl3);
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Size = new System.Drawing.Size(759, 381);
+            this.xtraTabPage1.Text = "Firearm Detail";
+            // 
+            // groupControl7
+            // 
+            this.groupControl7.Controls.Add(this.picAuction);
+            this.groupControl7.Controls.Add(this.textEdit12);
+            this.groupControl7.Controls.Add(this.labelControl33);
+            this.groupControl7.Controls.Add(this.btnInvoice);
+            this.groupControl7.Controls.Add(this.labelControl17);
+            this.groupControl7.Controls.Add(this.labelControl16);
+            this.groupControl7.Controls.Add(this.dateEdit2);
+            this.groupControl7.Controls.Add(this.dateEdit1);
+            this.groupControl7.Controls.Add(this.btnJobcard);
+            this.groupControl7.Controls.Add(this.txtJobNo);
+            this.groupControl7.Controls.Add(this.labelControl18);
+            this.groupControl7.Controls.Add(this.txtInvoiceNumber);
+            this.groupControl7.Controls.Add(this.labelControl19);
+            this.groupControl7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl7.Location = new System.Drawing.Point(0, 302);
+            this.groupControl7.Name = "groupControl7";
+            this.groupControl7.Size = new System.Drawing.Size(759, 79);
+            this.groupControl7.TabIndex = 3;
+            this.groupControl7.Text = "Transaction Information";
+            // 
+            // picAuction
+            // 
+            this.picAuction.Location = new System.Drawing.Point(684, 26);
+            this.picAuction.Name = "picAuction";
+            this.picAuction.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.picAuction.Size = new System.Drawing.Size(48, 46);
+            this.picAuction.TabIndex = 10;
+            this.picAuction.ToolTip = "On Auction";
+            this.picAuction.Visible = false;
+            // 
+            // textEdit12
+            // 
+            this.textEdit12.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "SalesMan", true));
+            this.textEdit12.Location = new System.Drawing.Point(526, 26);
+            this.textEdit12.Name = "textEdit12";
+            this.textEdit12.Size = new System.Drawing.Size(153, 20);
+            this.textEdit12.TabIndex = 9;
+            // 
+            // bsFireamRegister
+            // 
+            this.bsFireamRegister.DataSource = typeof(MelvinixDataLib.FIREARMSALL);
+            this.bsFireamRegister.PositionChanged += new System.EventHandler(this.bsFireamRegister_PositionChanged);
+            // 
+            // labelControl33
+            // 
+            this.labelControl33.Location = new System.Drawing.Point(456, 28);
+            this.labelControl33.Name = "labelControl33";
+            this.labelControl33.Size = new System.Drawing.Size(64, 13);
+            this.labelControl33.TabIndex = 8;
+            this.labelControl33.Text = "Sales Person:";
+            // 
+            // btnInvoice
+            // 
+            this.btnInvoice.Location = new System.Drawing.Point(225, 26);
+            this.btnInvoice.Name = "btnInvoice";
+            this.btnInvoice.Size = new System.Drawing.Size(24, 20);
+            this.btnInvoice.TabIndex = 2;
+            this.btnInvoice.Text = "...";
+            this.btnInvoice.ToolTip = "Open Invoice";
+            this.btnInvoice.Click += new System.EventHandler(this.btnInvoice_Click);
+            // 
+            // labelControl17
+            // 
+            this.labelControl17.Location = new System.Drawing.Point(265, 28);
+            this.labelControl17.Name = "labelControl17";
+            this.labelControl17.Size = new System.Drawing.Size(66, 13);
+            this.labelControl17.TabIndex = 3;
+            this.labelControl17.Text = "Invoice Date:";
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Location = new System.Drawing.Point(283, 54);
+            this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Size = new System.Drawing.Size(48, 13);
+            this.labelControl16.TabIndex = 7;
+            this.labelControl16.Text = "Job Date:";
+            // 
+            // dateEdit2
+            // 
+            this.dateEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "JOBOPENDATE", true));
+            this.dateEdit2.EditValue = null;
+            this.dateEdit2.Location = new System.Drawing.Point(337, 52);
+            this.dateEdit2.Name = "dateEdit2";
+            this.dateEdit2.Properties.ReadOnly = true;
+            this.dateEdit2.Size = new System.Drawing.Size(100, 20);
+            this.dateEdit2.TabIndex = 8;
+            // 
+            // dateEdit1
+            // 
+            this.dateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "INVOICEDATE", true));
+            this.dateEdit1.EditValue = null;
+            this.dateEdit1.Location = new System.Drawing.Point(337, 26);
+            this.dateEdit1.Name = "dateEdit1";
+            this.dateEdit1.Properties.ReadOnly = true;
+            this.dateEdit1.Size = new System.Drawing.Size(100, 20);
+            this.dateEdit1.TabIndex = 4;
+            // 
+            // btnJobcard
+            // 
+            this.btnJobcard.Location = new System.Drawing.Point(225, 52);
+            this.btnJobcard.Name = "btnJobcard";
+            this.btnJobcard.Size = new System.Drawing.Size(24, 20);
+            this.btnJobcard.TabIndex = 6;
+            this.btnJobcard.Text = "...";
+            this.btnJobcard.ToolTip = "Open Job Card";
+            this.btnJobcard.Click += new System.EventHandler(this.btnJobcard_Click);
+            // 
+            // txtJobNo
+            // 
+            this.txtJobNo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "JOBNO", true));
+            this.txtJobNo.Location = new System.Drawing.Point(95, 52);
+            this.txtJobNo.Name = "txtJobNo";
+            this.txtJobNo.Size = new System.Drawing.Size(124, 20);
+            this.txtJobNo.TabIndex = 5;
+            // 
+            // labelControl18
+            // 
+            this.labelControl18.Location = new System.Drawing.Point(28, 54);
+            this.labelControl18.Name = "labelControl18";
+            this.labelControl18.Size = new System.Drawing.Size(60, 13);
+            this.labelControl18.TabIndex = 4;
+            this.labelControl18.Text = "Job Number:";
+            // 
+            // txtInvoiceNumber
+            // 
+            this.txtInvoiceNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "INVOICENO", true));
+            this.txtInvoiceNumber.Location = new System.Drawing.Point(95, 26);
+            this.txtInvoiceNumber.Name = "txtInvoiceNumber";
+            this.txtInvoiceNumber.Size = new System.Drawing.Size(124, 20);
+            this.txtInvoiceNumber.TabIndex = 1;
+            // 
+            // labelControl19
+            // 
+            this.labelControl19.Location = new System.Drawing.Point(11, 28);
+            this.labelControl19.Name = "labelControl19";
+            this.labelControl19.Size = new System.Drawing.Size(77, 13);
+            this.labelControl19.TabIndex = 0;
+            this.labelControl19.Text = "Invoice Number:";
+            // 
+            // groupControl6
+            // 
+            this.groupControl6.Controls.Add(this.btnPrint350B);
+            this.groupControl6.Controls.Add(this.labelControl13);
+            this.groupControl6.Controls.Add(this.textEdit6);
+            this.groupControl6.Controls.Add(this.textEdit7);
+            this.groupControl6.Controls.Add(this.labelControl14);
+            this.groupControl6.Controls.Add(this.textEdit8);
+            this.groupControl6.Controls.Add(this.labelControl15);
+            this.groupControl6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupControl6.Location = new System.Drawing.Point(0, 223);
+            this.groupControl6.Name = "groupControl6";
+            this.groupControl6.Size = new System.Drawing.Size(759, 79);
+            this.groupControl6.TabIndex = 2;
+            this.groupControl6.Text = "Dispatched To";
+            // 
+            // btnPrint350B
+            // 
+            this.btnPrint350B.Location = new System.Drawing.Point(595, 25);
+            this.btnPrint350B.Name = "btnPrint350B";
+            this.btnPrint350B.Padding = new System.Windows.Forms.Padding(0, 10, 0, 10);
+            this.btnPrint350B.Size = new System.Drawing.Size(106, 22);
+            this.btnPrint350B.TabIndex = 40;
+            this.btnPrint350B.Text = "Print SAP350 B";
+            this.btnPrint350B.Click += new System.EventHandler(this.btnPrint350B_Click);
+            // 
+            // labelControl13
+            // 
+            this.labelControl13.Location = new System.Drawing.Point(441, 28);
+            this.labelControl13.Name = "labelControl13";
+            this.labelControl13.Size = new System.Drawing.Size(31, 13);
+            this.labelControl13.TabIndex = 15;
+            this.labelControl13.Text = "ID No:";
+            // 
+            // textEdit6
+            // 
+            this.textEdit6.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "RecIDNo", true));
+            this.textEdit6.Location = new System.Drawing.Point(477, 26);
+            this.textEdit6.Name = "textEdit6";
+            this.textEdit6.Size = new System.Drawing.Size(117, 20);
+            this.textEdit6.TabIndex = 13;
+            // 
+            // textEdit7
+            // 
+            this.textEdit7.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFireamRegister, "RecAddress", true));
+            this.textEdit7.Location = new System.Drawing.Point(95, 52);
+            this.textEdit7.Name = "textEdit7";
+            this.textEdit7.Size = new System.Drawing.Size(499, 20);
+            this.textEdit7.TabIndex = 14;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+        }
     }
-  }
 }
