@@ -14,8 +14,8 @@ namespace LanmeVio
     {
         public static List<JobcardFARecord> GetJCFANotDispatchedVerified(string VerifyType, string VerifyPeriod)
         {
-            // Starts empty so that any exception, including one from CleanupJC, returns an empty
-            // list rather than null.
+            // Filled by the query; an exception, including one from CleanupJC, is passed on to the
+            // caller.
             var list = new List<JobcardFARecord>();
             try
             {
@@ -51,10 +51,9 @@ namespace LanmeVio
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                XtraMessageBox.Show("Could not load the firearms awaiting verification: " + ex.Message,
-                    "Verification", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
             return list;
         }
