@@ -67,6 +67,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
             return List;
         }

@@ -14,13 +14,12 @@ namespace LanmeVio
         public static List<JobcardFARecord> GetJCFADispatchedNotInV(string VerifyType, string VerifyPeriod)
         {
 
-            // Starts empty so that any exception, swallowed below, returns an empty list rather
-            // than null.
+            // A failure is passed on to the screen, so an empty list means no such job.
             List<JobcardFARecord> DataInvalidRecords = new List<JobcardFARecord>();
             try
             {
-                // CleanupJC runs before the query and inside the try, so a failure there also
-                // yields an empty list.
+                // CleanupJC runs before the query and inside the try, so a failure there is
+                // passed on too.
                 CleanupJC();
 
                 using (MelvinixDataContext DB = new MelvinixDataContext())
@@ -52,6 +51,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             return DataInvalidRecords;

@@ -54,8 +54,8 @@ namespace LanmeVio
                 {
                     FAVerifyPeriod Period = new FAVerifyPeriod();
                     // If no period matches, Period is null and reading Period.DateTo throws, which
-                    // the catch swallows, so the caller gets an empty list. Matching ignores case
-                    // and surrounding spaces.
+                    // the catch passes on to the caller. Matching ignores case and surrounding
+                    // spaces.
                     Period = DB.FAVerifyPeriods.Where(x => x.FAVerifyPeriod1.ToUpper().Trim() == VerifyPeriod.ToUpper().Trim()).FirstOrDefault();
                     // Firearms still held and received on or before the period end, with no
                     // history row for this type and period, count as not yet verified.
@@ -68,7 +68,7 @@ namespace LanmeVio
                        select new VerifyFilterList { SerialNumber = FAA.SERNUM, RegNumber = FAA.REG, FARegID = FAA.ID }).ToList();
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             return Lst;
         }
@@ -95,7 +95,7 @@ namespace LanmeVio
                            select new VerifyFilterList { SerialNumber = FAA.SERNUM, RegNumber = FAA.REG, FARegID = FAA.ID }).ToList();
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             return Lst;
         }

@@ -34,8 +34,7 @@ namespace LanmeVio
         /// Renames a serial across the serial, register, return, transaction and invoice records,
         /// then logs the change. Each step runs in its own try block. A step whose row is missing
         /// is skipped. A failure in the serial, register, return or transaction step is rethrown
-        /// and ends the method before the later steps. A failure in the log step is swallowed
-        /// silently.
+        /// and ends the method before the later steps. A failure in the log step is rethrown too.
         /// </summary>
         public static void ChangeSerNumbers(int FARegID, string OrgSerNumber, string NewSerNumber, string warehouse, string ItemCode)
         {
@@ -128,7 +127,7 @@ namespace LanmeVio
                 }
                 catch (Exception ex)
                 {
-
+                    throw;
                 }
 
             }

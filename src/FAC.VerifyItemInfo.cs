@@ -13,8 +13,8 @@ namespace LanmeVio
     {       
         /// <summary>
         /// Lists dispatched register items received by the end of the period that have no history
-        /// row for this verify type and period, ordered by serial number. Any failure is swallowed
-        /// and yields an empty list, never null.
+        /// row for this verify type and period, ordered by serial number. Any failure is passed on
+        /// to the caller.
         /// </summary>
         public static List<VerifyFilterList> GetFAADispatchedNotVerified(string VerifyType, string VerifyPeriod)
         {
@@ -31,7 +31,7 @@ namespace LanmeVio
                     FAVerifyPeriod Period = new FAVerifyPeriod();
                     // Period names are matched after upper-casing and trimming both sides, so " q1
                     // " finds "Q1". An unknown period leaves Period null, the query then throws,
-                    // and the catch below returns an empty list.
+                    // and the catch below passes it on.
                     Period = DB.FAVerifyPeriods.Where(x => x.FAVerifyPeriod1.ToUpper().Trim() == VerifyPeriod.ToUpper().Trim()).FirstOrDefault();
 
                     FAAList = DB.FIREARMSALLs.OrderBy(FAA => FAA.SERNUM)
@@ -45,6 +45,7 @@ namespace LanmeVio
             }
             catch(Exception)
             {
+                throw;
             }                                    
 
             return FAAList;
@@ -79,6 +80,7 @@ namespace LanmeVio
             }
             catch (Exception)
             {
+                throw;
             }
 
             return FAAList;
