@@ -145,9 +145,10 @@ namespace LanmeVio
                 bsFirearmDetail.EndEdit();
                 // Order matters: the register row must exist before its ID can be read back, and
                 // FARegID must be set before InsertInvSerialNumberRecord, which reads
-                // FARegID.Value. Each Insert helper shows any exception in a message box and
-                // returns normally, so the steps after it still run.
-                InsertFARegisterRecord();
+                // FARegID.Value. Each Insert helper shows any exception in a message box. The save
+                // stops when the register row fails, as everything after it links to that row;
+                // after the other helpers the steps still run.
+                if (!InsertFARegisterRecord()) return;
                 // The register row is found again by serial and register number, so that pair has
                 // to single out the row just inserted; the ID read here is what links the
                 // serial-number row, the firearm row and the supplier postings.
@@ -214,7 +215,7 @@ namespace LanmeVio
             MelvinixDataLib.FinancialDLLinq.UpdateSupplierBalancePurchases(xSupplierNumber, (double)FANew.PurchasePrice.Value, Convert.ToDateTime(FANew.PurchaseDate));
         }
 
-        private void InsertFARegisterRecord()
+        private bool InsertFARegisterRecord()
         {
             try
             {
@@ -273,7 +274,9 @@ namespace LanmeVio
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "Used Firearm", MessageBoxButtons.OK, MessageBoxIcon.Warning);                    
+                return false;
             }
+            return true;
         }
 
         private void InsertInvSerialNumberRecord()
@@ -490,8 +493,9 @@ namespace LanmeVio
                     }
                     DevExpress.XtraEditors.XtraMessageBox.Show("Firearm Updated.", "Used Firearm", MessageBoxButtons.OK, MessageBoxIcon.Information);                    
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "Used Firearm", MessageBoxButtons.OK, MessageBoxIcon.Warning);                    
                 }
             }
         }

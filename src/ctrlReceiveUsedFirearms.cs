@@ -489,6 +489,8 @@ namespace LanmeVio
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Legal Owner ID Number already exist.", "ID Number Check", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
+                // The list is reloaded first, as the owner may have been added since it was read.
+                ReloadList();
                 int FLOIDExist =  LOI.Where(x => x.IDNumber == LO.LegalOwnerIDNo).Select(x => x.LegalOID).FirstOrDefault();
 
                 LOID = FLOIDExist;
