@@ -163,8 +163,11 @@ namespace LanmeVio
                 btnPreview.Visible = false;
                 btnDispatch.Visible = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // A note that could not be filled is not dispatched.
+                btnDispatch.Enabled = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -242,13 +245,14 @@ namespace LanmeVio
             // it.
             bsFirearmDispatch.EndEdit();
             FADispatch = (MelvinixDataLib.FirearmDispatch)bsFirearmDispatch.Current;
-            // Only the empty string is refused here. The fields start as "" in AddNewDispatchNote.
+            // The licence number starts as "" in AddNewDispatchNote and only that is refused. The ID
+            // number may also come back null from the customer, and is refused then too.
             if (FADispatch.OwnerFALicenseNo == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Please enter the License Number!", "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (FADispatch.CustomerID == "")
+            if (string.IsNullOrEmpty(FADispatch.CustomerID))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Please enter the Owner ID Number!", "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -115,6 +115,41 @@ namespace LanmeVio.Tests
             f.Close();
         }
 
+        // A buyer with no ID number is refused at Dispatch. A note whose invoice has no closing date
+        // cannot be filled: the error is shown and Dispatch is turned off.
+        [Fact]
+        public void ANoteWithoutTheBuyersIdOrItsInvoiceDateIsNotDispatched()
+        {
+            using (MelvinixDataContext db = new MelvinixDataContext())
+                db.ExecuteCommand("UPDATE Customer SET IdCoNo = NULL");
+            var f = new frmFirearmDispatchN { FaRegId = id };
+            f.Show();
+            Application.DoEvents();
+            using (var answers = new ModalAnswers(("frmCustFALicence", "btnSelect"), ("Firearm Dispatch", "OK")))
+            {
+                Click(f, "btnFirearmsList");
+                Assert.Equal("LIC-778899", ((FirearmDispatch)typeof(frmFirearmDispatchN).GetField("FADispatch", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).OwnerFALicenseNo);
+                Click(f, "btnDispatch");
+                Assert.Equal(new[] { "frmCustFALicence", "Firearm Dispatch" }, answers.Seen);
+            }
+            f.Close();
+            using (MelvinixDataContext db = new MelvinixDataContext())
+            {
+                Assert.Empty(db.FirearmDispatches);
+                db.ExecuteCommand("UPDATE InvoiceHeader SET ClosedDate = NULL");
+            }
+
+            f = new frmFirearmDispatchN { FaRegId = id };
+            using (var answers = new ModalAnswers(("Firearm Dispatch", "OK")))
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "Firearm Dispatch" }, answers.Seen);
+            }
+            Assert.False(f.Controls.Find("btnDispatch", true).Single().Enabled);
+            f.Close();
+        }
+
         // J9 from the register: the SAPS 350A of one firearm, printed (up to the printer): one form page
         // and its back, the firearm on the first row, the dealer and the received date in the boxes.
         [Fact]
