@@ -147,6 +147,12 @@ namespace LanmeVio
                 {
                     case "Firearm Detail":
                         {
+                            // A register number another firearm holds is refused.
+                            if (RegisterChanged == true && db.FIREARMSALLs.Any(x => x.ID != SelectedFirearm.ID && x.REG.ToUpper().Trim() == CurrentReg.ToUpper().Trim()))
+                            {
+                                XtraMessageBox.Show("Register Number already in use. Please use another Register Number", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                break;
+                            }
                             SelectedFirearm.CALIBRE = leFACalibre.Text.Trim();
                             SelectedFirearm.LastActionDate = DateTime.Now;
                             // EndEdit pushes the bound editor values into the entity so
@@ -521,8 +527,8 @@ namespace LanmeVio
                     picRegChanged.Visible = false;
                     picRegNOTOK.Visible = true;
                 }
-                // The flag is set whether or not the number is free; the icons are the only sign
-                // of a clash.
+                // The flag is set whether or not the number is free; Update refuses a number in
+                // use.
                 RegisterChanged = true;
             }
             else

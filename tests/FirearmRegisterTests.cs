@@ -85,6 +85,7 @@ namespace LanmeVio.Tests
         public void SavingAnEntryLogsEachChangedFieldAsASerialTransaction()
         {
             int id = Firearm("R1", "AB12");
+            Firearm("R2", "CD34");
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 db.ExecuteCommand("INSERT INTO FALocation (Location) VALUES ({0}), ({1})", "SAFE 1", "SAFE 2");
@@ -98,13 +99,19 @@ namespace LanmeVio.Tests
                 form.ActiveControl = reg;
                 reg.Text = "R1A";
                 Find<Button>(form, "btnUpdateFAAL").PerformClick();
+                // the other firearm's register number is refused
+                List<string> shown = Answer(DialogResult.OK);
+                form.ActiveControl = reg;
+                reg.Text = "r2";
+                Find<Button>(form, "btnUpdateFAAL").PerformClick();
+                Assert.Equal(new[] { "Update" }, shown);
             }
 
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
-                FIREARMSALL fa = db.FIREARMSALLs.Single();
+                FIREARMSALL fa = db.FIREARMSALLs.Single(x => x.ID == id);
                 Assert.Equal(new[] { "R1A", "SAFE 2" }, new[] { fa.REG, fa.Location });
-                Assert.Equal("R1A", db.InventorySerialNumbers.Single().AlternateSerialNumber);
+                Assert.Equal("R1A", db.InventorySerialNumbers.Single(x => x.FARegID == id).AlternateSerialNumber);
             }
             Assert.Equal(new[] { "GRV GRV1", "CHANGE REG NUMBER FROM R1", "UPDATE LOCATION FROM SAFE 1" },
                          History("AB12").Select(x => x.TransactionType + " " + x.TransactionNumber));
