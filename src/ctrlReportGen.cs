@@ -122,8 +122,7 @@ namespace LanmeVio
                 else
                     intTE = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*")
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*")
                     strSQL2 = " " + cmbAO5.Text + " TransferEstate = " + intTE;
                 else
                     strSQL2 = " TransferEstate = " + intTE;
@@ -136,8 +135,7 @@ namespace LanmeVio
                 else
                     intST = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*")
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*")
                     strSQL3 = " " + cmbAO6.Text + " StorageOnly = " + intST;
                 else
                     strSQL3 = " StorageOnly = " + intST;
@@ -150,8 +148,7 @@ namespace LanmeVio
                 else
                     intAL = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*")
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*")
                     strSQL4 = " " + cmbAO7.Text + " AwaitingLicense = " + intAL;
                 else
                     strSQL4 = " AwaitingLicense = " + intAL;
@@ -164,8 +161,7 @@ namespace LanmeVio
                 else
                     intAD = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
                     cmbAO7.Text != "*")
                     strSQL5 = " " + cmbAO8.Text + " AwaitingDel = " + intAD;
                 else
@@ -180,8 +176,7 @@ namespace LanmeVio
                 else
                     intDP = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
                     cmbAO7.Text != "*" || cmbAO8.Text != "*")
                     strSQL6 = " " + cmbAO9.Text + " Dispatched = " + intDP;
                 else
@@ -195,8 +190,7 @@ namespace LanmeVio
                 else
                     intVD = 1;
 
-                if (cmbField1.Text != "None" || cmbField2.Text != "None" || cmbField3.Text != "None" ||
-                    cmbField4.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
+                if (cmbField1.Text != "None" || cmbAO4.Text != "*" || cmbAO5.Text != "*" || cmbAO6.Text != "*" ||
                     cmbAO7.Text != "*" || cmbAO8.Text != "*" || cmbAO9.Text != "*")
                     strSQL7 = " " + cmbAO10.Text + " Verify = " + intVD;
                 else
