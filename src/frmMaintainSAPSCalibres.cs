@@ -181,7 +181,8 @@ namespace LanmeVio
         private void MaintainFirearmTypes(GridView view, int rowHandle)
         {
 
-            MelvinixDataLib.FACalibre FA = (MelvinixDataLib.FACalibre)view.GetRow(rowHandle);
+            // A group row holds no data object, so the type is read from its first data row.
+            MelvinixDataLib.FACalibre FA = (MelvinixDataLib.FACalibre)view.GetRow(view.GetDataRowHandleByGroupRowHandle(rowHandle));
             // This text box supplies the target type for the bulk type updates on both the
             // inventory-types and register-types lists.
             txtSelectedFirearmType.Text = FA.FirearmType;
@@ -385,7 +386,7 @@ namespace LanmeVio
 
         private void leMake_EditValueChanged(object sender, EventArgs e)
         {
-            string Make = leMake.EditValue.ToString();
+            string Make = Convert.ToString(leMake.EditValue);
             lstModels = new List<MelvinixDataLib.FAModel>();
             // Models are matched to the make ignoring case and outer spaces.
             lstModels = FDB.FAModels.Where(x => x.Brand.ToUpper().Trim() == Make.ToUpper().Trim()).OrderBy(x => x.Model).ToList();
@@ -669,7 +670,7 @@ namespace LanmeVio
 
         private void leMakeFR_EditValueChanged(object sender, EventArgs e)
         {
-            string Make = leMakeFR.EditValue.ToString();
+            string Make = Convert.ToString(leMakeFR.EditValue);
             lstModels = new List<MelvinixDataLib.FAModel>();
             lstModels = FDB.FAModels.Where(x => x.Brand.ToUpper().Trim() == Make.ToUpper().Trim()).OrderBy(x => x.Model).ToList();
             // Both model pickers share bsFAModel. Choosing a make on either tab replaces the model

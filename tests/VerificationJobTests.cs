@@ -264,6 +264,13 @@ namespace LanmeVio.Tests
             ((DevExpress.XtraEditors.LookUpEdit)Find(f, "cmbItemCalibre")).EditValue = "102";
             using (OnScreen.Answer("Yes"))
                 ((Button)Find(f, "btnChangeCalibre")).PerformClick();
+            // a make picked, then cleared, on either tab empties the model list
+            foreach (string make in new[] { "leMake", "leMakeFR" })
+            {
+                ((DevExpress.XtraEditors.LookUpEdit)Find(f, make)).EditValue = "GLOCK";
+                ((DevExpress.XtraEditors.LookUpEdit)Find(f, make)).EditValue = null;
+                Assert.Empty((System.Collections.IList)((BindingSource)typeof(frmMaintainSAPSCalibres).GetField("bsFAModel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).DataSource);
+            }
             f.Close();
 
             using (MelvinixDataContext db = new MelvinixDataContext())

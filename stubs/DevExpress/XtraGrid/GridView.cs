@@ -288,6 +288,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, string fieldName) => ListSource.Value(GetRow(rowHandle), fieldName);
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);
         public bool IsGroupRow(int rowHandle) => false;
+        // rows are not grouped here, so a handle is always a data row's and stands for itself
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) => groupRowHandle;
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
