@@ -123,6 +123,14 @@ namespace LanmeVio.Tests
             Click(f, "btnUpdateLO");
             using (MelvinixDataContext db = new MelvinixDataContext())
                 Assert.Equal("0829990000", db.FirearmRETLegalOwners.Single().CurrentOwnerCell);
+
+            // an update that cannot post to the supplier, its cost cleared, is reported
+            ((FirearmRETFirearm)Get(screen, "FANew")).PurchasePrice = null;
+            using (var answers = new ModalAnswers(("UsedFirearm", "Yes")))
+            {
+                Find<Button>(f, "btnUpdate").PerformClick();
+                Assert.Equal(new[] { "UsedFirearm", "Used Firearm" }, answers.Seen);
+            }
             Click(f, "btnClose");
             Assert.True(f.IsDisposed);
         }
@@ -156,9 +164,11 @@ namespace LanmeVio.Tests
             Sql("INSERT INTO FAConfig (UFASupplierEnable) VALUES (0)");
             Form f = Open("frmFacReceiveUsedN");
             Control screen = f.Controls[0];
+            // added since the screen read its owners
+            Sql("INSERT INTO FirearmRETLegalOwner (LegalOwnerIDNo, LegalOwnerName, LegalOwnerAddress) VALUES ('7001015009080', 'GREEN', '5 Pine Rd')");
             Click(f, "btnNewLegalOwner");
             var lo = (FirearmRETLegalOwner)((BindingSource)Get(screen, "bsFALegalOwner")).Current;
-            lo.LegalOwnerIDNo = "6601015009088"; lo.LegalOwnerName = "BROWN B"; lo.LegalOwnerAddress = "9 Elm St";
+            lo.LegalOwnerIDNo = "7001015009080"; lo.LegalOwnerName = "GREEN G"; lo.LegalOwnerAddress = "9 Elm St";
             Click(f, "btnSaveLO");
             Click(f, "btnAddNewFirearm");
             var fa = (FirearmRETFirearm)((BindingSource)Get(screen, "bsFirearmDetail")).Current;
@@ -167,7 +177,7 @@ namespace LanmeVio.Tests
 
             Assert.Equal(new[] { "SN301" }, ((System.Collections.Generic.List<clsFA.UFAList>)((BindingSource)Get(screen, "bsFAList")).DataSource).Select(x => x.SerNumber).ToArray());
             using (MelvinixDataContext db = new MelvinixDataContext())
-                Assert.Equal(1, db.FirearmRETFirearms.Single().LOID);
+                Assert.Equal(2, db.FirearmRETFirearms.Single().LOID);
             f.Close();
         }
 
@@ -252,7 +262,8 @@ namespace LanmeVio.Tests
             string csv = Path.Combine(Path.GetTempPath(), "import-firearms.csv");
             File.WriteAllText(csv, "Reg,Date In,From Name,From ID,Type,Serial,Date Out,To Name\n" +
                                    "R700,13/05/2023,SMITH J,8001015009087,Handgun,glk700,25/08/2023,JONES P\n" +
-                                   "R701,14/06/2023,Arms Wholesale,L-S100,Rifle,cz701,,\n");
+                                   "R701,14/06/2023,Arms Wholesale,L-S100,Rifle,cz701,,\n" +
+                                   "R702,31/31/2023,Arms Wholesale,L-S100,Rifle,cz702,,\n");
             Form f = Open("frmFacImportN");
             Control screen = f.Controls[0];
             Find<DevExpress.XtraSpreadsheet.SpreadsheetControl>(f, "ExclControl").LoadDocument(csv);
@@ -260,7 +271,13 @@ namespace LanmeVio.Tests
             screen.GetType().GetMethod("PopulateSheetListBox").Invoke(screen, null);
             string[] map = { "cmbRegisterNumber", "cmbDateIn", "cmbFromName", "cmbFromID", "cmbFAType", "cmbSerialNumber", "cmbDateOut", "cmbToName" };
             for (int i = 0; i < map.Length; i++) Find<ComboBoxEdit>(f, map[i]).SelectedIndex = i;
-            Click(f, "btnProcessFile");
+            // the row whose date can't be read is left out, and the user is told
+            using (var answers = new ModalAnswers())
+            {
+                Find<Button>(f, "btnProcessFile").PerformClick();
+                Settle(f);
+                Assert.Equal(new[] { "Import Firearms" }, answers.Seen);
+            }
             Find<LookUpEdit>(f, "WarehouseLookUpEdit").EditValue = "MAIN";
             Click(f, "btnImportFA");
 
@@ -301,6 +318,15 @@ namespace LanmeVio.Tests
             Click(f, "cmdVerify");
             Click(f, "btnCreate");
             Assert.Equal(new[] { "R1", "R2", "R3" }, ((DataTable)Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["REG"]).ToArray());
+            // a flag alone when only a later field is set: that field gives no condition without the first
+            Find<ComboBoxEdit>(f, "cmbField1").Text = "None";
+            Find<ComboBoxEdit>(f, "cmbField2").Text = "NAME";
+            Find<ComboBoxEdit>(f, "cmbAO4").Text = "*";
+            Find<ComboBoxEdit>(f, "cmbAO5").Text = "AND";
+            Click(f, "cmdVerify");
+            Click(f, "btnCreate");
+            Assert.Equal("Select * FROM FIREARMSALL  WHERE  TransferEstate = 0 ORDER BY REG", Find<MemoEdit>(f, "txtQuery").Text);
+            Assert.NotNull(Find<DevExpress.XtraGrid.GridControl>(f, "gcResults").DataSource);
 
             // a query the database refuses is reported and shows no rows
             Find<MemoEdit>(f, "txtQuery").Text = "Select * FROM FIREARMSALL WHERE NOPE = 1";
