@@ -397,7 +397,7 @@ namespace LanmeVio
                         catch (Exception ex)
                         {
                             // The row is left out of the import, and the user is told which.
-                            this.Invoke(new MethodInvoker(() => { XtraMessageBox.Show($"Row {i} was not imported: {ex.Message}", "Import Firearms", MessageBoxButtons.OK, MessageBoxIcon.Warning); }));
+                            this.Invoke(new MethodInvoker(() => { XtraMessageBox.Show($"Row {i + 1} was not imported: {ex.Message}", "Import Firearms", MessageBoxButtons.OK, MessageBoxIcon.Warning); }));
                             iProgess += 1;
                             // The percentage divides by the whole used-range row count, including
                             // rows above the start row. For example, with 100 rows and a start row
