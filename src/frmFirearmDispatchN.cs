@@ -245,8 +245,8 @@ namespace LanmeVio
             // it.
             bsFirearmDispatch.EndEdit();
             FADispatch = (MelvinixDataLib.FirearmDispatch)bsFirearmDispatch.Current;
-            // The licence number starts as "" in AddNewDispatchNote and only that is refused. The ID
-            // number may also come back null from the customer, and is refused then too.
+            // The licence number starts as "" in AddNewDispatchNote, so only "" is refused. The ID
+            // number can also come back null from the customer, so null is refused as well.
             if (FADispatch.OwnerFALicenseNo == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Please enter the License Number!", "Firearm Dispatch", MessageBoxButtons.OK, MessageBoxIcon.Warning);
